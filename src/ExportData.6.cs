@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using FenXiBiao;
+using Microsoft.Office.Interop.Excel;
+
+namespace FenXiBiao
+{
+    public partial class ExportData : OfficeForm
+    {
+        private delegate void SetPos(int ipos,string vinfo);
+    }
+}

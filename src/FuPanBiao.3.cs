@@ -1,0 +1,727 @@
+using System;
+using System.Drawing;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using System.Data;
+
+namespace FenXiBiao
+{
+    public partial class FuPanBiao : DevComponents.DotNetBar.OfficeForm
+    {
+        //查询业务封装―query()   ――结果面板
+        private void QueryNow()
+        {
+            DBManager work = new DBManager();
+            DataSet tempDS = new DataSet();
+
+            try
+            {
+                string str = "select * from fupanbiao where eventID='" + lbleventID.Text.Replace("'", "''") + "'   and u_ID=" + DtUser.Rows[0]["u_ID"].ToString();
+                tempDS = work.ExecuteSelect(str);
+                if (tempDS.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
+                {
+                    cboJiBenShiLi.Text = tempDS.Tables[0].Rows[0][9].ToString();
+                    cboJiBenShiLiKeDui.Text = tempDS.Tables[0].Rows[0][10].ToString();
+                    txtLiShiDuiZhen.Text = tempDS.Tables[0].Rows[0][11].ToString();
+                    txtShangLunDuiZhen.Text = tempDS.Tables[0].Rows[0][12].ToString();
+                    txtJinLiuChang.Text = tempDS.Tables[0].Rows[0][13].ToString();
+                    txtJinLiuChangKeDui.Text = tempDS.Tables[0].Rows[0][14].ToString();
+                    txtShangYiChang.Text = tempDS.Tables[0].Rows[0][15].ToString();
+                    txtShangYiChangKeDui.Text = tempDS.Tables[0].Rows[0][16].ToString();
+                    txtPaiMing.Text = tempDS.Tables[0].Rows[0][17].ToString();
+                    txtPaiMingKeDui.Text = tempDS.Tables[0].Rows[0][18].ToString();
+                    txtRenQiKeTiaoJieXing.Text = tempDS.Tables[0].Rows[0][19].ToString();
+                    txtJingSuanJieGuo.Text = tempDS.Tables[0].Rows[0][20].ToString();
+                    cboRenQiFenBu.Text = tempDS.Tables[0].Rows[0][21].ToString();
+                    cboFenBuGeJu.Text = tempDS.Tables[0].Rows[0][22].ToString();
+                    txtWeiLian.Text = tempDS.Tables[0].Rows[0][23].ToString();
+                    txtWeiLianXianPei.Text = tempDS.Tables[0].Rows[0][24].ToString();
+                    txtLiBo.Text = tempDS.Tables[0].Rows[0][25].ToString();
+                    txtLiBoXianPei.Text = tempDS.Tables[0].Rows[0][26].ToString();
+                    txtPeiLvFenXi.Text = tempDS.Tables[0].Rows[0][27].ToString();
+                    txtYuCeJieGuo.Text = tempDS.Tables[0].Rows[0][28].ToString();
+                    txtYuCeJieGuoShuangXuan.Text = tempDS.Tables[0].Rows[0][53].ToString();
+                    txtShiJiJieGuo.Text = tempDS.Tables[0].Rows[0][29].ToString();
+                    txtFuPan.Text = tempDS.Tables[0].Rows[0][30].ToString();
+                    txtZhuShengJingSuan.Text = tempDS.Tables[0].Rows[0][31].ToString();
+                    cboWLKaiPanSiLu.Text = tempDS.Tables[0].Rows[0][32].ToString();
+                    cboLBKaiPanSiLu.Text = tempDS.Tables[0].Rows[0][33].ToString();
+                    txtYuCeTime.Text = tempDS.Tables[0].Rows[0][34].ToString();
+                    txtFuPanTime.Text = tempDS.Tables[0].Rows[0][35].ToString();
+                    cboQuJianDZ.Text = tempDS.Tables[0].Rows[0][36].ToString();
+
+                    txtWLFanHuiLv.Text = tempDS.Tables[0].Rows[0][38].ToString();
+                    txtWLFanHuiLvXP.Text = tempDS.Tables[0].Rows[0][39].ToString();
+                    txtLBFanHuiLv.Text = tempDS.Tables[0].Rows[0][40].ToString();
+                    txtLBFanHuiLvXP.Text = tempDS.Tables[0].Rows[0][41].ToString();
+                    txtZhuanTiCG.Text = tempDS.Tables[0].Rows[0][51].ToString();
+                    txtZhuanTiZDY.Text = tempDS.Tables[0].Rows[0][50].ToString();
+                }
+                else
+                {
+                    ClsText();
+
+                }
+            }
+            catch (Exception)
+            {
+                ClsText();
+
+            }
+        }
+        //清空文本框
+        private void ClsText()
+        {
+            cboMingCheng.DataSource = null;
+            cboMingChengKeDui.DataSource = null;
+            cboJiBenShiLi.Text = "";
+            cboJiBenShiLiKeDui.Text = "";
+            txtLiShiDuiZhen.Text = "";
+            txtShangLunDuiZhen.Text = "";
+            txtJinLiuChang.Text = "";
+            txtJinLiuChangKeDui.Text = "";
+            txtShangYiChang.Text = "";
+            txtShangYiChangKeDui.Text = "";
+            txtPaiMing.Text = "";
+            txtPaiMingKeDui.Text = "";
+            txtRenQiKeTiaoJieXing.Text = "";
+            txtJingSuanJieGuo.Text = "";
+            cboRenQiFenBu.Text = "";
+            cboFenBuGeJu.Text = "";
+            txtWeiLian.Text = "";
+            txtWeiLianXianPei.Text = "";
+            txtLiBo.Text = "";
+            txtLiBoXianPei.Text = "";
+            txtPeiLvFenXi.Text = "";
+            txtYuCeJieGuo.Text = "";
+            txtShiJiJieGuo.Text = "";
+            txtFuPan.Text = "";
+            txtZhuShengJingSuan.Text = "";
+            cboWLKaiPanSiLu.Text = "";
+            cboLBKaiPanSiLu.Text = "";
+            txtYuCeTime.Text = "";
+            txtFuPanTime.Text = "";
+            cboQuJianDZ.Text = "";
+
+        }
+        
+        //复盘复选
+        private void btnShaiXuan_Click(object sender, EventArgs e)
+        {
+            ClsText();
+            DBManagerAccess DBManager = new DBManagerAccess();
+            DataSet Ds = new DataSet();
+            DataSet Ds1 = new DataSet();
+            DataSet Ds2 = new DataSet();
+            
+            if (btnShaiXuan.Text == "恢复查询")
+            {
+                EnabledFalseOrTrue(true,false);
+                btnShaiXuan.Text = "复盘筛选";  
+                Ds = DBManager.ReturnDataSet("Select liansaiming from liansai where liansaiming='英超' or liansaiming='意甲' or liansaiming='法甲'  or liansaiming='西甲'  or liansaiming='德甲' group by liansaiming ");
+                Ds1= DBManager.ReturnDataSet("Select lun from lun");
+                try
+                {
+                    if (Ds.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
+                    {
+                        cboLianSai.DataSource = Ds.Tables[0];
+                        cboLianSai.DisplayMember = "liansaiming";
+                    }
+
+                    if (Ds1.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
+                    {
+                        cboLun.DataSource = Ds1.Tables[0];
+                        cboLun.DisplayMember = "lun";
+                    }
+                }
+                catch (Exception)
+                {
+                }
+
+            }
+            else
+            {
+                EnabledFalseOrTrue(false,false);
+                btnShaiXuan.Text = "恢复查询";
+                Ds = DBManager.ReturnDataSet("Select liansai from fupanbiao where yucejieguo<>shijijieguo and fupan='' group by liansai");
+                try
+                {
+                    cboLianSai.DataSource = Ds.Tables[0];
+                    cboLianSai.DisplayMember = "liansai";
+                }
+                catch (Exception)
+                {
+                }
+            }
+            cboLun.Text = "请选择·轮";
+        }
+
+        
+        #region
+
+        private void EnabledFalseOrTrue(bool Enabled,bool all)
+        {
+            if (all)
+            {
+                txtFuPan.Enabled = Enabled;
+                btnShaiXuan.Enabled = Enabled;
+            }
+            cboJiBenShiLi.Enabled = Enabled;
+            cboJiBenShiLiKeDui.Enabled = Enabled;
+            txtLiShiDuiZhen.Enabled = Enabled;
+            txtShangLunDuiZhen.Enabled = Enabled;
+            txtJinLiuChang.Enabled = Enabled;
+            txtJinLiuChangKeDui.Enabled = Enabled;
+            txtShangYiChang.Enabled = Enabled;
+            txtShangYiChangKeDui.Enabled = Enabled;
+            txtPaiMing.Enabled = Enabled;
+            txtPaiMingKeDui.Enabled = Enabled;
+            txtRenQiKeTiaoJieXing.Enabled = Enabled;
+            txtJingSuanJieGuo.Enabled = Enabled;
+            cboRenQiFenBu.Enabled = Enabled;
+            cboFenBuGeJu.Enabled = Enabled;
+            txtWeiLian.Enabled = Enabled;
+            txtWeiLianXianPei.Enabled = Enabled;
+            txtLiBo.Enabled = Enabled;
+            txtLiBoXianPei.Enabled = Enabled;
+            txtPeiLvFenXi.Enabled = Enabled;
+            txtYuCeJieGuo.Enabled = Enabled;
+            txtZhuShengJingSuan.Enabled = Enabled;
+            cboWLKaiPanSiLu.Enabled = Enabled;
+            cboLBKaiPanSiLu.Enabled = Enabled;
+            txtYuCeTime.Enabled = Enabled;
+            txtFuPanTime.Enabled = Enabled;
+            cboQuJianDZ.Enabled = Enabled;
+        }
+
+        #endregion
+
+        private void cboLianSai_SelectedIndexChanged(object sender, EventArgs e)
+        { 
+        }
+
+
+        //更新――保存界面
+        private void btnUpdate_Click(object sender, EventArgs e)
+        {
+            DBManager work = new DBManager();
+            char[] chars;
+
+            #region 比分转换
+            if (lblBiFen.Text != "" && lblBiFen.Text != "腰斩")
+            {
+                chars = lblBiFen.Text.ToCharArray();
+
+                if (chars[0] > chars[2])
+                {
+                    txtShiJiJieGuo.Text = "3";
+                }
+                else if (chars[0] == chars[2])
+                {
+                    txtShiJiJieGuo.Text = "1";
+                }
+                else
+                {
+                    txtShiJiJieGuo.Text = "0";
+                }
+            }
+            #endregion
+
+            #region   更新
+
+            string str1;
+            str1 = "";
+
+            try
+            {
+                bool t1 = work.ExecuteADU(str1);
+                if (t1)
+                {
+                    QueryNow();
+                    DevComponents.DotNetBar.MessageBoxEx.Show("复盘修改成功!");
+                    this.Close();
+                }
+            }
+            catch (Exception)
+            {
+            }
+            #endregion
+        }
+        //下拉框
+        private void cboSaiQi_SelectedIndexChanged(object sender, EventArgs e)
+        { 
+        }
+        //上一场比分为本队获胜时显示为蓝色
+        private void txtShangYiChang_TextChanged(object sender, EventArgs e)
+        {
+            string s = txtShangYiChang.Text;
+            string[] t3 = s.Split(' ');
+            try
+            {
+            if(Regex.IsMatch(t3[0],@"\d:\d")&&t3[1].Trim()==cboMingCheng.Text)
+            {
+            if (Convert.ToInt16(t3[0].Split(':')[0]) > Convert.ToInt16(t3[0].Split(':')[1]))
+            {
+                txtShangYiChang.ForeColor = Color.Blue;
+            }
+            }
+            }
+            catch(Exception)
+            {
+            }
+        }
+        private void cboJiBenShiLi_SelectedIndexChanged(object sender, EventArgs e)
+        {
+                                 
+        }
+
+        private void cboMingCheng_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void QueryMCKD()
+        {
+        }
+
+        private void cboMingChengKeDui_SelectedIndexChanged(object sender, EventArgs e)
+        {
+
+        }
+        private void cboMingChengKeDui_TextChanged(object sender, EventArgs e)
+        {
+
+            if (cbkQueryMod.Checked)
+            {
+                QueryNow();
+
+            }
+        }
+        private void cboMingCheng_TextChanged(object sender, EventArgs e)
+        {
+        }
+        private void cboSaiQi_TextChanged(object sender, EventArgs e)
+        {
+        }
+        private void cboLianSai_TextChanged(object sender, EventArgs e)
+        {
+        }
+        private void cboLun_TextChanged(object sender, EventArgs e)
+        {
+        }
+        private void ckbPrint_CheckedChanged(object sender, EventArgs e)
+        {
+            //打印面板是否显示
+            if (ckbPrint.Checked)
+            {
+                palPrint.Visible = true;
+            }
+            else
+            {
+                palPrint.Visible = false;
+            }
+        }
+
+        private void btnPrintPre_Click(object sender, EventArgs e)
+        {
+            printPreviewDialog.ShowDialog();
+        }
+
+        private void btnPrintSet_Click(object sender, EventArgs e)
+        {
+            pageSetupDialog.ShowDialog();
+        }
+
+        private void btnPrintNow_Click(object sender, EventArgs e)
+        {
+            if (printDialog.ShowDialog() == DialogResult.OK)
+                printDocument.Print();
+        }
+        //打印一个界面完完全全以图片的方式
+        private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            Bitmap bit = new Bitmap(tlop.Width, tlop.Height);
+            tlop.DrawToBitmap(bit, new Rectangle(0, 0, bit.Width, bit.Height));
+            e.Graphics.DrawImage(bit, 0, 0, bit.Width, bit.Height);
+        }
+
+        private void btnAutoHuoQu_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void cbkQueryMod_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+        //跳转至百家
+        private void lblLeagueID_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("http://zq.win007.com/analysis/" + lbleventID.Text + "cn.htm");
+        }
+        private void txtWLFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (wlflh)
+            {
+                txtWeiLian.Text = lblWL.Text;
+                txtWLFanHuiLv.Text = lblWLFHL.Text;
+                wlflh = false;
+                return;
+            }
+            string str = txtWeiLian.Text;
+            #region 威廉返还率计算
+            try
+            {
+                string st = str;
+                string[] t = st.Split(' ');
+
+                double d1 = Convert.ToDouble(t[0]);
+                double d2 = Convert.ToDouble(t[1]);
+                double d3 = Convert.ToDouble(t[2]);
+
+
+                double d11 = d1 * 89 / double.Parse(txtWLFanHuiLv.Text);
+
+                double d12 = d2 * 89 / double.Parse(txtWLFanHuiLv.Text);
+
+                double d13 = d3 * 89 / double.Parse(txtWLFanHuiLv.Text);
+                wlflh = true;
+                txtWeiLian.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
+                txtWLFanHuiLv.Text = "89";
+            }
+            catch (Exception)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
+            }
+            #endregion
+        }
+        private void txtWLFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (wlxpflh)
+            {
+                txtWeiLianXianPei.Text = lblWLXP.Text;
+                txtWLFanHuiLvXP.Text = lblWLXPFHL.Text;
+                wlxpflh = false;
+                return;
+            }
+            string str = txtWeiLianXianPei.Text;
+            try
+            {
+                string st = str;
+                string[] t = st.Split(' ');
+
+                double d1 = Convert.ToDouble(t[0]);
+                double d2 = Convert.ToDouble(t[1]);
+                double d3 = Convert.ToDouble(t[2]);
+
+
+                double d11 = d1 * 89 / double.Parse(txtWLFanHuiLvXP.Text);
+
+                double d12 = d2 * 89 / double.Parse(txtWLFanHuiLvXP.Text);
+
+                double d13 = d3 * 89 / double.Parse(txtWLFanHuiLvXP.Text);
+                wlxpflh = true;
+                txtWeiLianXianPei.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
+                txtWLFanHuiLvXP.Text = "89";
+            }
+            catch (Exception)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
+            }
+        }
+        private void txtLBFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (lbfhl)
+            {
+                txtLiBo.Text = lblLB.Text;
+                txtLBFanHuiLv.Text = lblLBFHL.Text;
+                lbfhl = false;
+                return;
+            }
+            string str = txtLiBo.Text;
+            #region 返回率计算
+            try
+            {
+                string st = str;
+                string[] t = st.Split(' ');
+
+                double d1 = Convert.ToDouble(t[0]);
+                double d2 = Convert.ToDouble(t[1]);
+                double d3 = Convert.ToDouble(t[2]);
+
+
+                double d11 = d1 * 89 / double.Parse(txtLBFanHuiLv.Text);
+
+                double d12 = d2 * 89 / double.Parse(txtLBFanHuiLv.Text);
+
+                double d13 = d3 * 89 / double.Parse(txtLBFanHuiLv.Text);
+                lbfhl = true;
+                txtLiBo.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
+                txtLBFanHuiLv.Text = "89";
+            }
+            catch (Exception)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
+            }
+            #endregion
+        }
+        private void txtLBFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            if (lbxpfhl)
+            {
+                txtLiBoXianPei.Text = lblLBXP.Text;
+                txtLBFanHuiLvXP.Text = lblLBXPFHL.Text;
+                lbxpfhl = false;
+                return;
+            }
+            string str = txtLiBoXianPei.Text;
+            try
+            {
+                string st = str;
+                string[] t = st.Split(' ');
+
+                double d1 = Convert.ToDouble(t[0]);
+                double d2 = Convert.ToDouble(t[1]);
+                double d3 = Convert.ToDouble(t[2]);
+
+
+                double d11 = d1 * 89 / double.Parse(txtLBFanHuiLvXP.Text);
+
+                double d12 = d2 * 89 / double.Parse(txtLBFanHuiLvXP.Text);
+
+                double d13 = d3 * 89 / double.Parse(txtLBFanHuiLvXP.Text);
+                lbxpfhl = true;
+                txtLiBoXianPei.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
+                txtLBFanHuiLvXP.Text = "89";
+            }
+            catch (Exception)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
+            }
+        }
+        private void txtWeiLian_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlflh)
+            {
+                lblWL.Text = txtWeiLian.Text;
+            }
+        }
+
+        private void txtWLFanHuiLv_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlflh)
+            {
+                lblWLFHL.Text = txtWLFanHuiLv.Text;
+            }
+        }
+
+        private void txtWeiLianXianPei_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlxpflh)
+            {
+                lblWLXP.Text = txtWeiLianXianPei.Text;
+            }
+        }
+
+        private void txtWLFanHuiLvXP_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlxpflh)
+            {
+                lblWLXPFHL.Text = txtWLFanHuiLvXP.Text;
+            }
+        }
+
+        private void txtLiBo_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbfhl)
+            {
+                lblLB.Text = txtLiBo.Text;
+            }
+        }
+
+        private void txtLBFanHuiLv_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbfhl)
+            {
+                lblLBFHL.Text = txtLBFanHuiLv.Text;
+            }
+        }
+
+        private void txtLiBoXianPei_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbxpfhl)
+            {
+                lblLBXP.Text = txtLiBoXianPei.Text;
+            }
+        }
+
+        private void txtLBFanHuiLvXP_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbxpfhl)
+            {
+                lblLBXPFHL.Text = txtLBFanHuiLvXP.Text;
+            }
+        }
+        /*抓赔率*/
+        private void lblPL_Click(object sender, EventArgs e)
+        {
+            DoBaiJia();
+        }
+        public string GetHtml(string url, Encoding encoding)
+        {
+            System.Net.HttpWebRequest req = null;
+            System.Net.HttpWebResponse rsp = null;
+            System.IO.StreamReader reader = null;
+            try
+            {
+                req = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
+                req.Timeout = 20 * 1000;     // 20秒超时
+                req.AllowAutoRedirect = false;
+                rsp = (System.Net.HttpWebResponse)req.GetResponse();
+
+                // 最大1M
+                if (rsp.StatusCode == System.Net.HttpStatusCode.OK && rsp.ContentLength < 1024 * 1024)
+                {
+                    if (rsp.ContentEncoding != null && rsp.ContentEncoding.Equals("gzip", StringComparison.InvariantCultureIgnoreCase))
+                    {
+                        reader = new System.IO.StreamReader(new System.IO.Compression.GZipStream(rsp.GetResponseStream(), System.IO.Compression.CompressionMode.Decompress), encoding);
+                    }
+                    else
+                    {
+                        reader = new System.IO.StreamReader(rsp.GetResponseStream(), encoding);
+                    }
+
+                    string content = reader.ReadToEnd();//获取所有HTML内容
+                    return content;
+                }
+            }
+            catch
+            {
+
+            }
+            finally
+            {
+                if (rsp != null)
+                {
+                    rsp.Close();
+                    rsp = null;
+                }
+                if (reader != null)
+                {
+                    reader.Close();
+                }
+                if (req != null)
+                {
+                    req = null;
+                }
+            }
+            return string.Empty;
+        }
+        //抓取百家赔率
+        private void DoBaiJia()
+        {
+            DBManager workgrub = new DBManager();
+            string url = "http://1x2.nowscore.com/" + EventID + ".js";
+            string sqlEventID = Convert.ToString(EventID).Replace("'", "''");
+            string str = GetHtml(url, Encoding.UTF8);
+            if (str != "")
+            {
+                try
+                {
+                    string[] portionPaoFan = System.Text.RegularExpressions.Regex.Split(str, "\",\"", RegexOptions.IgnoreCase);
+                    //先删
+                    string wlUpdate, lbUpdate;
+
+                    string str_0 = "delete from oupei where ScheduleID = '" + sqlEventID + "'";
+                    try
+                    {
+                        workgrub.ExecuteADU(str_0);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    foreach (string x in portionPaoFan)
+                    {
+                        string[] items = x.Split('|');
+                        for (int n = 0; n < items.Length; n++)
+                            items[n] = items[n].Replace("'", "''");
+                        if (items[2] == "William Hill" || items[2] == "Ladbrokes")
+                        {
+                            string insertSql = "insert into oupei(ScheduleID,PID,company_name,sheng_chu,ping_chu,fu_chu,sheng_chu_lv,ping_chu_lv,fu_chu_lv,fanhuan_chu,sheng_end,ping_end,fu_end,sheng_end_lv,ping_end_lv,fu_end_lv,fanhuan_end,league_date,name_nicheng) values('" + sqlEventID
+                            + "','" + items[1] + "','" + items[21] + "','" + items[3] + "','" + items[4] + "','" + items[5] + "','" + items[6] + "','" + items[7] + "','" + items[8] + "','" + items[9] + "',"
+                            + "'" + items[10] + "','" + items[11] + "','" + items[12] + "','" + items[13] + "','" + items[14] + "','" + items[15] + "','" + items[16] + "','" + items[20] + "','" + items[2] + "')";
+
+                            wlUpdate = "";
+                            lbUpdate = "";
+                            if (items[2] == "William Hill")
+                            {
+                                wlUpdate = "Update league SET wl_sheng ='" + items[3] + "',wl_ping='" + items[4] + "',wl_fu='" + items[5] + "',wl_fanhuan='" + items[9] + "',wl_end_sheng='" + items[10] + "',wl_end_ping='" + items[11] + "',wl_end_fu='" + items[12] + "',wl_end_fanhuan='" + items[16] + "' where pid='" + sqlEventID + "'";
+
+                            }
+                            if (items[2] == "Ladbrokes")
+                            {
+                                lbUpdate = "Update league SET lb_sheng ='" + items[3] + "',lb_ping='" + items[4] + "',lb_fu='" + items[5] + "',lb_fanhuan='" + items[9] + "',lb_end_sheng='" + items[10] + "',lb_end_ping='" + items[11] + "',lb_end_fu='" + items[12] + "',lb_end_fanhuan='" + items[16] + "' where pid='" + sqlEventID + "'";
+                            }
+
+                            if (wlUpdate != "")
+                            {
+                                try
+                                {
+                                    workgrub.ExecuteADU(wlUpdate);
+                                }
+                                catch (Exception)
+                                {
+                                }
+                            }
+                            if (lbUpdate != "")
+                            {
+                                try
+                                {
+                                    workgrub.ExecuteADU(lbUpdate);
+                                }
+                                catch (Exception)
+                                {
+                                }
+                            }
+                            bool t;
+                            try
+                            {
+                                t = workgrub.ExecuteADU(insertSql);
+                            }
+                            catch (Exception)
+                            {
+                            }
+
+                        }
+
+                    }
+                    DevComponents.DotNetBar.MessageBoxEx.Show("赔率更新成功！");
+                    QueryOuPei();
+                }
+                catch (Exception)
+                {
+                }
+            }
+            else
+            {
+                    string insertSql = "insert into oupei(ScheduleID,PID) values('" + sqlEventID + "','" + sqlEventID
+                    +  "')";
+                try
+                {
+                    bool t = workgrub.ExecuteADU(insertSql);
+                    if (t)
+                    {
+                        DevComponents.DotNetBar.MessageBoxEx.Show("无赔率信息抓取，空白填充！");
+                    }
+
+                }
+                catch (Exception)
+                {
+                }
+            }
+
+        }
+
+
+
+    }
+
+}

@@ -1,0 +1,197 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.Controls;
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace FenXiBiao
+{
+    public partial class FuPanBiao : OfficeForm
+    {
+        /// <summary>
+        /// The designer only creates this container when the form holds components that need
+        /// disposing, such as the tooltip and print dialogs. Otherwise it can stay null, which is
+        /// why Dispose checks it.
+        /// </summary>
+        private IContainer components = null;
+        private ComboBoxEx cboLianSai;
+        private ComboBoxEx cboSaiQi;
+        private ComboBoxEx cboLun;
+        private Label lblZhuDui;
+        private Label lblMingCheng;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private Label label8;
+        private Label label9;
+        private Label lblPL;
+        private Label label11;
+        private Label label12;
+        private Label label13;
+        private Label label14;
+        private Label label15;
+        private TableLayoutPanel tlop;
+        private Label label16;
+        private Panel palFuPan;
+        private Panel palPeiLvFenXi;
+        private Panel palLiShiDuiZhen;
+        private TextBoxX txtLiShiDuiZhen;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Panel palJingSuanJieGuo;
+        private TextBoxX txtJingSuanJieGuo;
+        private Panel palRenQiKeTiaoJieXing;
+        private TextBoxX txtRenQiKeTiaoJieXing;
+        private Label label18;
+        private ComboBoxEx cboRenQiFenBu;
+        private ComboBoxEx cboFenBuGeJu;
+        private Label label19;
+        private Label label20;
+        private System.Windows.Forms.Label label21;
+        private Label label22;
+        private ComboBoxEx cboJiBenShiLi;
+        private ComboBoxEx cboJiBenShiLiKeDui;
+        private System.Windows.Forms.Panel palMingCheng;
+        private System.Windows.Forms.Panel palLBKaiPanSiLu;
+        private System.Windows.Forms.Panel palWLKaiPanSiLu;
+        private TextBoxX txtYuCeTime;
+        private System.Windows.Forms.Panel palZhuShengJingSuan;
+        private TextBoxX txtZhuShengJingSuan;
+        private System.Windows.Forms.Panel palLiBoKeDui;
+        private TextBoxX txtLiBoXianPei;
+        private System.Windows.Forms.Panel palLiBo;
+        private TextBoxX txtLiBo;
+        private System.Windows.Forms.Panel palWeiLianKeDui;
+        private TextBoxX txtWeiLianXianPei;
+        private System.Windows.Forms.Panel palWeiLian;
+        private TextBoxX txtWeiLian;
+        private System.Windows.Forms.Panel palPaiMingKeDui;
+        private TextBoxX txtPaiMingKeDui;
+        private System.Windows.Forms.Panel palPaiMing;
+        private TextBoxX txtPaiMing;
+        private System.Windows.Forms.Panel palShangYiChangKeDui;
+        private TextBoxX txtShangYiChangKeDui;
+        private System.Windows.Forms.Panel palShangYiChang;
+        private TextBoxX txtShangYiChang;
+        private System.Windows.Forms.Panel palJinLiuChangKeDui;
+        private TextBoxX txtJinLiuChangKeDui;
+        private System.Windows.Forms.Panel palJinLiuChang;
+        private TextBoxX txtJinLiuChang;
+        private System.Windows.Forms.Panel palShangLunDuiZhen;
+        private TextBoxX txtShangLunDuiZhen;
+        private System.Windows.Forms.Panel palMingChengKeDui;
+        private Label label26;
+        private Label label24;
+        private ButtonX btnAutoHuoQu;
+        private Panel palShiJiJieGuo;
+        private TextBoxX txtShiJiJieGuo;
+        private Panel palYuCeJieGuo;
+        private TextBoxX txtYuCeJieGuo;
+        private Label label30;
+        private Label label17;
+        private ButtonX btnQuery;
+        private ComboBoxEx cboQuJianDZ;
+        private TextBoxX txtFuPanTime;
+        private ButtonX btnShaiXuan;
+        private ComboBoxEx cboMingChengKeDui;
+        private ComboBoxEx cboMingCheng;
+        /// <summary>
+        /// The page setup, print and preview dialogs and the print document are separate objects.
+        /// Settings only carry across if the dialogs are pointed at the same PrintDocument.
+        /// </summary>
+        private PageSetupDialog pageSetupDialog;
+        private PrintDocument printDocument;
+        private PrintDialog printDialog;
+        private PrintPreviewDialog printPreviewDialog;
+        private ButtonX btnPrintSet;
+        private ButtonX btnPrintPre;
+        private ButtonX btnPrintNow;
+        private CheckBoxX ckbPrint;
+        private Panel palPrint;
+        private CheckBoxX cbkQueryMod;
+        private Label label23;
+        private Label lbleventID;
+        private Label lblLeagueDate;
+        private Label lblBiFen;
+        private TextBoxX txtLBFanHuiLvXP;
+        private TextBoxX txtLBFanHuiLv;
+        private TextBoxX txtWLFanHuiLvXP;
+        private TextBoxX txtWLFanHuiLv;
+        private Label lblWL;
+        private Label lblWLFHL;
+        private Label lblWLXPFHL;
+        private Label lblWLXP;
+        private Label lblLBFHL;
+        private Label lblLB;
+        private Label lblLBXPFHL;
+        private Label lblLBXP;
+        private SaveFileDialog saveFileDialog1;
+        private ComboBoxEx cboLBKaiPanSiLu;
+        private ComboBoxEx cboWLKaiPanSiLu;
+        private ToolTip toolTipWL;
+        private TextBoxX txtFuPan;
+        private TextBoxX txtPeiLvFenXi;
+        private Label lblShuangXuan;
+        private TextBoxX txtYuCeJieGuoShuangXuan;
+        private Label lblDanXuan;
+        private Label label10;
+        private Panel palZhuanTiZDY;
+        private TextBoxX textBox1;
+        private TextBoxX txtZhuanTiZDY;
+        private ComboBoxEx cboJinWangCount;
+        private CheckBoxX ckbSameWang;
+        private ComboBoxEx cboJinZhuCount;
+        private CheckBoxX ckbSameZhu;
+        private ComboBoxEx cboJinkeCount;
+        private CheckBoxX ckbSameKe;
+        private Label label25;
+        private Panel palZhuanTiChangGui;
+        private TextBoxX txtZhuanTiCG;
+        private TextBoxX textBox3;
+        /// <summary>
+        /// A public field rather than an event, so any outside code can replace the whole handler
+        /// list with a plain assignment. It stays null until something assigns it, so it must be
+        /// null-checked before it is invoked.
+        /// </summary>
+        public FuPanBiao.UpdateDataDelegate UpdateTextBox;
+        /// <summary>
+        /// Starts as null, so code that reads rows or columns from it needs a table assigned first.
+        /// </summary>
+        private System.Data.DataTable _dtUser;
+
+        /// <summary>
+        /// These four flags all start as false. They are plain fields, so their values last for the
+        /// life of the form and are not reset unless code sets them again.
+        /// </summary>
+        private bool wlflh = false;
+        private bool wlxpflh = false;
+        private bool lbfhl = false;
+        private bool lbxpfhl = false;
+
+        /// <summary>
+        /// Returns the thread id that created the window and writes the owning process id to
+        /// processId. A zero return means the call failed; SetLastError lets
+        /// Marshal.GetLastWin32Error report why.
+        /// </summary>
+        [System.Runtime.InteropServices.DllImport("user32.dll", SetLastError = true)]
+        private static extern int GetWindowThreadProcessId(IntPtr hWnd, out int processId);
+
+        protected override void Dispose(bool disposing)
+        {
+            // The container is disposed only on an explicit Dispose call. During finalization the
+            // managed objects it holds may already be gone, so they must not be touched.
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            // Always call the base class last so OfficeForm and Form can release the window handle
+            // and child controls after this form's own resources are freed.
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,236 @@
+using System;
+using System.Windows.Forms;
+using CZDLL;
+using System.Threading;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Linq;
+using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
+using DevComponents.DotNetBar.Controls;
+using Excel = Microsoft.Office.Interop.Excel;
+using System.Text.RegularExpressions;
+
+namespace FenXiBiao
+{
+    public partial class FuPanBiaoBySelf : DevComponents.DotNetBar.OfficeForm
+    {
+        private void JiaZaiJiBenMian()
+        {
+            DBManagerAccess dbm = new DBManagerAccess();
+            Regex shuju = new Regex(@"v_data=\[(?<wangji>[^@]*\])\];\s*var h_data");
+            Regex h_data = new Regex(@"h_data=\[(?<jinzhanzhu>[^@]*\])\];\s*var a_data");
+            Regex a_data = new Regex(@"a_data=\[(?<jinzhanke>[^@]*\])\];\s*var h2_data");
+            Regex h2_data = new Regex(@"h2_data=\[(?<jinzhanzhuzhu>[^@]*\])\];\s*var a2_data");
+            Regex a2_data = new Regex(@"a2_data=\[(?<jinzhankeke>[^@]*\])\];\s*var Vs_hOdds");
+            Regex Vs_hOdds = new Regex(@"Vs_eOdds=\[(?<oupei>[^@]*\])\];\s*");
+            string address = "http://zq.win007.com/analysis/" + lbleventID.Text + "cn.htm";
+            string strHTML = GetWebPage(address, "get").Replace("\r\n", "");
+            string scheduleID = lbleventID.Text;
+            if (shuju.IsMatch(strHTML))
+            {
+                string shujuzhu = shuju.Match(strHTML).Groups["wangji"].Value;
+                MatchCollection mc = Regex.Matches(shujuzhu, @"\[(?<wangji>[^[]*)\]", RegexOptions.IgnoreCase);
+                int num1 = 0; foreach (Match m in mc)
+                {
+                    string[] wangji = m.Groups["wangji"].Value.Split(',');
+                    Regex zhudui = new Regex(@"<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(<span class=hp>(?<hpke>[^<]*)</span>)?<");
+                    Match zhu = zhudui.Match(wangji[5]);
+                    Match ke = zhudui.Match(wangji[7]);
+                    string zhupaiming = zhu.Groups["paiming"].Value;
+                    string hongpai = zhu.Groups["hpzhu"].Value;
+                    string zhuqiuduiming = zhu.Groups["qiudui"].Value;
+                    string kepaiming = ke.Groups["paiming"].Value;
+                    string keqiuduiming = ke.Groups["qiudui"].Value;
+                    string hongpaike = ke.Groups["hpke"].Value;
+                    if (wangji[0].Substring(0, 1) != "9")
+                    {
+                        string dbexe = "";
+                        if (!wangji[0].Contains("90") && !wangji[0].Contains("91") && !wangji[0].Contains("92") && !wangji[0].Contains("93") && !wangji[0].Contains("94") && !wangji[0].Contains("95") && !wangji[0].Contains("96") && !wangji[0].Contains("97") && !wangji[0].Contains("98") && !wangji[0].Contains("99"))
+                        {
+                            dbexe = @"insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + wangji[0] + ",'" + wangji[1] + "'," + wangji[2] + "," + wangji[3] + ",'" + wangji[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + wangji[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + wangji[8] + "','" + wangji[9] + "'," + wangji[10] + "," + wangji[11] + ",'" + wangji[12] + "','" + wangji[13] + "','" + wangji[14] + "','" + wangji[15] + "')";
+                        }
+                        try
+                        {
+                            if (dbexe != "")
+                            {
+                                int res = dbm.ExecuteADU(dbexe);
+                                if (res > 0)
+                                {
+                                    System.Threading.Thread.Sleep(10);
+                                    SetTextMesssage(100 * num1 / mc.Count, "往绩加载成功！");
+                                }
+                            }
+                        }
+                        catch (Exception)
+                        {
+
+                        }
+                        num1++;
+                    }
+                }
+            }
+            if (h_data.IsMatch(strHTML))
+            {
+                string shujujinzhan = h_data.Match(strHTML).Groups["jinzhanzhu"].Value;
+                MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                int num21 = 0; foreach (Match m in mch)
+                {
+                    string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
+                    Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
+                    Match zhu = zhudui.Match(jinzhan[5]);
+                    Match ke = zhudui.Match(jinzhan[7]);
+                    string zhupaiming = zhu.Groups["paiming"].Value;
+                    string hongpai = zhu.Groups["hpzhujz"].Value;
+                    string zhuqiuduiming = zhu.Groups["qiudui"].Value;
+                    string kepaiming = ke.Groups["paiming"].Value;
+                    string keqiuduiming = ke.Groups["qiudui"].Value;
+                    string hongpaike = ke.Groups["hpke"].Value;
+                    string dbexe = @"insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    try
+                    {
+                        int res = dbm.ExecuteADU(dbexe);
+                        if (res > 0)
+                        {
+                            System.Threading.Thread.Sleep(10);
+                            SetTextMesssage(100 * num21 / mch.Count, "主队近战加载成功！");
+                        }
+                    }
+                    catch (Exception)
+                    {
+
+                    }
+                    num21++;
+                }
+            }
+            if (a_data.IsMatch(strHTML))
+            {
+                string shujujinzhan = a_data.Match(strHTML).Groups["jinzhanke"].Value;
+                MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                int num31 = 0; foreach (Match m in mch)
+                {
+                    string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
+                    Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
+                    Match zhu = zhudui.Match(jinzhan[5]);
+                    Match ke = zhudui.Match(jinzhan[7]);
+                    string zhupaiming = zhu.Groups["paiming"].Value;
+                    string hongpai = zhu.Groups["hpzhujz"].Value;
+                    string zhuqiuduiming = zhu.Groups["qiudui"].Value;
+                    string kepaiming = ke.Groups["paiming"].Value;
+                    string keqiuduiming = ke.Groups["qiudui"].Value;
+                    string hongpaike = ke.Groups["hpke"].Value;
+                    string dbexe = @"insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    try
+                    {
+                        int res = dbm.ExecuteADU(dbexe);
+                        if (res > 0)
+                        {
+                            System.Threading.Thread.Sleep(10);
+                            SetTextMesssage(100 * num31 / mch.Count, "客队近战加载成功！");
+                        }
+                    }
+                    catch (Exception)
+                    {
+
+                    }
+                    num31++;
+                }
+            }
+            if (h2_data.IsMatch(strHTML))
+            {
+                string shujujinzhan = h2_data.Match(strHTML).Groups["jinzhanzhuzhu"].Value;
+                MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                int num41 = 0; foreach (Match m in mch)
+                {
+                    string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
+                    Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
+                    Match zhu = zhudui.Match(jinzhan[5]);
+                    Match ke = zhudui.Match(jinzhan[7]);
+                    string zhupaiming = zhu.Groups["paiming"].Value;
+                    string hongpai = zhu.Groups["hpzhujz"].Value;
+                    string zhuqiuduiming = zhu.Groups["qiudui"].Value;
+                    string kepaiming = ke.Groups["paiming"].Value;
+                    string keqiuduiming = ke.Groups["qiudui"].Value;
+                    string hongpaike = ke.Groups["hpke"].Value;
+                    string dbexe = @"insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    try
+                    {
+                        int res = dbm.ExecuteADU(dbexe);
+                        if (res > 0)
+                        {
+                            System.Threading.Thread.Sleep(10);
+                            SetTextMesssage(100 * num41 / mch.Count, "主队主场近战加载成功！");
+                        }
+                    }
+                    catch (Exception)
+                    {
+
+                    }
+                    num41++;
+                }
+            }
+            if (a2_data.IsMatch(strHTML))
+            {
+                string shujujinzhan = a2_data.Match(strHTML).Groups["jinzhankeke"].Value;
+                MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                int num51 = 0; foreach (Match m in mch)
+                {
+                    string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
+                    Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
+                    Match zhu = zhudui.Match(jinzhan[5]);
+                    Match ke = zhudui.Match(jinzhan[7]);
+                    string zhupaiming = zhu.Groups["paiming"].Value;
+                    string hongpai = zhu.Groups["hpzhujz"].Value;
+                    string zhuqiuduiming = zhu.Groups["qiudui"].Value;
+                    string kepaiming = ke.Groups["paiming"].Value;
+                    string keqiuduiming = ke.Groups["qiudui"].Value;
+                    string hongpaike = ke.Groups["hpke"].Value;
+                    string dbexe = @"insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    try
+                    {
+                        int res = dbm.ExecuteADU(dbexe);
+                        if (res > 0)
+                        {
+                            System.Threading.Thread.Sleep(10);
+                            SetTextMesssage(100 * num51 / mch.Count, "客队客场近战加载成功！");
+                        }
+                    }
+                    catch (Exception)
+                    {
+
+                    }
+                    num51++;
+                }
+            }
+            if (Vs_hOdds.IsMatch(strHTML))
+            {
+                string shujujinzhan = Vs_hOdds.Match(strHTML).Groups["oupei"].Value;
+                MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<oupei>[^[]*)\]", RegexOptions.IgnoreCase);
+                int num62 = 0; foreach (Match m in mch)
+                {
+                    string[] jinzhan = m.Groups["oupei"].Value.Split(',');
+                    string dbexe = "";
+                    if (jinzhan[1] == "115")
+                    {
+                        dbexe = @"insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values('" + scheduleID + "','" + jinzhan[0] + "','" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + "," + jinzhan[4] + "," + jinzhan[5] + "," + jinzhan[6] + "," + jinzhan[7] + ",'" + jinzhan[8] + "')";
+                        try
+                        {
+                            int res = dbm.ExecuteADU(dbexe);
+                            if (res > 0)
+                            {
+                                System.Threading.Thread.Sleep(10);
+                                SetTextMesssage(100 * num62 / mch.Count, "欧赔加载成功！");
+                            }
+                        }
+                        catch (Exception)
+                        {
+
+                        }
+                        num62++;
+                    }
+                }
+            }
+            SetTextMesssage(0, "JiaZaiJiBenMianok");
+        }
+    }
+}
