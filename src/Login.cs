@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using Excel = Microsoft.Office.Interop.Excel;
 namespace FenXiBiao
 {
     public partial class Login : DevComponents.DotNetBar.OfficeForm
@@ -108,7 +107,7 @@ namespace FenXiBiao
 
             try
             {
-                if (!TestConnection(GetIP("dbserver.example"), 9002, 2000))
+                if (!TestConnection(GetIP(System.Configuration.ConfigurationManager.AppSettings["DbServerHost"]), 9002, 2000))
                 {
                     MessageBoxEx.Show("数据库超时，请使用离线模式！");
                     ckbBenDi.Visible = true;

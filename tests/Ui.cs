@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FenXiBiao.Tests
+{
+    /// <summary>
+    /// Drives the forms as the program does, without waiting on a modal window: while an action runs,
+    /// a timer on the same thread closes each message box (keeping its text) and hands every other
+    /// window that opens to the test.
+    /// </summary>
+    internal static class Ui
+    {
+        public static readonly string Dir = Application.StartupPath;
+
+        public static List<string> Run(Action action, Func<Form, bool> onWindow = null)
+        {
+            List<string> messages = new List<string>();
+            HashSet<Form> handled = new HashSet<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in new List<Form>(OpenForms()))
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                        f.Close();
+                        return;
+                    }
+                    if (f.Visible && onWindow != null && !handled.Contains(f) && onWindow(f)) handled.Add(f);
+                }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+            return messages;
+        }
+
+        public static IEnumerable<Form> OpenForms()
+        {
+            List<Form> forms = new List<Form>();
+            foreach (Form f in Application.OpenForms) forms.Add(f);
+            return forms;
+        }
+
+        /// <summary>Pumps messages until the condition holds or the time runs out.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        public static void CloseAll()
+        {
+            foreach (Form f in OpenForms()) { f.Hide(); f.Dispose(); }
+        }
+
+        public static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(target);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        public static void Click(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+    }
+
+    /// <summary>The local database file under the program's folder, reset and seeded by the tests.</summary>
+    internal static class LocalDb
+    {
+        public static readonly string File = Path.Combine(Ui.Dir, "db", "data.mdb");
+
+        public static void Reset()
+        {
+            SqliteConnection.ClearAllPools();
+            if (System.IO.File.Exists(File)) System.IO.File.Delete(File);
+        }
+
+        public static void Exec(string sql, params object[] values)
+        {
+            new DBManagerAccess().ExecuteSelect("select count(*) from TUser");
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + File))
+            {
+                c.Open();
+                SqliteCommand cmd = new SqliteCommand(sql, c);
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        public static void AddUser(int id, string name, string password, string tongbuTime)
+        {
+            Exec("insert into TUser(u_ID,login_name,vsername,qqnum,gen_time,last_login_time,tongbu_time,password) values(@p0,@p1,@p2,'','2026/01/01 10:00:00',@p3,@p3,@p4)",
+                id, name, name + "昵称", tongbuTime, DESEncrypt.DesEncrypt(password));
+        }
+    }
+}
