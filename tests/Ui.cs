@@ -62,9 +62,15 @@ namespace FenXiBiao.Tests
             return condition();
         }
 
+        /// <summary>
+        /// Disposes this thread's windows first, then closes those that run on other threads (MainForm
+        /// after a sync), whose closing ends the program's loops with Application.Exit.
+        /// </summary>
         public static void CloseAll()
         {
-            foreach (Form f in OpenForms()) { f.Hide(); f.Dispose(); }
+            foreach (Form f in OpenForms()) if (!f.InvokeRequired) { f.Hide(); f.Dispose(); }
+            foreach (Form f in OpenForms()) if (f.InvokeRequired) f.Invoke(new Action(f.Close));
+            WaitFor(() => !OpenForms().GetEnumerator().MoveNext(), 5000);
         }
 
         public static T Get<T>(object target, string name)
@@ -110,6 +116,46 @@ namespace FenXiBiao.Tests
         {
             Exec("insert into TUser(u_ID,login_name,vsername,qqnum,gen_time,last_login_time,tongbu_time,password) values(@p0,@p1,@p2,'','2026/01/01 10:00:00',@p3,@p3,@p4)",
                 id, name, name + "昵称", tongbuTime, DESEncrypt.DesEncrypt(password));
+        }
+    }
+}
+
+namespace FenXiBiao.Tests
+{
+    /// <summary>The central database behind the SQL Server stand-in, emptied and seeded through DBManager.</summary>
+    internal static class ServerDb
+    {
+        private static readonly string[] Tables = { "TUser", "fupanbiao", "all_league", "arr_league", "arr_team", "url", "oupei", "odd_detail", "league", "yapei", "wangji", "jinzhanzhu", "jinzhanke", "jinzhanzhuzhu", "jinzhankeke", "peilv" };
+
+        public static void Reset()
+        {
+            DBManager db = new DBManager();
+            foreach (string table in Tables) db.ExecuteADU("delete from " + table);
+        }
+
+        public static void Exec(string sql)
+        {
+            new DBManager().ExecuteADU(sql);
+        }
+
+        public static System.Data.DataTable Select(string sql)
+        {
+            return new DBManager().ExecuteSelect(sql).Tables[0];
+        }
+
+        /// <summary>The league tables a sync copies down: each must hold a row.</summary>
+        public static void AddReferenceTables()
+        {
+            Exec("insert into all_league(pid,name_cn,shangji) values(36,'英超',10000)");
+            Exec("insert into arr_league(pid,name_cn) values(36,'英格兰超级联赛')");
+            Exec("insert into arr_team(pid,name_cn) values(19,'阿森纳')");
+            Exec("insert into url(pid,subpid,url) values(36,'','http://zq.win007.com/jsData/matchResult/2025-2026/s36.js')");
+        }
+
+        public static System.Data.DataTable AddUser(int id, string name, string password, string remark)
+        {
+            Exec("insert into TUser(u_ID,login_name,[password],vsername,qqnum,gen_time,quanxian,remark) values(" + id + ",'" + name + "','" + password + "','" + name + "昵称','12345',GETDATE(),'','" + remark + "')");
+            return Select("select * from TUser where u_ID=" + id);
         }
     }
 }

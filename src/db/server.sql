@@ -303,3 +303,8 @@ CREATE TABLE "peilv" (
   "fupeizhong" REAL,
   "oupeihistoryid" TEXT
 );
+-- Reference data a sync copies down (each table must hold a row): one league, its teams and its schedule script.
+INSERT INTO "all_league"(pid,name_cn,name_ww,name_en,shangji,saiji,lunci,remark) VALUES (36,'英超','英格兰超级联赛','English Premier League',10000,'2025-2026','38','');
+INSERT INTO "arr_league"(pid,name_cn,name_ww,name_en,jianjie,remark) VALUES (36,'英超','英格兰超级联赛','English Premier League','','');
+INSERT INTO "arr_team"(pid,name_cn,name_ww,name_en,remark) VALUES (19,'阿森纳','阿森纳','Arsenal',''),(25,'切尔西','切尔西','Chelsea','');
+INSERT INTO "url"(pid,subpid,url,remark) VALUES (36,'','http://zq.win007.com/jsData/matchResult/2025-2026/s36.js','');

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace DevComponents.DotNetBar
 {
     public enum eCornerType { Square }
-    public enum eButtonColor { BlueWithBackground }
+    public enum eButtonColor { BlueWithBackground, OrangeWithBackground }
     public enum eDotNetBarStyle { StyleManagerControlled }
 
     /// <summary>Appearance settings that the stand-in only keeps.</summary>
