@@ -140,6 +140,29 @@ namespace FenXiBiao
 		}
 		#endregion
            
+		#region ExecuteSelect(string strSQL, params object[] values)
+		/// <summary>
+		/// 带参数（?按顺序）的查询
+		/// </summary>
+		public DataSet ExecuteSelect(string strSQL, params object[] values)
+		{
+            Connection.Open();
+            DataSet dstSelect = new DataSet();
+            OleDbDataAdapter odaAccess = new OleDbDataAdapter(strSQL, Connection);
+            foreach (object value in values)
+                odaAccess.SelectCommand.Parameters.AddWithValue("?", value);
+            try
+            {
+                odaAccess.Fill(dstSelect);
+            }
+            finally
+            {
+                Connection.Close();
+            }
+			return dstSelect;
+		}
+		#endregion
+
 		#region ReturnDataSet(string strSQL)
 		/// <summary>
 		/// 返回一个DataSet

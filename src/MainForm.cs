@@ -21,6 +21,11 @@ namespace FenXiBiao
         private ToolStripMenuItem miUserInfo;
         private ToolStripMenuItem miUserManage;
         private ToolStripMenuItem miQueryRuan;
+        private Label lblLianSai;
+        private DevComponents.DotNetBar.Controls.ComboBoxEx cboLianSai;
+        private ButtonX btnZhuaQu;
+        private ButtonX btnJiaZai;
+        private DataGridView dgvMatch;
 
         public MainForm()
         {
@@ -29,6 +34,14 @@ namespace FenXiBiao
             miUserManage = new ToolStripMenuItem("用户管理", null, miUserManage_Click);
             miQueryRuan = new ToolStripMenuItem("软柿子标记", null, miQueryRuan_Click);
             menu.Items.AddRange(new ToolStripItem[] { miUserInfo, miUserManage, miQueryRuan });
+            lblLianSai = new Label { Text = "联赛：", AutoSize = true, Location = new System.Drawing.Point(12, 36) };
+            cboLianSai = new DevComponents.DotNetBar.Controls.ComboBoxEx { DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(60, 32), Width = 160 };
+            btnZhuaQu = new ButtonX { Text = "抓取数据", Location = new System.Drawing.Point(232, 31), Size = new System.Drawing.Size(75, 23) };
+            btnZhuaQu.Click += new EventHandler(btnZhuaQu_Click);
+            btnJiaZai = new ButtonX { Text = "加载数据", Location = new System.Drawing.Point(315, 31), Size = new System.Drawing.Size(75, 23) };
+            btnJiaZai.Click += new EventHandler(btnJiaZai_Click);
+            dgvMatch = new DataGridView { Location = new System.Drawing.Point(12, 64), Size = new System.Drawing.Size(776, 444), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            this.Controls.AddRange(new Control[] { dgvMatch, btnJiaZai, btnZhuaQu, cboLianSai, lblLianSai });
             this.Controls.Add(menu);
             this.MainMenuStrip = menu;
             this.ClientSize = new System.Drawing.Size(800, 520);
@@ -42,6 +55,59 @@ namespace FenXiBiao
             this.Text = DtUser == null ? "复盘分析表 - 离线模式" : "复盘分析表 - " + DtUser.Rows[0]["vsername"].ToString();
             //只读服务器的窗体仅在线时可用
             miUserInfo.Visible = miUserManage.Visible = miQueryRuan.Visible = DtUser != null;
+            //联赛：本地url表（同步自服务器）及其在all_league中的名称
+            try
+            {
+                DBManagerAccess dbm = new DBManagerAccess();
+                cboLianSai.DataSource = dbm.ExecuteSelect("select a.pid, a.name_cn, u.url from url as u, all_league as a where u.pid = a.pid").Tables[0];
+                cboLianSai.DisplayMember = "name_cn";
+                cboLianSai.ValueMember = "url";
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        //抓取数据：从网站抓取所选联赛的赛程赛果到本地league表
+        private void btnZhuaQu_Click(object sender, EventArgs e)
+        {
+            if (cboLianSai.SelectedValue == null)
+            {
+                MessageBoxEx.Show("请先选择联赛！", "提示");
+                return;
+            }
+            ProcessState ps = new ProcessState();
+            ps.Url = cboLianSai.SelectedValue.ToString();
+            ps.LeagueID = ((DataRowView)cboLianSai.SelectedItem)["pid"].ToString();
+            ps.ShowDialog();
+        }
+
+        //加载数据：列出所选联赛在本地league表中的比赛
+        private void btnJiaZai_Click(object sender, EventArgs e)
+        {
+            if (cboLianSai.SelectedValue == null)
+            {
+                MessageBoxEx.Show("请先选择联赛！", "提示");
+                return;
+            }
+            DBManagerAccess dbm = new DBManagerAccess();
+            DataTable dtLeague = dbm.ExecuteSelect("select * from league where leagueID = ? order by [date]", ((DataRowView)cboLianSai.SelectedItem)["pid"].ToString()).Tables[0];
+            DataTable dtTeam = dbm.ExecuteSelect("select pid, name_cn from arr_team").Tables[0];
+            DataTable dtShow = new DataTable();
+            foreach (string column in new string[] { "比赛编号", "日期", "轮次", "主队", "比分", "客队" })
+                dtShow.Columns.Add(column);
+            foreach (DataRow row in dtLeague.Rows)
+                dtShow.Rows.Add(row["pid"], row["date"], row["lunci"], TeamName(dtTeam, row["zhuduicn"].ToString()), row["bifen"], TeamName(dtTeam, row["keduicn"].ToString()));
+            dgvMatch.DataSource = dtShow;
+        }
+
+        //球队编号对应的名称（arr_team中没有时显示编号）
+        private static string TeamName(DataTable dtTeam, string id)
+        {
+            foreach (DataRow team in dtTeam.Rows)
+                if (team["pid"].ToString() == id)
+                    return team["name_cn"].ToString();
+            return id;
         }
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)

@@ -76,14 +76,14 @@ namespace FenXiBiao
                         string[] strArr = arr.Split(',');
                         //第2步：通过赛季联赛的第一个网页，获取联赛次级数据
                         string url2 = Url.Substring(0, Url.LastIndexOf("_")) + "_" + strArr[0] + ".js?version=" + string.Format("{0:yyyyMMddHH}", DateTime.Now);
-                        GetHtml(url2, Encoding.UTF8);
-                        MatchCollection matchlunci = Regex.Matches(html, @"(?<lunci>jh\[[^@]*?\]\])", RegexOptions.IgnoreCase);
+                        string subHtml = GetHtml(url2, Encoding.UTF8);
+                        MatchCollection matchlunci = Regex.Matches(subHtml, @"(?<lunci>jh\[[^@]*?\]\])", RegexOptions.IgnoreCase);
                         bool flag = false;//判断主次网址切换
                         if (matchlunci.Count == 0)
                         {
                             url2 = url2.Substring(0, url2.LastIndexOf("/")) + "/c" + url2.Substring(url2.LastIndexOf("/") + 2, url2.Length - url2.LastIndexOf("/") - 2);
-                            html = GetHtml(url2, Encoding.UTF8);
-                            matchlunci = Regex.Matches(html, @"(?<lunci>jh\[[^@]*?\]\];)", RegexOptions.IgnoreCase);
+                            subHtml = GetHtml(url2, Encoding.UTF8);
+                            matchlunci = Regex.Matches(subHtml, @"(?<lunci>jh\[[^@]*?\]\];)", RegexOptions.IgnoreCase);
                             flag = true;
                         }
                         foreach (Match matchLunci in matchlunci)
@@ -106,7 +106,7 @@ namespace FenXiBiao
                                 unLunci = reLunci.Match(lunci).Groups["lunci"].Value;
                             }
                             //联赛名-赛季-积分-颜色备用
-                            string[] leagues = GetsArray(html, new Regex("\\[(?<league>[^\\]]*?)\\]"));
+                            string[] leagues = GetsArray(subHtml, new Regex("\\[(?<league>[^\\]]*?)\\]"));
                             foreach (string str in strLunci)
                             {
                                 string[] str_dates = str.Split(',');

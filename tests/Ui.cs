@@ -159,3 +159,17 @@ namespace FenXiBiao.Tests
         }
     }
 }
+
+namespace FenXiBiao.Tests
+{
+    /// <summary>Pages that the web stand-in serves from the test folder's web/ (laid out host/path).</summary>
+    internal static class WebPages
+    {
+        public static void Write(string hostAndPath, string text, System.Text.Encoding encoding = null)
+        {
+            string file = Path.Combine(Ui.Dir, "web", hostAndPath);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            System.IO.File.WriteAllText(file, text, encoding ?? new System.Text.UTF8Encoding(false));
+        }
+    }
+}

@@ -82,6 +82,11 @@ namespace System.Data.OleDb
             Inner = inner;
         }
 
+        public OleDbParameterCollection Parameters
+        {
+            get { return new OleDbParameterCollection(Inner); }
+        }
+
         public int ExecuteNonQuery()
         {
             try { return Inner.ExecuteNonQuery(); }
@@ -97,6 +102,22 @@ namespace System.Data.OleDb
         {
             try { return new OleDbDataReader(Inner.ExecuteReader(behavior)); }
             catch (SqliteException e) { throw Jet.Error(e); }
+        }
+    }
+
+    /// <summary>Jet's parameters are positional (?): each is bound in the order it is added.</summary>
+    public class OleDbParameterCollection
+    {
+        private readonly SqliteCommand command;
+
+        internal OleDbParameterCollection(SqliteCommand command)
+        {
+            this.command = command;
+        }
+
+        public void AddWithValue(string parameterName, object value)
+        {
+            command.Parameters.Add(new SqliteParameter { Value = value });
         }
     }
 
@@ -128,6 +149,11 @@ namespace System.Data.OleDb
         public OleDbDataAdapter(string sql, OleDbConnection connection)
         {
             Inner = new SqliteDataAdapter(Jet.Translate(sql), connection.Inner);
+        }
+
+        public OleDbCommand SelectCommand
+        {
+            get { return new OleDbCommand(Inner.SelectCommand); }
         }
 
         public OleDbCommand UpdateCommand
