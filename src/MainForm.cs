@@ -29,6 +29,7 @@ namespace FenXiBiao
 
         public MainForm()
         {
+            this.ClientSize = new System.Drawing.Size(800, 520);
             menu = new MenuStrip();
             miUserInfo = new ToolStripMenuItem("个人中心", null, miUserInfo_Click);
             miUserManage = new ToolStripMenuItem("用户管理", null, miUserManage_Click);
@@ -44,7 +45,6 @@ namespace FenXiBiao
             this.Controls.AddRange(new Control[] { dgvMatch, btnJiaZai, btnZhuaQu, cboLianSai, lblLianSai });
             this.Controls.Add(menu);
             this.MainMenuStrip = menu;
-            this.ClientSize = new System.Drawing.Size(800, 520);
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Load += new EventHandler(MainForm_Load);
             this.FormClosed += new FormClosedEventHandler(MainForm_FormClosed);
