@@ -34,6 +34,22 @@ namespace FenXiBiao
         }
 
         /// <summary>
+        /// 带参数的查询：参数依次名为@p0、@p1……
+        /// </summary>
+        public DataSet ExecuteSelect(string strSQL, params object[] values)
+        {
+            DataSet dstSelect = new DataSet();
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            {
+                SqlDataAdapter sda = new SqlDataAdapter(strSQL, connection);
+                for (int i = 0; i < values.Length; i++)
+                    sda.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
+                sda.Fill(dstSelect);
+            }
+            return dstSelect;
+        }
+
+        /// <summary>
         /// 增加修改删除，有行改变时返回true
         /// </summary>
         public bool ExecuteADU(string sql)

@@ -565,11 +565,13 @@ namespace FenXiBiao
         {
             DoBaiJia();
         }
-        public string GetHtml(string url, Encoding encoding)
+        /// <summary>
+        /// 获取网页源代码：按网页自带的编码（响应头或meta中的charset）解码，没有时用传入的编码
+        /// </summary>
+        public static string GetHtml(string url, Encoding encoding)
         {
             System.Net.HttpWebRequest req = null;
             System.Net.HttpWebResponse rsp = null;
-            System.IO.StreamReader reader = null;
             try
             {
                 req = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(url);
@@ -580,16 +582,25 @@ namespace FenXiBiao
                 // 最大1M
                 if (rsp.StatusCode == System.Net.HttpStatusCode.OK && rsp.ContentLength < 1024 * 1024)
                 {
+                    System.IO.Stream body = rsp.GetResponseStream();
                     if (rsp.ContentEncoding != null && rsp.ContentEncoding.Equals("gzip", StringComparison.InvariantCultureIgnoreCase))
                     {
-                        reader = new System.IO.StreamReader(new System.IO.Compression.GZipStream(rsp.GetResponseStream(), System.IO.Compression.CompressionMode.Decompress), encoding);
+                        body = new System.IO.Compression.GZipStream(body, System.IO.Compression.CompressionMode.Decompress);
                     }
-                    else
+                    System.IO.MemoryStream bytes = new System.IO.MemoryStream();
+                    body.CopyTo(bytes);
+                    Match charset = Regex.Match(rsp.ContentType + " " + Encoding.ASCII.GetString(bytes.ToArray()), @"charset\s*=\s*[""']?([\w-]+)", RegexOptions.IgnoreCase);
+                    if (charset.Success)
                     {
-                        reader = new System.IO.StreamReader(rsp.GetResponseStream(), encoding);
+                        try
+                        {
+                            encoding = Encoding.GetEncoding(charset.Groups[1].Value);
+                        }
+                        catch (ArgumentException)
+                        {
+                        }
                     }
-
-                    string content = reader.ReadToEnd();//获取所有HTML内容
+                    string content = encoding.GetString(bytes.ToArray());//获取所有HTML内容
                     return content;
                 }
             }
@@ -603,10 +614,6 @@ namespace FenXiBiao
                 {
                     rsp.Close();
                     rsp = null;
-                }
-                if (reader != null)
-                {
-                    reader.Close();
                 }
                 if (req != null)
                 {

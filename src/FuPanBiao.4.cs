@@ -8,8 +8,6 @@ namespace FenXiBiao
 {
     public partial class FuPanBiao : OfficeForm
     {
-        private Label lbleventID;
-
         //复盘往绩
         private void DoWangJiJinZhan()
         {
@@ -22,7 +20,7 @@ namespace FenXiBiao
             Regex rJinZhanKeKe = new Regex(@"a2_data=\[(?<jinzhankeke>[^@]*\])\];\s*var Vs_hOdds");
             Regex rOuPei = new Regex(@"Vs_eOdds=\[(?<oupei>[^@]*\])\];\s*");
             string urlCN = "http://zq.win007.com/analysis/" + this.lbleventID.Text + "cn.htm";
-            string strHtmlAnalysisCN = GetWebPage(urlCN, "get").Replace("\r\n", "");
+            string strHtmlAnalysisCN = GetHtml(urlCN, System.Text.Encoding.UTF8).Replace("\r\n", "");
             string eventID = this.lbleventID.Text;
             
             string rsWangJi = "";

@@ -1,10 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using Microsoft.Office.Interop.Excel;
-using Excel = Microsoft.Office.Interop.Excel;
-using DevComponents.DotNetBar.SuperGrid.Style;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar;
 
 namespace FenXiBiao

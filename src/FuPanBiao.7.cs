@@ -87,53 +87,74 @@ namespace FenXiBiao
             {
                 var query = "select * from oupei where ScheduleID='" + lbleventID.Text.Replace("'", "''") + "'";
                 ds = dbAccess.ExecuteSelect(query);
-                // An empty result throws here and the catch leaves every odds field unchanged, so
-                // values loaded earlier from fupanbiao stay visible.
-                if (ds.Tables[0].Rows[0][0].ToString() != "")
-                {
-                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
-                    {
-                        // Rows are matched by bookmaker name in column 3. When two rows match the
-                        // same name, the later one wins because each overwrites the same fields.
-                        if (ds.Tables[0].Rows[i][3].ToString().Contains("威廉"))
-                        {
-                            // Columns 4 to 6 hold the opening three-way odds and columns 11 to 13
-                            // the current ones. Only the first column of each group is tested for
-                            // blank, so a blank or non-numeric 5th or 6th value throws and ends
-                            // the whole loop.
-                            if (ds.Tables[0].Rows[i][4].ToString().Trim() != "")
-                            {
-                                // Each odd is reformatted to two decimals and joined with spaces,
-                                // for example "2.1", "3.25", "3" becomes "2.10 3.25 3.00". Parsing
-                                // uses the current culture.
-                                txtWeiLian.Text = Convert.ToDouble(ds.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
-                                // The return rate is copied as stored, without numeric formatting.
-                                txtWLFanHuiLv.Text = ds.Tables[0].Rows[i][10].ToString().Trim();
-                            }
-                            if (ds.Tables[0].Rows[i][11].ToString().Trim() != "")
-                            {
-                                txtWeiLianXianPei.Text = Convert.ToDouble(ds.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
-                                txtWLFanHuiLvXP.Text = ds.Tables[0].Rows[i][17].ToString().Trim();
-                            }
-                        }
-                        else if (ds.Tables[0].Rows[i][3].ToString().Trim().Contains("立博"))
-                        {
-                            if (ds.Tables[0].Rows[i][4].ToString().Trim() != "")
-                            {
-                                txtLiBo.Text = Convert.ToDouble(ds.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
-                                txtLBFanHuiLv.Text = ds.Tables[0].Rows[i][10].ToString().Trim();
-                            }
-                            if (ds.Tables[0].Rows[i][11].ToString().Trim() != "")
-                            {
-                                txtLiBoXianPei.Text = Convert.ToDouble(ds.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
-                                txtLBFanHuiLvXP.Text = ds.Tables[0].Rows[i][17].ToString().Trim();
-                            }
-                        }
-                    }
-                }
+                ShowOuPei(ds);
             }
             catch (Exception)
             {
+            }
+        }
+
+        private void QueryOuPei()
+        {
+            DataSet ds = new DataSet();
+            try
+            {
+                ds = new DBManager().ExecuteSelect("select * from oupei where ScheduleID=@p0", lbleventID.Text);
+                ShowOuPei(ds);
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// 显示欧赔（威廉、立博）：本地和服务器的查询共用
+        /// </summary>
+        private void ShowOuPei(DataSet ds)
+        {
+            // An empty result throws here and the callers' catch leaves every odds field unchanged, so
+            // values loaded earlier from fupanbiao stay visible.
+            if (ds.Tables[0].Rows[0][0].ToString() != "")
+            {
+                for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                {
+                    // Rows are matched by bookmaker name in column 3. When two rows match the
+                    // same name, the later one wins because each overwrites the same fields.
+                    if (ds.Tables[0].Rows[i][3].ToString().Contains("威廉"))
+                    {
+                        // Columns 4 to 6 hold the opening three-way odds and columns 11 to 13
+                        // the current ones. Only the first column of each group is tested for
+                        // blank, so a blank or non-numeric 5th or 6th value throws and ends
+                        // the whole loop.
+                        if (ds.Tables[0].Rows[i][4].ToString().Trim() != "")
+                        {
+                            // Each odd is reformatted to two decimals and joined with spaces,
+                            // for example "2.1", "3.25", "3" becomes "2.10 3.25 3.00". Parsing
+                            // uses the current culture.
+                            txtWeiLian.Text = Convert.ToDouble(ds.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                            // The return rate is copied as stored, without numeric formatting.
+                            txtWLFanHuiLv.Text = ds.Tables[0].Rows[i][10].ToString().Trim();
+                        }
+                        if (ds.Tables[0].Rows[i][11].ToString().Trim() != "")
+                        {
+                            txtWeiLianXianPei.Text = Convert.ToDouble(ds.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                            txtWLFanHuiLvXP.Text = ds.Tables[0].Rows[i][17].ToString().Trim();
+                        }
+                    }
+                    else if (ds.Tables[0].Rows[i][3].ToString().Trim().Contains("立博"))
+                    {
+                        if (ds.Tables[0].Rows[i][4].ToString().Trim() != "")
+                        {
+                            txtLiBo.Text = Convert.ToDouble(ds.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                            txtLBFanHuiLv.Text = ds.Tables[0].Rows[i][10].ToString().Trim();
+                        }
+                        if (ds.Tables[0].Rows[i][11].ToString().Trim() != "")
+                        {
+                            txtLiBoXianPei.Text = Convert.ToDouble(ds.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(ds.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                            txtLBFanHuiLvXP.Text = ds.Tables[0].Rows[i][17].ToString().Trim();
+                        }
+                    }
+                }
             }
         }
 

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace FenXiBiao
 {
@@ -180,6 +179,128 @@ namespace FenXiBiao
         /// </summary>
         [System.Runtime.InteropServices.DllImport("user32.dll", SetLastError = true)]
         private static extern int GetWindowThreadProcessId(IntPtr hWnd, out int processId);
+
+        public FuPanBiao()
+        {
+            InitializeComponent();
+            this.printDocument.OriginAtMargins = true;
+            this.pageSetupDialog.EnableMetric = true;
+        }
+
+        #region 属性（由打开本窗体的窗体设置）
+
+        public string LeagueID { get; set; } = string.Empty;
+        public string EventID { get; set; } = string.Empty;
+        public string LeagueName { get; set; } = string.Empty;
+        public string LeagueSaiji { get; set; } = string.Empty;
+        public string LeagueLunCi { get; set; } = string.Empty;
+        public string LeagueDate { get; set; } = string.Empty;
+        public string NameZD { get; set; } = string.Empty;
+        public string NameKD { get; set; } = string.Empty;
+        public string BiFen { get; set; } = string.Empty;
+        public string PaimingZD { get; set; } = string.Empty;
+        public string PaimingKD { get; set; } = string.Empty;
+
+        public System.Data.DataTable DtUser
+        {
+            get { return _dtUser; }
+            set { _dtUser = value; }
+        }
+
+        #endregion
+
+        private void FuPanBiao_Load(object sender, EventArgs e)
+        {
+            this.cboMingCheng.Text = NameZD;
+            this.cboMingChengKeDui.Text = NameKD;
+            this.lbleventID.Text = EventID;
+            this.cboLianSai.Text = LeagueName;
+            this.cboLun.Text = "第" + LeagueLunCi + "轮";
+            this.cboSaiQi.Text = LeagueSaiji;
+            this.lblLeagueDate.Text = LeagueDate;
+            this.lblBiFen.Text = BiFen;
+            this.txtPaiMing.Text = PaimingZD;
+            this.txtPaiMingKeDui.Text = PaimingKD;
+            //在线读服务器，离线读本地
+            if (DtUser != null)
+            {
+                QueryNow();
+                QueryOuPei();
+                QueryJiBenMian();
+            }
+            else
+            {
+                QueryNowBenDi();
+                QueryOuPeiBenDi();
+                QueryJiBenMianBenDi();
+            }
+        }
+
+        //关闭时通知打开者刷新
+        private void MyFormClosed(object sender, EventArgs e)
+        {
+            if (UpdateTextBox != null)
+            {
+                UpdateTextBox();
+            }
+        }
+
+        //重新查询保存的复盘记录
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            if (DtUser == null)
+            {
+                QueryNowBenDi();
+            }
+            else
+            {
+                QueryNow();
+            }
+        }
+
+        //查看表只显示，以下控件无其他动作
+        private void cboLun_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void lblMingCheng_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txtJingSuanJieGuo_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void tlop_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void txtRenQiKeTiaoJieXing_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cboQuJianDZ_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void FuPanBiaoBySelf_Activated(object sender, EventArgs e)
+        {
+        }
+
+        //开盘思路：提示所选思路的描述
+        private void cboWLKaiPanSiLu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolTipWL.SetToolTip(cboWLKaiPanSiLu, Convert.ToString(cboWLKaiPanSiLu.SelectedValue));
+        }
+
+        private void cboLBKaiPanSiLu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolTipWL.SetToolTip(cboLBKaiPanSiLu, Convert.ToString(cboLBKaiPanSiLu.SelectedValue));
+        }
 
         protected override void Dispose(bool disposing)
         {

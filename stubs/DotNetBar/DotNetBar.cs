@@ -58,6 +58,7 @@ namespace DevComponents.DotNetBar.Controls
     {
         private readonly ElementStyle _backgroundStyle = new ElementStyle();
         public ElementStyle BackgroundStyle { get { return _backgroundStyle; } }
+        public object CheckValue { get; set; }
     }
 
     public class ProgressBarX : ProgressBar
