@@ -3,9 +3,7 @@ using System.Data;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar.Controls;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Linq;
 
 namespace FenXiBiao

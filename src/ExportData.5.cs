@@ -12,20 +12,92 @@ namespace FenXiBiao
 {
     public partial class ExportData : OfficeForm
     {
+        #region 导出到EXCEL
         /// <summary>
-        /// 释放所有正在使用的资源。
+        /// 后台查询：0 联赛总信息，1 精算标准表（明细放在dsExport）；不碰控件
         /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
+        private void bwLoadData_DoWork(object sender, DoWorkEventArgs e)
         {
-            if (disposing && (components != null))
+            DBParm p = (DBParm)e.Argument;
+            DBParm result = new DBParm();
+            result.TempString = p.TempString;
+            if (p.TempString == "1")
             {
-                components.Dispose();
+                result.DtData = QueryJingSuan(p);
             }
-            base.Dispose(disposing);
+            else
+            {
+                string sql = JingSuanInner + " where le.leagueID = @p0";
+                System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { p.LeagueID };
+                if (p.LeagueSaiji != "")
+                {
+                    sql += " and league_saiji = @p" + values.Count;
+                    values.Add(p.LeagueSaiji);
+                }
+                if (p.LeagueLunCi != "" && p.LeagueLunCi != "0")
+                {
+                    sql += " and lunci = @p" + values.Count;
+                    values.Add(p.LeagueLunCi);
+                }
+                if (!p.CkbNoDate)
+                {
+                    sql += " and replace(le.[date],'/','-') between @p" + values.Count + " and @p" + (values.Count + 1);
+                    values.Add(p.DtpStart.Replace('/', '-'));
+                    values.Add(p.DtpEnd.Replace('/', '-') + " 23:59:59");
+                }
+                bwLoadData.ReportProgress(50);
+                result.DtData = new DBManager().ExecuteSelect(sql + " order by le.[date]", values.ToArray()).Tables[0];
+            }
+            bwLoadData.ReportProgress(100);
+            e.Result = result;
         }
 
-        #region 导出到EXCEL
+        private void bwLoadData_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            progressBar.Value = e.ProgressPercentage;
+        }
+
+        /// <summary>
+        /// 导出数据：当前页的数据（0页为联赛总信息，其余为dsExport）存为Excel文件
+        /// </summary>
+        private void btnExport_Click(object sender, EventArgs e)
+        {
+            DataTable dt = tcExport.SelectedTabIndex == 0 ? dgvShow.DataSource as DataTable : (dsExport.Tables.Count > 0 ? dsExport.Tables[0] : null);
+            if (dt == null || dt.Rows.Count == 0)
+            {
+                MessageBoxEx.Show("无数据！", "提示");
+                return;
+            }
+            saveFileDialog1.Filter = "Excel文件|*.xlsx";
+            if (saveFileDialog1.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
+            ToExcel(dt, saveFileDialog1.FileName);
+            MessageBoxEx.Show("导出成功！", "提示");
+        }
+
+        /// <summary>
+        /// 把表写成Excel文件：第一行为列名
+        /// </summary>
+        public static void ToExcel(DataTable dt, string fileName)
+        {
+            Excel.Application app = new Excel.Application();
+            Excel.Workbook book = app.Workbooks.Add();
+            Excel.Worksheet sheet = (Excel.Worksheet)book.Worksheets[1];
+            for (int c = 0; c < dt.Columns.Count; c++)
+            {
+                sheet.Cells[1, c + 1] = dt.Columns[c].ColumnName;
+                for (int r = 0; r < dt.Rows.Count; r++)
+                {
+                    sheet.Cells[r + 2, c + 1] = dt.Rows[r][c];
+                }
+            }
+            book.SaveAs(fileName);
+            book.Close();
+            app.Quit();
+        }
+
         private void bwLoadData_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             DataTable dtThis = new DataTable();

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using FenXiBiao;
-using Microsoft.Office.Interop.Excel;
 
 namespace FenXiBiao
 {

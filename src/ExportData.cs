@@ -5,10 +5,8 @@ using System.Runtime.InteropServices;
 using System.Net.Sockets;
 using System.Data;
 using FenXiBiao;
-using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace FenXiBiao
 {
@@ -17,87 +15,6 @@ namespace FenXiBiao
         #region DAO
         // 判断用户是否有修改权限的DataTable
         private DataTable _dtUser;
-        private System.ComponentModel.IContainer components;
-        private DevComponents.DotNetBar.ButtonX btnExport;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
-        private System.Windows.Forms.Label label1;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboLun;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboTime;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboLianSai;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbTiaoJian;
-        private System.Windows.Forms.Label lblCount;
-        private System.Windows.Forms.Label lblCountShow;
-        private DevComponents.DotNetBar.ButtonX btnQuery;
-        private System.Windows.Forms.TreeView treeView;
-        private System.Windows.Forms.Label label10;
-        private System.Windows.Forms.DateTimePicker dtpEnd;
-        private System.Windows.Forms.DateTimePicker dtpStart;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbNoDate;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboZiDingYi;
-        private System.Windows.Forms.Panel palTiaoJian;
-        private System.Windows.Forms.Panel palSaiGuo;
-        private System.Windows.Forms.RadioButton rdo0;
-        private System.Windows.Forms.RadioButton rdo1;
-        private System.Windows.Forms.RadioButton rdo3;
-        private System.Windows.Forms.Panel palShiXu;
-        private System.Windows.Forms.RadioButton rdoXu;
-        private System.Windows.Forms.RadioButton rdoShi;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbShiXu;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbSaiGuo;
-        private System.Windows.Forms.Panel palZhuKe;
-        private System.Windows.Forms.RadioButton rdoKe;
-        private System.Windows.Forms.RadioButton rdoZhu;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbZhuKe;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboZDY;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboChangGui;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboTaoPei;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboZhongYong;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbZiDingYi;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbChangGui;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbTaoPei;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbZhongYong;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbMore;
-        private System.Windows.Forms.Label label5;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbMoreName;
-        private System.Windows.Forms.Panel palName;
-        private System.Windows.Forms.DataGridView dgvShowName;
-        private System.Windows.Forms.Label lblZhengQueLv;
-        private System.Windows.Forms.Label lblZhengQueLvShow;
-        private DevComponents.DotNetBar.SuperTabControl tcExport;
-        private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel1;
-        private DevComponents.DotNetBar.SuperTabItem superTabItem1;
-        private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel2;
-        private DevComponents.DotNetBar.SuperTabItem superTabItem2;
-        private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel5;
-        private System.Windows.Forms.DataGridView dgvShowChangGui;
-        private DevComponents.DotNetBar.SuperTabItem superTabItem5;
-        private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel4;
-        private System.Windows.Forms.DataGridView dgvShowTiaoJian;
-        private DevComponents.DotNetBar.SuperTabItem superTabItem4;
-        private DevComponents.DotNetBar.SuperTabControlPanel superTabControlPanel3;
-        private System.Windows.Forms.DataGridView dgvShowFuPanBiao;
-        private DevComponents.DotNetBar.SuperTabItem superTabItem3;
-        private System.Windows.Forms.Label label12;
-        private System.Windows.Forms.Label label13;
-        private System.Windows.Forms.Label label14;
-        private System.Windows.Forms.Label label15;
-        private System.Windows.Forms.Label label9;
-        private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.Label label8;
-        private System.Windows.Forms.Label lbl1Qu;
-        private System.Windows.Forms.DataGridView dgvShowJS3;
-        private System.Windows.Forms.Label label7;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboYaPei;
-        private System.Windows.Forms.Label label6;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboOuPei;
-        private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.Label label3;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboTongJiNianFen;
-        private System.Windows.Forms.DataGridView dgvShowJS1;
-        private System.Windows.Forms.DataGridView dgvShow;
-        private System.ComponentModel.BackgroundWorker bwLoadData;
-        private DevComponents.DotNetBar.Controls.ProgressBarX progressBar;
 
         [DllImport("user32.dll", EntryPoint = "GetWindowThreadProcessId", SetLastError = true)]
         private static extern int GetWindowThreadProcessId(IntPtr hWnd, out int processId);
@@ -115,6 +32,21 @@ namespace FenXiBiao
         {
 
             InitializeComponent();
+            tcExport.SelectedIndexChanged += new EventHandler(tcExport_SelectedIndexChanged);
+            bwLoadData.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(bwLoadData_ProgressChanged);
+        }
+
+        private void treeView_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// 双击联赛：左上角选项框显示该联赛，其编号存在ValueMember中供查询使用
+        /// </summary>
+        private void treeView_NodeMouseDoubleClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            cboLianSai.Text = e.Node.Text;
+            cboLianSai.ValueMember = ((DataRow)e.Node.Tag)["pid"].ToString();
         }
 
         private void Method1()
@@ -183,6 +115,7 @@ namespace FenXiBiao
             dtpEnd.Value = DateTime.Now.Date.AddDays(2);
             // BindRoot always queries through DBManager, including when DtUser is null.
             BindRoot();
+            QueryZDY();
             cboZiDingYi.Text = "";
         }
 

@@ -21,6 +21,7 @@ namespace FenXiBiao
         private ToolStripMenuItem miUserInfo;
         private ToolStripMenuItem miUserManage;
         private ToolStripMenuItem miQueryRuan;
+        private ToolStripMenuItem miExportData;
         private Label lblLianSai;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboLianSai;
         private ButtonX btnZhuaQu;
@@ -34,7 +35,8 @@ namespace FenXiBiao
             miUserInfo = new ToolStripMenuItem("个人中心", null, miUserInfo_Click);
             miUserManage = new ToolStripMenuItem("用户管理", null, miUserManage_Click);
             miQueryRuan = new ToolStripMenuItem("软柿子标记", null, miQueryRuan_Click);
-            menu.Items.AddRange(new ToolStripItem[] { miUserInfo, miUserManage, miQueryRuan });
+            miExportData = new ToolStripMenuItem("数据查看", null, miExportData_Click);
+            menu.Items.AddRange(new ToolStripItem[] { miExportData, miUserInfo, miUserManage, miQueryRuan });
             lblLianSai = new Label { Text = "联赛：", AutoSize = true, Location = new System.Drawing.Point(12, 36) };
             cboLianSai = new DevComponents.DotNetBar.Controls.ComboBoxEx { DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(60, 32), Width = 160 };
             btnZhuaQu = new ButtonX { Text = "抓取数据", Location = new System.Drawing.Point(232, 31), Size = new System.Drawing.Size(75, 23) };
@@ -125,6 +127,14 @@ namespace FenXiBiao
         private void miUserManage_Click(object sender, EventArgs e)
         {
             new UserManage().ShowDialog();
+        }
+
+        //数据查看：管理员查看他人数据时会改写用户表，因此传入副本
+        private void miExportData_Click(object sender, EventArgs e)
+        {
+            ExportData frm = new ExportData();
+            frm.DtUser = DtUser == null ? null : DtUser.Copy();
+            frm.Show();
         }
 
         private void miQueryRuan_Click(object sender, EventArgs e)
