@@ -54,7 +54,8 @@ namespace FenXiBiao.Tests
         private static void Query(ExportData form, int tab)
         {
             Ui.Get<DevComponents.DotNetBar.SuperTabControl>(form, "tcExport").SelectedTabIndex = tab;
-            BackgroundWorkerDone(form, () => Ui.Click(form, "btnQuery_Click"));
+            if (tab < 2) BackgroundWorkerDone(form, () => Ui.Click(form, "btnQuery_Click"));
+            else Ui.Run(() => Ui.Click(form, "btnQuery_Click"));
         }
 
         private static void BackgroundWorkerDone(ExportData form, Action action)
