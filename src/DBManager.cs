@@ -61,5 +61,20 @@ namespace FenXiBiao
                 return cmd.ExecuteNonQuery() > 0;
             }
         }
+
+        /// <summary>
+        /// 带参数的增加修改：参数依次名为@p0、@p1……
+        /// </summary>
+        public bool ExecuteADU(string sql, params object[] values)
+        {
+            using (SqlConnection connection = new SqlConnection(connectionString))
+            {
+                connection.Open();
+                SqlCommand cmd = new SqlCommand(sql, connection);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                return cmd.ExecuteNonQuery() > 0;
+            }
+        }
     }
 }

@@ -142,15 +142,15 @@ namespace FenXiBiao
            
 		#region ExecuteSelect(string strSQL, params object[] values)
 		/// <summary>
-		/// 带参数（?按顺序）的查询
+		/// 带参数的查询：参数依次名为@p0、@p1……
 		/// </summary>
 		public DataSet ExecuteSelect(string strSQL, params object[] values)
 		{
             Connection.Open();
             DataSet dstSelect = new DataSet();
             OleDbDataAdapter odaAccess = new OleDbDataAdapter(strSQL, Connection);
-            foreach (object value in values)
-                odaAccess.SelectCommand.Parameters.AddWithValue("?", value);
+            for (int i = 0; i < values.Length; i++)
+                odaAccess.SelectCommand.Parameters.AddWithValue("@p" + i, values[i]);
             try
             {
                 odaAccess.Fill(dstSelect);
@@ -340,6 +340,25 @@ namespace FenXiBiao
                 Connection.Close();
             }
             return result;
+        }
+
+        /// <summary>
+        /// 带参数的增加修改：参数依次名为@p0、@p1……
+        /// </summary>
+        public int ExecuteADU(string sql, params object[] values)
+        {
+            try
+            {
+                Connection.Open();
+                OleDbCommand odb = new OleDbCommand(sql, Connection);
+                for (int i = 0; i < values.Length; i++)
+                    odb.Parameters.AddWithValue("@p" + i, values[i]);
+                return odb.ExecuteNonQuery();
+            }
+            finally
+            {
+                Connection.Close();
+            }
         }
 
         /// <summary>

@@ -359,144 +359,24 @@ namespace FenXiBiao
         }
         private void txtWLFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (wlflh)
-            {
-                txtWeiLian.Text = lblWL.Text;
-                txtWLFanHuiLv.Text = lblWLFHL.Text;
-                wlflh = false;
-                return;
-            }
-            string str = txtWeiLian.Text;
-            #region 威廉返还率计算
-            try
-            {
-                string st = str;
-                string[] t = st.Split(' ');
-
-                double d1 = Convert.ToDouble(t[0]);
-                double d2 = Convert.ToDouble(t[1]);
-                double d3 = Convert.ToDouble(t[2]);
-
-
-                double d11 = d1 * 89 / double.Parse(txtWLFanHuiLv.Text);
-
-                double d12 = d2 * 89 / double.Parse(txtWLFanHuiLv.Text);
-
-                double d13 = d3 * 89 / double.Parse(txtWLFanHuiLv.Text);
-                wlflh = true;
-                txtWeiLian.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
-                txtWLFanHuiLv.Text = "89";
-            }
-            catch (Exception)
-            {
-                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
-            }
-            #endregion
+            FanHuiLv.HuanSuan(txtWeiLian, txtWLFanHuiLv, lblWL, lblWLFHL, ref wlflh);
         }
+
         private void txtWLFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (wlxpflh)
-            {
-                txtWeiLianXianPei.Text = lblWLXP.Text;
-                txtWLFanHuiLvXP.Text = lblWLXPFHL.Text;
-                wlxpflh = false;
-                return;
-            }
-            string str = txtWeiLianXianPei.Text;
-            try
-            {
-                string st = str;
-                string[] t = st.Split(' ');
-
-                double d1 = Convert.ToDouble(t[0]);
-                double d2 = Convert.ToDouble(t[1]);
-                double d3 = Convert.ToDouble(t[2]);
-
-
-                double d11 = d1 * 89 / double.Parse(txtWLFanHuiLvXP.Text);
-
-                double d12 = d2 * 89 / double.Parse(txtWLFanHuiLvXP.Text);
-
-                double d13 = d3 * 89 / double.Parse(txtWLFanHuiLvXP.Text);
-                wlxpflh = true;
-                txtWeiLianXianPei.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
-                txtWLFanHuiLvXP.Text = "89";
-            }
-            catch (Exception)
-            {
-                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
-            }
+            FanHuiLv.HuanSuan(txtWeiLianXianPei, txtWLFanHuiLvXP, lblWLXP, lblWLXPFHL, ref wlxpflh);
         }
+
         private void txtLBFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (lbfhl)
-            {
-                txtLiBo.Text = lblLB.Text;
-                txtLBFanHuiLv.Text = lblLBFHL.Text;
-                lbfhl = false;
-                return;
-            }
-            string str = txtLiBo.Text;
-            #region 返回率计算
-            try
-            {
-                string st = str;
-                string[] t = st.Split(' ');
-
-                double d1 = Convert.ToDouble(t[0]);
-                double d2 = Convert.ToDouble(t[1]);
-                double d3 = Convert.ToDouble(t[2]);
-
-
-                double d11 = d1 * 89 / double.Parse(txtLBFanHuiLv.Text);
-
-                double d12 = d2 * 89 / double.Parse(txtLBFanHuiLv.Text);
-
-                double d13 = d3 * 89 / double.Parse(txtLBFanHuiLv.Text);
-                lbfhl = true;
-                txtLiBo.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
-                txtLBFanHuiLv.Text = "89";
-            }
-            catch (Exception)
-            {
-                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
-            }
-            #endregion
+            FanHuiLv.HuanSuan(txtLiBo, txtLBFanHuiLv, lblLB, lblLBFHL, ref lbfhl);
         }
+
         private void txtLBFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (lbxpfhl)
-            {
-                txtLiBoXianPei.Text = lblLBXP.Text;
-                txtLBFanHuiLvXP.Text = lblLBXPFHL.Text;
-                lbxpfhl = false;
-                return;
-            }
-            string str = txtLiBoXianPei.Text;
-            try
-            {
-                string st = str;
-                string[] t = st.Split(' ');
-
-                double d1 = Convert.ToDouble(t[0]);
-                double d2 = Convert.ToDouble(t[1]);
-                double d3 = Convert.ToDouble(t[2]);
-
-
-                double d11 = d1 * 89 / double.Parse(txtLBFanHuiLvXP.Text);
-
-                double d12 = d2 * 89 / double.Parse(txtLBFanHuiLvXP.Text);
-
-                double d13 = d3 * 89 / double.Parse(txtLBFanHuiLvXP.Text);
-                lbxpfhl = true;
-                txtLiBoXianPei.Text = d11.ToString("F2") + " " + d12.ToString("F2") + " " + d13.ToString("F2");
-                txtLBFanHuiLvXP.Text = "89";
-            }
-            catch (Exception)
-            {
-                DevComponents.DotNetBar.MessageBoxEx.Show("转化异常，请检查格式");
-            }
+            FanHuiLv.HuanSuan(txtLiBoXianPei, txtLBFanHuiLvXP, lblLBXP, lblLBXPFHL, ref lbxpfhl);
         }
+
         private void txtWeiLian_TextChanged(object sender, EventArgs e)
         {
             if (!wlflh)

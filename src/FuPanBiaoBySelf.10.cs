@@ -6,7 +6,6 @@ using System.Data;
 using System.Timers;
 using System.Net.NetworkInformation;
 using DevComponents.DotNetBar;
-using Microsoft.Office.Interop.Excel;
 namespace FenXiBiao
 {
     /// <summary>
@@ -17,36 +16,6 @@ namespace FenXiBiao
     /// </summary>
     public partial class FuPanBiaoBySelf : OfficeForm
     {
-        private DevComponents.DotNetBar.Controls.TextBoxX txtLiShiDuiZhen;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtRenQiKeTiaoJieXing;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtShangYiChangKeDui;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtShangYiChang;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJinLiuChangKeDui;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtJinLiuChang;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtShangLunDuiZhen;
-        private System.Windows.Forms.Label lbleventID;                            // schedule id of the fixture
-        private System.Windows.Forms.ToolTip toolTipWL;                           // hover text bubbles
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbSameKe;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbSameZhu;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbSameWang;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboJinkeCount;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboJinZhuCount;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboJinWangCount;
-
-        /// <summary>League-id chosen by the caller; it is used to add an optional predicate when the
-        /// “same league only” checkboxes are ticked.</summary>
-        public string LeagueID { get; set; }
-
-        /// <summary>
-        /// Doubles every single quote so that the value can sit inside a '...' SQL literal. A null
-        /// value becomes an empty string, so the query then matches an empty id rather than
-        /// throwing.
-        /// </summary>
-        private static string SqlText(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
-        }
-
         /// <summary>
         /// The value is used after "top" in the SQL. Anything that is not an integer turns into
         /// "0", so "top 0" returns no rows and every count for that group stays "0".
@@ -93,8 +62,8 @@ namespace FenXiBiao
 
             try
             {
-                string safeEventID  = SqlText(lbleventID.Text);
-                string safeLeagueID = SqlText(LeagueID);
+                string safeEventID  = EscapeSqlText(lbleventID.Text);
+                string safeLeagueID = EscapeSqlText(LeagueID);
                 string wangTop      = SqlTop(cboJinWangCount.Text);
                 string zhuTop       = SqlTop(cboJinZhuCount.Text);
                 string keTop        = SqlTop(cboJinkeCount.Text);

@@ -2,14 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.DotNetBar;
 using System.Net.NetworkInformation;
 using System.Diagnostics;
-using ObjectSJ;
-using Microsoft.Office.Interop.Excel;
-using DevComponents.Editors.DateTimeAdv;
 using System.Runtime.CompilerServices;
 
 
@@ -18,15 +13,6 @@ namespace FenXiBiao
     public partial class FuPanBiaoBySelf : OfficeForm
     {
         
-        /// <summary>
-        /// Doubles each single quote so the text stays one Access string literal when concatenated
-        /// into SQL. Null becomes an empty string, so the WHERE clause then matches only empty IDs
-        /// instead of failing.
-        /// </summary>
-        private static string EscapeSqlText(string text)
-        {
-            return text == null ? "" : text.Replace("'", "''");
-        }
 
         /// <summary>
         /// Only a whole number can reach the TOP clause, which cannot take a quoted parameter here.
@@ -374,9 +360,16 @@ namespace FenXiBiao
         private void dgvShow_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
              
-            // Highlights any grid row whose first cell matches either selected team name. The
-            // first cell must not be null, since ToString is called on it directly.
-            foreach(DataGridViewRow dgr in this.dgvShow.Rows)
+            ColourTeams(this.dgvShow);
+        }
+
+        /// <summary>
+        /// Highlights any grid row whose first cell matches either selected team name. The first
+        /// cell must not be null, since ToString is called on it directly.
+        /// </summary>
+        private void ColourTeams(DataGridView grid)
+        {
+            foreach(DataGridViewRow dgr in grid.Rows)
             {
                 DataGridViewRow aa = dgr;
                  string bb=  aa.Cells[0].Value.ToString() ;

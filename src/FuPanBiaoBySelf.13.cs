@@ -2,7 +2,6 @@ using System;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.Data;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.SqlClient;
 using System.Linq;
 using System.ComponentModel;
@@ -434,7 +433,7 @@ namespace FenXiBiao
                 // This branch covers the non-server modes. In the "未复盘" mode the saved review
                 // record is loaded from the local database. In any other local mode, the bookmaker
                 // odds are loaded from the local oupei table instead.
-                if (e.Argument == "未复盘")
+                if (fuPanBiaoParm.FupanState == "未复盘")
                 {
                     //access 
                     #region

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using ExcelHelper;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 namespace FenXiBiao

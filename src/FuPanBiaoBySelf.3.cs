@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Microsoft.Office.Interop.Excel;
 
 namespace FenXiBiao
 {

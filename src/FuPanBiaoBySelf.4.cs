@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 
 using DevComponents.DotNetBar;
 
@@ -378,10 +377,7 @@ namespace FenXiBiao
                     int result = dbAccess.ExecuteADU(sql);
                     if (result > 0)
                     {
-                        // QueryNow reads through DBManager with DtUser, so this reload takes its
-                        // exception path in the local branch and ends by clearing the fields
-                        // before the form closes.
-                        QueryNow();
+                        QueryNowBenDi();
                         DevComponents.DotNetBar.MessageBoxEx.Show("复盘修改成功(本地)!");
                         this.Close();
                     }

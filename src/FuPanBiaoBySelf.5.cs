@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Text.RegularExpressions;
 using System.Data.OleDb;
-using Microsoft.Office.Interop.Excel;
 
 namespace FenXiBiao
 {
@@ -34,7 +33,7 @@ namespace FenXiBiao
             // The page address is built from lbleventID.Text. The same text is stored below as the
             // ScheduleID of every inserted row, through leagueId.
             string strRequestURL = "http://zq.win007.com/analysis/" + lbleventID.Text + "cn.htm";//http://zq.win007.com/analysis/702599cn.htm
-            string strWebPage = GetWebPage(strRequestURL, "get");
+            string strWebPage = FuPanBiao.GetHtml(strRequestURL, System.Text.Encoding.UTF8);
             // Line breaks are stripped before any pattern runs, so they never end up inside a
             // captured row field.
             strWebPage = strWebPage.Replace("\r\n", "");

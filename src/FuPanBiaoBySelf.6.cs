@@ -1,7 +1,5 @@
 using System;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Threading;
@@ -32,7 +30,7 @@ namespace FenXiBiao
             string url = "http://zq.win007.com/analysis/" + this.lbleventID.Text + "cn.htm";
             // Line breaks are removed first so the patterns above, which never cross "\r\n", can
             // match arrays written over several lines.
-            string strgets = GetWebPage(url, "get").Replace("\r\n", "");
+            string strgets = FuPanBiao.GetHtml(url, System.Text.Encoding.UTF8).Replace("\r\n", "");
             string sessageid = this.lbleventID.Text;
             string sqlmsg = "";
             string sqlmsgjzz = "";

@@ -1,14 +1,11 @@
 using System;
 using System.Windows.Forms;
-using CZDLL;
 using System.Threading;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Linq;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using DevComponents.DotNetBar.Controls;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Text.RegularExpressions;
 
 namespace FenXiBiao
@@ -25,7 +22,7 @@ namespace FenXiBiao
             Regex a2_data = new Regex(@"a2_data=\[(?<jinzhankeke>[^@]*\])\];\s*var Vs_hOdds");
             Regex Vs_hOdds = new Regex(@"Vs_eOdds=\[(?<oupei>[^@]*\])\];\s*");
             string address = "http://zq.win007.com/analysis/" + lbleventID.Text + "cn.htm";
-            string strHTML = GetWebPage(address, "get").Replace("\r\n", "");
+            string strHTML = FuPanBiao.GetHtml(address, System.Text.Encoding.UTF8).Replace("\r\n", "");
             string scheduleID = lbleventID.Text;
             if (shuju.IsMatch(strHTML))
             {

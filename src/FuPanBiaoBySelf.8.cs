@@ -19,7 +19,7 @@ namespace FenXiBiao
             System.Text.RegularExpressions.Regex re5 = new System.Text.RegularExpressions.Regex("Vs_eOdds=\\[(?<oupei>[^@]*\\])\\];\\s*");
             string text = "http://zq.win007.com/analysis/" + this.lbleventID.Text + "cn.htm";
             string source;
-            source = this.GetWebPage(text, "get").Replace("\r\n", "");
+            source = FuPanBiao.GetHtml(text, System.Text.Encoding.UTF8).Replace("\r\n", "");
             string text2 = this.lbleventID.Text;
             if (re0.IsMatch(source))
             {

@@ -21,7 +21,7 @@ namespace FenXiBiao
         {
             DBManagerAccess dBManager = new DBManagerAccess();
             string str = "http://1x2.nowscore.com/" + EventID + ".js";
-            string HTML = GetHtml(str, Encoding.UTF8);
+            string HTML = FuPanBiao.GetHtml(str, Encoding.UTF8);
             string str2 = "";
             string odddetail = "";
             string strscheduleID = "";
@@ -299,7 +299,7 @@ namespace FenXiBiao
             // returns bool instead of a row count.
             DBManager dBManager = new DBManager();
             string str = "http://1x2.nowscore.com/" + EventID + ".js";
-            string HTML = GetHtml(str, Encoding.UTF8);
+            string HTML = FuPanBiao.GetHtml(str, Encoding.UTF8);
             string str2 = "";
             string odddetail = "";
             string strscheduleID = "";
@@ -563,13 +563,5 @@ namespace FenXiBiao
             return liveArray;
         }
 
-        /// <summary>
-        /// Doubles single quotes for use inside a quoted SQL literal, e.g. O'Neil becomes O''Neil.
-        /// Null is returned as null.
-        /// </summary>
-        private static string EscapeSqlText(string value)
-        {
-            return value == null ? value : value.Replace("'", "''");
-        }
     }
 }

@@ -1,10 +1,11 @@
 using System;
+using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using System.Data;
 using System.Runtime.InteropServices;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace FenXiBiao
 {
@@ -14,240 +15,43 @@ namespace FenXiBiao
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
-		private DevComponents.DotNetBar.ButtonX btnSave;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboLianSai;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboSaiQi;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboLun;
-		private System.Windows.Forms.Label lblZhuDui;
-		private System.Windows.Forms.Label lblMingCheng;
-		private System.Windows.Forms.Label lbJiBenShiLi;
-		private System.Windows.Forms.Label lbShangLunDuiZhen;
-		private System.Windows.Forms.Label lbLiShiDuiZhen;
-		private System.Windows.Forms.Label lbShangHuiHeWLPL;
-		private System.Windows.Forms.Label lbPaiMing;
-		private System.Windows.Forms.Label lbShangYiChang;
-		private System.Windows.Forms.Label lbLianSaiJin6Chang;
-		private System.Windows.Forms.Label lblWLPeiLv;
-		private System.Windows.Forms.Label lblPL;
-		private System.Windows.Forms.Label lblLaLiFenBu;
-		private System.Windows.Forms.Label lblDingWei;
-		private System.Windows.Forms.Label lblLBPeiLv;
-		private System.Windows.Forms.Label lbYuCeJieGuo;
-		private System.Windows.Forms.Label lbPeiLvFenXi;
-		private System.Windows.Forms.TableLayoutPanel tlop;
-		private System.Windows.Forms.Label lbFuPan;
-		private System.Windows.Forms.Panel palFuPan;
-		private System.Windows.Forms.Panel palPeiLvFenXi;
-		private System.Windows.Forms.Panel palLiShiDuiZhen;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtLiShiDuiZhen;
-		private System.Windows.Forms.Label lblKeDui;
-		private System.Windows.Forms.Panel palJingSuanJieGuo;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtJingSuanJieGuo;
-		private System.Windows.Forms.Panel palRenQiKeTiaoJieXing;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtRenQiKeTiaoJieXing;
-		private System.Windows.Forms.Label lbFenBuGeJu;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboRenQiFenBu;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboFenBuGeJu;
-		private System.Windows.Forms.Label lbChuPei;
-		private System.Windows.Forms.Label lbXianPei;
-		private System.Windows.Forms.Label lbKaiPanSiLu;
-		private System.Windows.Forms.Label lbShiJiJieGuo;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboJiBenShiLi;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboJiBenShiLiKeDui;
-		private System.Windows.Forms.Panel palMingCheng;
-		private System.Windows.Forms.Panel palLBKaiPanSiLu;
-		private System.Windows.Forms.Panel palWLKaiPanSiLu;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtYuCeTime;
-		private System.Windows.Forms.Panel palZhuShengJingSuan;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtZhuShengJingSuan;
-		private System.Windows.Forms.Panel palLiBoKeDui;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtLiBoXianPei;
-		private System.Windows.Forms.Panel palLiBo;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtLiBo;
-		private System.Windows.Forms.Panel palWeiLianKeDui;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtWeiLianXianPei;
-		private System.Windows.Forms.Panel palWeiLian;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtWeiLian;
-		private System.Windows.Forms.Panel palPaiMingKeDui;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtPaiMingKeDui;
-		private System.Windows.Forms.Panel palPaiMing;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtPaiMing;
-		private System.Windows.Forms.Panel palShangYiChangKeDui;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtShangYiChangKeDui;
-		private System.Windows.Forms.Panel palShangYiChang;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtShangYiChang;
-		private System.Windows.Forms.Panel palJinLiuChangKeDui;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtJinLiuChangKeDui;
-		private System.Windows.Forms.Panel palJinLiuChang;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtJinLiuChang;
-		private System.Windows.Forms.Panel palShangLunDuiZhen;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtShangLunDuiZhen;
-		private System.Windows.Forms.Panel palMingChengKeDui;
-		private System.Windows.Forms.Label lbRangFangQuJian;
-		private System.Windows.Forms.Label lbFuPanSaveTime;
-		private DevComponents.DotNetBar.ButtonX btnAutoHuoQu;
-		private System.Windows.Forms.Panel palShiJiJieGuo;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtShiJiJieGuo;
-		private System.Windows.Forms.Panel palYuCeJieGuo;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtYuCeJieGuo;
-		private System.Windows.Forms.Label lbZhunJingSuan;
-		private System.Windows.Forms.Label lbYuCeSaveTime;
-		private DevComponents.DotNetBar.ButtonX btnQuery;
-		private DevComponents.DotNetBar.ButtonX btnUpdate;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboQuJianDZ;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtFuPanTime;
-		private DevComponents.DotNetBar.ButtonX btnShaiXuan;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboMingChengKeDui;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboMingCheng;
 		/// <summary>
 		/// PageSetupDialog, PrintDialog and PrintPreviewDialog all act on a document.
 		/// PageSetupDialog throws when its Document, PrinterSettings and PageSettings are all null,
 		/// so each dialog needs printDocument attached before ShowDialog.
 		/// </summary>
-		private PageSetupDialog pageSetupDialog;
 		/// <summary>
 		/// Raises PrintPage once per page and keeps printing only while the handler sets
 		/// HasMorePages to true. Leaving it true without advancing the content never ends the job.
 		/// </summary>
-		private System.Drawing.Printing.PrintDocument printDocument;
-		private PrintDialog printDialog;
-		private PrintPreviewDialog printPreviewDialog;
-		private DevComponents.DotNetBar.ButtonX btnPrintSet;
-		private DevComponents.DotNetBar.ButtonX btnPrintPre;
-		private DevComponents.DotNetBar.ButtonX btnPrintNow;
 		/// <summary>
 		/// CheckBoxX controls default to unchecked, so any option they gate starts off unless set
 		/// otherwise.
 		/// </summary>
-		private DevComponents.DotNetBar.Controls.CheckBoxX ckbPrint;
-		private System.Windows.Forms.Panel palPrint;
-		private DevComponents.DotNetBar.Controls.CheckBoxX cbkQueryMod;
-		private System.Windows.Forms.Label lblLianSaiID;
-		private System.Windows.Forms.Label lbleventID;
-		private System.Windows.Forms.Label lblLeagueDate;
-		private System.Windows.Forms.Label lblBiFen;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtLBFanHuiLvXP;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtLBFanHuiLv;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtWLFanHuiLvXP;
-		private DevComponents.DotNetBar.Controls.TextBoxX txtWLFanHuiLv;
-		private System.Windows.Forms.Label lblWL;
-		private System.Windows.Forms.Label lblWLFHL;
-		private System.Windows.Forms.Label lblWLXPFHL;
-		private System.Windows.Forms.Label lblWLXP;
-		private System.Windows.Forms.Label lblLBFHL;
-		private System.Windows.Forms.Label lblLB;
-		private System.Windows.Forms.Label lblLBXPFHL;
-		private System.Windows.Forms.Label lblLBXP;
-		private DevComponents.DotNetBar.ButtonX btnFangQi;
-		private System.Windows.Forms.Panel palGuangShiCha;
-		private System.Windows.Forms.RichTextBox rtbGuangShiShow;
-		private System.Windows.Forms.RichTextBox rtbListShow;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboDate;
-		private System.Windows.Forms.Label lbGuangShiChaHouZhui;
-		private DevComponents.DotNetBar.ButtonX btnClose;
-		private System.Windows.Forms.Label lbXuanZeZuiJin;
 		/// <summary>
 		/// tbpSPC and tbpKPC pair with the plain and KD-suffixed RichTextBox, ComboBox and
 		/// close-button fields. Changes to one side usually need the matching change on the other.
 		/// </summary>
-		private System.Windows.Forms.TabControl tabControl;
-		private System.Windows.Forms.TabPage tbpSPC;
-		private System.Windows.Forms.TabPage tbpKPC;
-		private System.Windows.Forms.RichTextBox rtbGuangShiShowKD;
-		private System.Windows.Forms.RichTextBox rtbListShowKD;
-		private System.Windows.Forms.Label lblXuanZeZuiJin;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboDateKD;
-		private DevComponents.DotNetBar.ButtonX btnCloseKD;
-		private System.Windows.Forms.Label lblTianNeiGuangShiCha;
-		private System.Windows.Forms.Panel palPaiMingPingJun;
-		private DevComponents.DotNetBar.ButtonX btnToExcel;
-		private System.Windows.Forms.SaveFileDialog saveFileDialog1;
-		private DevComponents.DotNetBar.ButtonX btnClosePingJun;
 		/// <summary>
 		/// Six tab pages here and six grids (dgvShow plus dataGridView1 to dataGridView5) below,
 		/// one per page.
 		/// </summary>
-		private System.Windows.Forms.TabControl tabCtlPaiMing;
-		private System.Windows.Forms.TabPage tabPage1;
-		private System.Windows.Forms.TabPage tabPage2;
-		private System.Windows.Forms.DataGridView dgvShow;
-		private System.Windows.Forms.TabPage tabPage3;
-		private System.Windows.Forms.TabPage tabPage4;
-		private System.Windows.Forms.TabPage tabPage5;
-		private System.Windows.Forms.TabPage tabPage6;
-		private System.Windows.Forms.DataGridView dataGridView1;
-		private System.Windows.Forms.DataGridView dataGridView2;
-		private System.Windows.Forms.DataGridView dataGridView3;
-		private System.Windows.Forms.DataGridView dataGridView4;
-		private System.Windows.Forms.DataGridView dataGridView5;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboLBKaiPanSiLu;
-		private DevComponents.DotNetBar.Controls.ComboBoxEx cboWLKaiPanSiLu;
 		/// <summary>
 		/// One ToolTip component can serve many controls, each given its own text through
 		/// SetToolTip.
 		/// </summary>
-		private System.Windows.Forms.ToolTip toolTipWL;
-		private System.Windows.Forms.Panel palZhuanTi;
-		private DevComponents.DotNetBar.Controls.CheckBoxX ckbZhuanTi;
         /// <summary>
         /// RadioButtons only exclude siblings in the same parent container. Moving one button of a
         /// pair into a different panel or group box lets both be checked at once.
         /// </summary>
-        private System.Windows.Forms.RadioButton rdoGYJ;
-        private System.Windows.Forms.RadioButton rdoZYJ;
-        private System.Windows.Forms.GroupBox grpBox;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbztkcrp;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ztsxjl;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbztzydz;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ztqqdh;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbztppyj;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbzttpbytj;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbztzybytj;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbztspxs;
         /// <summary>
         /// Same rule as above: rdoShi and rdoXu exclude each other only while they share a parent.
         /// </summary>
-        private System.Windows.Forms.RadioButton rdoShi;
-        private System.Windows.Forms.RadioButton rdoXu;
-        private System.Windows.Forms.Panel palXuShi;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtFuPan;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtPeiLvFenXi;
-        private DevComponents.DotNetBar.ButtonX btnJiaZai;
-        private System.Windows.Forms.Label lblShuangXuan;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtYuCeJieGuoShuangXuan;
-        private System.Windows.Forms.Label lblDanXuan;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboZiDingYi;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbSameKe;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbSameZhu;
-        private DevComponents.DotNetBar.Controls.CheckBoxX ckbSameWang;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboJinkeCount;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboJinZhuCount;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboJinWangCount;
-        private DevComponents.DotNetBar.ButtonX btnCha;
-        private Panel palGiveUpTxT;
-        private Label lbFangQiYuanYin;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtGiveUpTxT;
-        private DevComponents.DotNetBar.ButtonX btnGiveUpClose;
-        private Label lbChangGuiZhuanTi;
-        private Label lbZiDiYiZhuanTi;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboChangGui;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboZYBYTJ;
-        private DevComponents.DotNetBar.Controls.ComboBoxEx cboTPBYTJ;
-        private Panel palQiTaGongSi;
-        private Label lbBiFen;
-        private Panel palProcessStateJiBenMian;
-        private DevComponents.DotNetBar.Controls.ProgressBarX progressBarJiBenMian;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtProcessStateJiBenMian;
-        private Panel palProcessStatePeiLv;
-        private DevComponents.DotNetBar.Controls.TextBoxX txtProcessStatePeiLv;
-        private DevComponents.DotNetBar.Controls.ProgressBarX progressBarPeiLv;
-        private DevComponents.DotNetBar.Controls.ProgressBarX progressBar;
 		/// <summary>
 		/// DoWork runs on a thread-pool thread, so it must not touch any control on this form.
 		/// ProgressChanged and RunWorkerCompleted are raised on the UI thread when RunWorkerAsync
 		/// is called from it.
 		/// </summary>
-		private System.ComponentModel.BackgroundWorker bwLoadData;
 		/// <summary>
 		/// Null until assigned, so readers must not assume a table exists.
 		/// </summary>
@@ -257,28 +61,6 @@ namespace FenXiBiao
 		/// Each added bookmaker group has the same five members: a label, an odds box, an FHL box,
 		/// an XP box and an XP FHL box. This matches the WL and LB label and text box sets above.
 		/// </summary>
-		private Label lblBet365;
-		private TextBoxX txtBet365;
-		private TextBoxX txtBet365FHL;
-		private TextBoxX txtBet365XP;
-		private TextBoxX txtBet365XPFHL;
-		private Label lblBwin;
-		private TextBoxX txtBwin;
-		private TextBoxX txtBwinFHL;
-		private TextBoxX txtBwinXP;
-		private TextBoxX txtBwinXPFHL;
-		private Label lblSNAI;
-		private TextBoxX txtSNAI;
-		private TextBoxX txtSNAIFHL;
-		private TextBoxX txtSNAIXP;
-		private TextBoxX txtSNAIXPFHL;
-		private Label Bet3000;
-		private TextBoxX txtBet3000;
-		private TextBoxX txtBet3000FHL;
-		private TextBoxX txtBet3000XP;
-		private TextBoxX txtBet3000XPFHL;
-		private Panel palGengDuoPeiLv;
-		private CheckBoxX ckbOtherGongSi;
 		#endregion
         /// <summary>
         /// Public delegate field: any caller can replace it or set it to null, and invoking it
@@ -292,6 +74,301 @@ namespace FenXiBiao
         bool wlxpflh = false;
         bool lbfhl = false;
         bool lbxpfhl = false;
+        #region 预测保存
+
+        /// <summary>
+        /// 预测保存：新增本场的复盘表记录（在线带u_ID）；按钮为“预测修改”时修改该记录
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            if (txtYuCeJieGuo.Text.Trim() != "3" && txtYuCeJieGuo.Text.Trim() != "1" && txtYuCeJieGuo.Text.Trim() != "0")
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show("预测结果只允许填写 3、1、0 3种数字，分别代表 胜、平、负", "提示");
+                return;
+            }
+            string[] columns = { "eventID", "liansai", "saiqi", "leagueDate", "bifen", "lun", "mingcheng", "mingchengkd", "shili", "shilikd", "lsduizhen", "slduizhen", "jinliuchang", "jinliuchangkd", "shangchang", "shangchangkd", "paiming", "paimingkd", "rqketiaojie", "jingsuanjieguo", "rqfenbu", "fenbugeju", "weilian", "weilianxp", "libo", "liboxp", "peilvfenxi", "yucejieguo", "shijijieguo", "fupan", "zhushengjingsuan", "wlkaipansl", "lbkaipansl", "yucetime", "qujian", "wlfhl", "wlxpfhl", "lbfhl", "lbxpfhl", "remark3" };
+            System.Collections.Generic.List<object> values = new System.Collections.Generic.List<object> { lbleventID.Text, cboLianSai.Text, cboSaiQi.Text, lblLeagueDate.Text, lblBiFen.Text, cboLun.Text, cboMingCheng.Text, cboMingChengKeDui.Text, cboJiBenShiLi.Text, cboJiBenShiLiKeDui.Text, txtLiShiDuiZhen.Text, txtShangLunDuiZhen.Text, txtJinLiuChang.Text, txtJinLiuChangKeDui.Text, txtShangYiChang.Text, txtShangYiChangKeDui.Text, txtPaiMing.Text, txtPaiMingKeDui.Text, txtRenQiKeTiaoJieXing.Text, txtJingSuanJieGuo.Text, cboRenQiFenBu.Text, cboFenBuGeJu.Text, txtWeiLian.Text, txtWeiLianXianPei.Text, txtLiBo.Text, txtLiBoXianPei.Text, txtPeiLvFenXi.Text, txtYuCeJieGuo.Text.Trim(), txtShiJiJieGuo.Text, txtFuPan.Text, txtZhuShengJingSuan.Text, cboWLKaiPanSiLu.Text, cboLBKaiPanSiLu.Text, DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"), cboQuJianDZ.Text, txtWLFanHuiLv.Text, txtWLFanHuiLvXP.Text, txtLBFanHuiLv.Text, txtLBFanHuiLvXP.Text, txtYuCeJieGuoShuangXuan.Text };
+            string sql;
+            if (btnSave.Text == "预测修改")
+            {
+                sql = "update fupanbiao set " + string.Join(",", columns.Select((c, i) => c + "=@p" + i)) + " where eventID=@p" + values.Count;
+                values.Add(lbleventID.Text);
+            }
+            else
+            {
+                sql = "insert into fupanbiao(" + string.Join(",", columns) + (DtUser == null ? "" : ",u_ID") + ") values(" + string.Join(",", Enumerable.Range(0, columns.Length + (DtUser == null ? 0 : 1)).Select(i => "@p" + i)) + ")";
+            }
+            try
+            {
+                if (DtUser == null)
+                {
+                    if (new DBManagerAccess().ExecuteADU(sql, values.ToArray()) > 0)
+                    {
+                        QueryNowBenDi();
+                        DevComponents.DotNetBar.MessageBoxEx.Show("预测保存成功(本地)!");
+                        this.Close();
+                    }
+                }
+                else
+                {
+                    if (sql.StartsWith("update"))
+                    {
+                        sql += " and u_ID=@p" + values.Count;
+                    }
+                    values.Add(Convert.ToInt64(DtUser.Rows[0]["u_ID"]));
+                    if (new DBManager().ExecuteADU(sql, values.ToArray()))
+                    {
+                        QueryNow();
+                        DevComponents.DotNetBar.MessageBoxEx.Show("预测保存成功!");
+                        this.Close();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show(ex.ToString().Contains("重复") ? "本场已有预测，请勿重复保存！" : "预测保存失败！", "提示");
+            }
+        }
+
+        //重新查询保存的记录
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            if (DtUser == null)
+            {
+                QueryNowBenDi();
+            }
+            else
+            {
+                QueryNow();
+            }
+        }
+
+        #endregion
+
+        #region 返还率换算（双击返还率框，见FanHuiLv）
+
+        private void txtWLFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            FanHuiLv.HuanSuan(txtWeiLian, txtWLFanHuiLv, lblWL, lblWLFHL, ref wlflh);
+        }
+
+        private void txtWLFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            FanHuiLv.HuanSuan(txtWeiLianXianPei, txtWLFanHuiLvXP, lblWLXP, lblWLXPFHL, ref wlxpflh);
+        }
+
+        private void txtLBFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            FanHuiLv.HuanSuan(txtLiBo, txtLBFanHuiLv, lblLB, lblLBFHL, ref lbfhl);
+        }
+
+        private void txtLBFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            FanHuiLv.HuanSuan(txtLiBoXianPei, txtLBFanHuiLvXP, lblLBXP, lblLBXPFHL, ref lbxpfhl);
+        }
+
+        //换算显示时不记，其余改动记下原值供还原
+        private void txtWeiLian_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlflh) lblWL.Text = txtWeiLian.Text;
+        }
+
+        private void txtWLFanHuiLv_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlflh) lblWLFHL.Text = txtWLFanHuiLv.Text;
+        }
+
+        private void txtWeiLianXianPei_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlxpflh) lblWLXP.Text = txtWeiLianXianPei.Text;
+        }
+
+        private void txtWLFanHuiLvXP_TextChanged(object sender, EventArgs e)
+        {
+            if (!wlxpflh) lblWLXPFHL.Text = txtWLFanHuiLvXP.Text;
+        }
+
+        private void txtLiBo_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbfhl) lblLB.Text = txtLiBo.Text;
+        }
+
+        private void txtLBFanHuiLv_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbfhl) lblLBFHL.Text = txtLBFanHuiLv.Text;
+        }
+
+        private void txtLiBoXianPei_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbxpfhl) lblLBXP.Text = txtLiBoXianPei.Text;
+        }
+
+        private void txtLBFanHuiLvXP_TextChanged(object sender, EventArgs e)
+        {
+            if (!lbxpfhl) lblLBXPFHL.Text = txtLBFanHuiLvXP.Text;
+        }
+
+        #endregion
+
+        #region 其他控件事件
+
+        //排名等表格：两队所在行着色
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            ColourTeams((DataGridView)sender);
+        }
+
+        private void dataGridView2_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            ColourTeams((DataGridView)sender);
+        }
+
+        private void dataGridView3_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            ColourTeams((DataGridView)sender);
+        }
+
+        private void dataGridView4_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            ColourTeams((DataGridView)sender);
+        }
+
+        private void dataGridView5_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
+            ColourTeams((DataGridView)sender);
+        }
+
+        //专题：复盘保存时读取
+        private void ckbZhuanTi_CheckedChanged(object sender, EventArgs e)
+        {
+            palZhuanTi.Visible = ckbZhuanTi.Checked;
+        }
+
+        private void ckbztspxs_CheckedChanged(object sender, EventArgs e)
+        {
+            palXuShi.Enabled = ckbztspxs.Checked;
+        }
+
+        //开盘思路：提示所选思路的描述
+        private void cboWLKaiPanSiLu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolTipWL.SetToolTip(cboWLKaiPanSiLu, Convert.ToString(cboWLKaiPanSiLu.SelectedValue));
+        }
+
+        private void cboLBKaiPanSiLu_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolTipWL.SetToolTip(cboLBKaiPanSiLu, Convert.ToString(cboLBKaiPanSiLu.SelectedValue));
+        }
+
+        private void cboLun_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cboQuJianDZ_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void txtRenQiKeTiaoJieXing_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void FuPanBiaoBySelf_Activated(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
+        #region 赔率更新
+
+        //点击更新赔率：后台抓取百家赔率及其变化，完成后由SetTextMesssage显示
+        private void lblPL_Click(object sender, EventArgs e)
+        {
+            this.palProcessStatePeiLv.Visible = true;
+            Thread _Thread = new Thread(DtUser == null ? new ThreadStart(JiaZaiOuPei) : new ThreadStart(JiaZaiOuPeiOnline));
+            _Thread.SetApartmentState(ApartmentState.STA);
+            _Thread.Start();
+        }
+
+        /// <summary>
+        /// 赔率变化：本条记录（胜|平|负|时间，首条带“pid^”前缀，比较前去掉）与上一条较早的记录比较，
+        /// 升为“拉”，降为“降”，不变或没有上一条为空；返回本条供下一条比较
+        /// </summary>
+        private static string[] OddDetail(string[] dts, string[] id, int i, string[] ds, out string sheng, out string ping, out string fu)
+        {
+            string[] now = (string[])ds.Clone();
+            if (now[0].Contains("^"))
+            {
+                now[0] = now[0].Split('^')[1];
+            }
+            sheng = OddMark(id, now, 0);
+            ping = OddMark(id, now, 1);
+            fu = OddMark(id, now, 2);
+            return now;
+        }
+
+        private static string OddMark(string[] before, string[] now, int k)
+        {
+            double a, b;
+            if (before == null
+                || !double.TryParse(before[k], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out a)
+                || !double.TryParse(now[k], System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out b)
+                || a == b)
+            {
+                return "";
+            }
+            return b > a ? "拉" : "降";
+        }
+
+        #endregion
+
+        #region 定位、排名、放弃分析
+
+        private void label12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label10_MouseLeave(object sender, EventArgs e)
+        {
+        }
+
+        private void cboDate_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void cboDateKD_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnCloseKD_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txtJingSuanJieGuo_MouseDown(object sender, MouseEventArgs e)
+        {
+        }
+
+        private void lblMingCheng_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnClosePingJun_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnToExcel_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void btnFangQi_Click(object sender, EventArgs e)
+        {
+        }
+
+        #endregion
+
         #region 窗体BUG
         /// <summary>
         /// Returns the id of the thread that created hWnd and writes the owning process id to

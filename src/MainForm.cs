@@ -44,6 +44,7 @@ namespace FenXiBiao
             btnJiaZai = new ButtonX { Text = "加载数据", Location = new System.Drawing.Point(315, 31), Size = new System.Drawing.Size(75, 23) };
             btnJiaZai.Click += new EventHandler(btnJiaZai_Click);
             dgvMatch = new DataGridView { Location = new System.Drawing.Point(12, 64), Size = new System.Drawing.Size(776, 444), Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            dgvMatch.CellDoubleClick += new DataGridViewCellEventHandler(dgvMatch_CellDoubleClick);
             this.Controls.AddRange(new Control[] { dgvMatch, btnJiaZai, btnZhuaQu, cboLianSai, lblLianSai });
             this.Controls.Add(menu);
             this.MainMenuStrip = menu;
@@ -93,14 +94,49 @@ namespace FenXiBiao
                 return;
             }
             DBManagerAccess dbm = new DBManagerAccess();
-            DataTable dtLeague = dbm.ExecuteSelect("select * from league where leagueID = ? order by [date]", ((DataRowView)cboLianSai.SelectedItem)["pid"].ToString()).Tables[0];
+            DataTable dtLeague = dbm.ExecuteSelect("select * from league where leagueID = @p0 order by [date]", ((DataRowView)cboLianSai.SelectedItem)["pid"].ToString()).Tables[0];
             DataTable dtTeam = dbm.ExecuteSelect("select pid, name_cn from arr_team").Tables[0];
             DataTable dtShow = new DataTable();
-            foreach (string column in new string[] { "比赛编号", "日期", "轮次", "主队", "比分", "客队" })
+            foreach (string column in new string[] { "比赛编号", "日期", "轮次", "主队", "比分", "客队", "主队排名", "客队排名", "赛季" })
                 dtShow.Columns.Add(column);
             foreach (DataRow row in dtLeague.Rows)
-                dtShow.Rows.Add(row["pid"], row["date"], row["lunci"], TeamName(dtTeam, row["zhuduicn"].ToString()), row["bifen"], TeamName(dtTeam, row["keduicn"].ToString()));
+                dtShow.Rows.Add(row["pid"], row["date"], row["lunci"], TeamName(dtTeam, row["zhuduicn"].ToString()), row["bifen"], TeamName(dtTeam, row["keduicn"].ToString()), row["zhudui_paiming"], row["kedui_paiming"], row["league_saiji"]);
             dgvMatch.DataSource = dtShow;
+        }
+
+        //双击比赛：打开该场的复盘表
+        private void dgvMatch_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridViewRow row = dgvMatch.Rows[e.RowIndex];
+            string eventID = row.Cells["比赛编号"].Value.ToString();
+            FuPanBiaoBySelf frm = new FuPanBiaoBySelf();
+            frm.DtUser = DtUser;
+            frm.EventID = eventID;
+            frm.LeagueID = ((DataRowView)cboLianSai.SelectedItem)["pid"].ToString();
+            frm.LeagueName = cboLianSai.Text;
+            frm.LeagueSaiji = row.Cells["赛季"].Value.ToString();
+            frm.LeagueLunCi = row.Cells["轮次"].Value.ToString();
+            frm.LeagueDate = row.Cells["日期"].Value.ToString();
+            frm.NameZD = row.Cells["主队"].Value.ToString();
+            frm.NameKD = row.Cells["客队"].Value.ToString();
+            frm.BiFen = row.Cells["比分"].Value.ToString();
+            frm.PaimingZD = row.Cells["主队排名"].Value.ToString();
+            frm.PaimingKD = row.Cells["客队排名"].Value.ToString();
+            //本场保存的复盘记录：没有为空，已预测未复盘为“未复盘”，已复盘为复盘时间
+            DataTable saved = DtUser == null
+                ? new DBManagerAccess().ExecuteSelect("select fupantime from fupanbiao where eventID = @p0", eventID).Tables[0]
+                : new DBManager().ExecuteSelect("select fupantime from fupanbiao where eventID = @p0 and u_ID = @p1", eventID, Convert.ToInt64(DtUser.Rows[0]["u_ID"])).Tables[0];
+            string fupantime = saved.Rows.Count == 0 ? "" : saved.Rows[0]["fupantime"].ToString();
+            frm.FupanState = saved.Rows.Count == 0 ? "" : (fupantime == "" || fupantime == "未复盘" ? "未复盘" : fupantime);
+            DataSet kpname = new DataSet();
+            kpname.Tables.Add().Columns.AddRange(new DataColumn[] { new DataColumn("名称"), new DataColumn("描述") });
+            frm.Kpname = kpname;
+            frm.UpdateTextBox = new FuPanBiaoBySelf.UpdateDataDelegate(() => btnJiaZai_Click(btnJiaZai, EventArgs.Empty));
+            frm.Show();
         }
 
         //球队编号对应的名称（arr_team中没有时显示编号）

@@ -114,6 +114,11 @@ namespace DevComponents.DotNetBar
         {
             return MessageBox.Show(text, caption);
         }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
     }
 }
 
@@ -141,6 +146,8 @@ namespace DevComponents.DotNetBar.Controls
     {
         private readonly ElementStyle _backgroundStyle = new ElementStyle();
         public ElementStyle BackgroundStyle { get { return _backgroundStyle; } }
+
+        public bool TextVisible { get; set; }
 
         public eProgressItemType ProgressType
         {

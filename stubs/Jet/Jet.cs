@@ -105,7 +105,7 @@ namespace System.Data.OleDb
         }
     }
 
-    /// <summary>Jet's parameters are positional (?): each is bound in the order it is added.</summary>
+    /// <summary>Parameters named in the SQL text (@p0 ...), bound in the order they are added as Jet does.</summary>
     public class OleDbParameterCollection
     {
         private readonly SqliteCommand command;
@@ -117,7 +117,7 @@ namespace System.Data.OleDb
 
         public void AddWithValue(string parameterName, object value)
         {
-            command.Parameters.Add(new SqliteParameter { Value = value });
+            command.Parameters.Add(new SqliteParameter(parameterName, value));
         }
     }
 
