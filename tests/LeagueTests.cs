@@ -57,7 +57,7 @@ namespace FenXiBiao.Tests
             Assert.Equal(new object[] { "1003", "36", "2025-2026", "G1", "2025-09-01 19:30", "19", "1-1", "25", "2" }, league.Rows[2].ItemArray);
             DataTable shown = (DataTable)Ui.Get<DataGridView>(main, "dgvMatch").DataSource;
             Assert.Equal(3, shown.Rows.Count);
-            Assert.Equal(new object[] { "1002", "2025-08-17 20:00", "1", "切尔西", "0-0", "阿森纳" }, shown.Rows[1].ItemArray);
+            Assert.Equal(new object[] { "1002", "2025-08-17 20:00", "1", "切尔西", "0-0", "阿森纳", "5", "3", "2025-2026" }, shown.Rows[1].ItemArray);
         }
 
         [Fact]
