@@ -323,48 +323,248 @@ namespace FenXiBiao
 
         #region 定位、排名、放弃分析
 
-        private void label12_Click(object sender, EventArgs e)
+        //按模式查询：离线读本地，在线读服务器
+        private DataTable SelectByMode(string sql, params object[] values)
         {
+            return DtUser == null ? new DBManagerAccess().ExecuteSelect(sql, values).Tables[0] : new DBManager().ExecuteSelect(sql, values).Tables[0];
         }
 
+        /// <summary>
+        /// 本联赛本赛季已完赛的比赛（比分为“主-客”），带两队名称
+        /// </summary>
+        private DataTable FinishedMatches()
+        {
+            DataTable dtTeam = SelectByMode("select pid, name_cn from arr_team");
+            DataTable dt = SelectByMode("select * from league where leagueID = @p0 and league_saiji = @p1 order by [date]", LeagueID, LeagueSaiji);
+            dt.Columns.Add("主队");
+            dt.Columns.Add("客队");
+            foreach (DataRow row in dt.Rows)
+            {
+                row["主队"] = MainForm.TeamName(dtTeam, row["zhuduicn"].ToString());
+                row["客队"] = MainForm.TeamName(dtTeam, row["keduicn"].ToString());
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// 定位：本场两队在本场之前N天内的比赛，按威廉（或立博）初赔列出胜赔差（负赔−胜赔，以该队为主的视角），
+        /// 广实差为主队平均胜赔差减客队平均胜赔差
+        /// </summary>
+        private void DingWei(bool liBo)
+        {
+            ComboBox cbo = liBo ? cboDateKD : cboDate;
+            RichTextBox list = liBo ? rtbListShowKD : rtbListShow;
+            RichTextBox show = liBo ? rtbGuangShiShowKD : rtbGuangShiShow;
+            int days;
+            DateTime matchDate;
+            if (!int.TryParse(cbo.Text.Trim(), out days) || !DateTime.TryParse(LeagueDate, out matchDate))
+            {
+                return;
+            }
+            string sheng = liBo ? "lb_sheng" : "wl_sheng", fu = liBo ? "lb_fu" : "wl_fu";
+            System.Text.StringBuilder lines = new System.Text.StringBuilder();
+            double[] sum = new double[2];
+            int[] count = new int[2];
+            foreach (DataRow row in FinishedMatches().Rows)
+            {
+                DateTime date;
+                double s, f;
+                if (!DateTime.TryParse(row["date"].ToString(), out date) || date >= matchDate || date < matchDate.AddDays(-days)
+                    || !double.TryParse(row[sheng].ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out s)
+                    || !double.TryParse(row[fu].ToString(), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out f))
+                {
+                    continue;
+                }
+                for (int t = 0; t < 2; t++)
+                {
+                    string team = t == 0 ? NameZD : NameKD;
+                    if (row["主队"].ToString() != team && row["客队"].ToString() != team)
+                    {
+                        continue;
+                    }
+                    double cha = row["主队"].ToString() == team ? f - s : s - f;
+                    sum[t] += cha;
+                    count[t]++;
+                    lines.AppendLine(team + "\t" + date.ToString("yyyy-MM-dd") + "\t" + row["主队"] + " " + row["bifen"] + " " + row["客队"] + "\t" + s.ToString("F2") + " " + f.ToString("F2") + "\t" + cha.ToString("F2"));
+                }
+            }
+            list.Text = lines.ToString();
+            show.Text = count[0] == 0 || count[1] == 0 ? "" : (sum[0] / count[0] - sum[1] / count[1]).ToString("F2");
+        }
+
+        //定位：显示胜赔差面板
+        private void label12_Click(object sender, EventArgs e)
+        {
+            palGuangShiCha.Visible = true;
+            palGuangShiCha.BringToFront();
+            DingWei(false);
+            DingWei(true);
+        }
+
+        //离开威廉页的输入框时按所填天数重算
         private void label10_MouseLeave(object sender, EventArgs e)
         {
+            DingWei(false);
         }
 
         private void cboDate_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DingWei(false);
         }
 
         private void cboDateKD_SelectedIndexChanged(object sender, EventArgs e)
         {
+            DingWei(true);
         }
 
         private void btnClose_Click(object sender, EventArgs e)
         {
+            palGuangShiCha.Visible = false;
         }
 
         private void btnCloseKD_Click(object sender, EventArgs e)
         {
+            palGuangShiCha.Visible = false;
         }
 
+        //定位结果取当前页的广实差
         private void txtJingSuanJieGuo_MouseDown(object sender, MouseEventArgs e)
         {
+            string guangShiCha = tabControl.SelectedIndex == 1 ? rtbGuangShiShowKD.Text : rtbGuangShiShow.Text;
+            if (guangShiCha != "")
+            {
+                txtJingSuanJieGuo.Text = guangShiCha;
+            }
         }
 
+        /// <summary>
+        /// 积分榜：球队、场次、胜平负、进失球、净胜球、积分（胜3平1）；场均为每场的进球、失球、积分
+        /// </summary>
+        private static DataTable PaiMing(System.Collections.Generic.IEnumerable<DataRow> matches, bool home, bool away, int last, bool changJun)
+        {
+            System.Collections.Generic.Dictionary<string, int[]> teams = new System.Collections.Generic.Dictionary<string, int[]>();
+            foreach (DataRow row in matches.Reverse())
+            {
+                string[] score = row["bifen"].ToString().Split('-');
+                int zhu, ke;
+                if (score.Length != 2 || !int.TryParse(score[0], out zhu) || !int.TryParse(score[1], out ke))
+                {
+                    continue;
+                }
+                for (int side = 0; side < 2; side++)
+                {
+                    if ((side == 0 && !home) || (side == 1 && !away))
+                    {
+                        continue;
+                    }
+                    string team = row[side == 0 ? "主队" : "客队"].ToString();
+                    int jin = side == 0 ? zhu : ke, shi = side == 0 ? ke : zhu;
+                    int[] t;
+                    if (!teams.TryGetValue(team, out t))
+                    {
+                        teams[team] = t = new int[6];
+                    }
+                    if (t[0] >= last)
+                    {
+                        continue;
+                    }
+                    t[0]++;
+                    t[jin > shi ? 1 : jin == shi ? 2 : 3]++;
+                    t[4] += jin;
+                    t[5] += shi;
+                }
+            }
+            DataTable dt = new DataTable();
+            if (changJun)
+            {
+                foreach (string c in new string[] { "球队", "场次", "场均进球", "场均失球", "场均积分" })
+                    dt.Columns.Add(c);
+            }
+            else
+            {
+                foreach (string c in new string[] { "球队", "场次", "胜", "平", "负", "进球", "失球", "净胜球", "积分" })
+                    dt.Columns.Add(c, c == "球队" ? typeof(string) : typeof(int));
+            }
+            foreach (System.Collections.Generic.KeyValuePair<string, int[]> kv in teams.OrderByDescending(kv => kv.Value[1] * 3 + kv.Value[2]).ThenByDescending(kv => kv.Value[4] - kv.Value[5]))
+            {
+                int[] t = kv.Value;
+                if (changJun)
+                    dt.Rows.Add(kv.Key, t[0], ((double)t[4] / t[0]).ToString("F2"), ((double)t[5] / t[0]).ToString("F2"), ((double)(t[1] * 3 + t[2]) / t[0]).ToString("F2"));
+                else
+                    dt.Rows.Add(kv.Key, t[0], t[1], t[2], t[3], t[4], t[5], t[4] - t[5], t[1] * 3 + t[2]);
+            }
+            return dt;
+        }
+
+        //名称（点击）：本联赛本赛季的排名
         private void lblMingCheng_Click(object sender, EventArgs e)
         {
+            System.Collections.Generic.List<DataRow> matches = FinishedMatches().Rows.Cast<DataRow>().ToList();
+            dgvShow.DataSource = PaiMing(matches, true, true, int.MaxValue, false);
+            tabPage2.Text = "主场排名";
+            dataGridView1.DataSource = PaiMing(matches, true, false, int.MaxValue, false);
+            tabPage3.Text = "客场排名";
+            dataGridView2.DataSource = PaiMing(matches, false, true, int.MaxValue, false);
+            tabPage4.Text = "近六场排名";
+            dataGridView3.DataSource = PaiMing(matches, true, true, 6, false);
+            tabPage5.Text = "场均";
+            dataGridView4.DataSource = PaiMing(matches, true, true, int.MaxValue, true);
+            tabPage6.Text = "近六场场均";
+            dataGridView5.DataSource = PaiMing(matches, true, true, 6, true);
+            palPaiMingPingJun.Visible = true;
+            palPaiMingPingJun.BringToFront();
         }
 
         private void btnClosePingJun_Click(object sender, EventArgs e)
         {
+            palPaiMingPingJun.Visible = false;
         }
 
+        //导出成Excel：当前页的排名表
         private void btnToExcel_Click(object sender, EventArgs e)
         {
+            DataGridView[] grids = { dgvShow, dataGridView1, dataGridView2, dataGridView3, dataGridView4, dataGridView5 };
+            DataTable dt = grids[tabCtlPaiMing.SelectedIndex].DataSource as DataTable;
+            if (dt == null)
+            {
+                return;
+            }
+            saveFileDialog1.Filter = "Excel文件|*.xlsx";
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                ExportData.ToExcel(dt, saveFileDialog1.FileName);
+                MessageBoxEx.Show("导出成功！", "提示");
+            }
         }
 
+        /// <summary>
+        /// 放弃分析：第一次点击填写原因，第二次点击把“放弃分析：原因”记入本场复盘表记录的复盘分析（fupan），
+        /// 记下复盘时间；没有记录时新增一条
+        /// </summary>
         private void btnFangQi_Click(object sender, EventArgs e)
         {
+            if (!palGiveUpTxT.Visible)
+            {
+                palGiveUpTxT.Visible = true;
+                btnFangQi.Text = "确认放弃";
+                return;
+            }
+            if (txtGiveUpTxT.Text.Trim() == "")
+            {
+                MessageBoxEx.Show("请填写放弃原因！", "提示");
+                return;
+            }
+            object[] values = { "放弃分析：" + txtGiveUpTxT.Text.Trim(), DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"), lbleventID.Text, cboLianSai.Text, cboSaiQi.Text, lblLeagueDate.Text, cboLun.Text, cboMingCheng.Text, cboMingChengKeDui.Text, DtUser == null ? 0L : Convert.ToInt64(DtUser.Rows[0]["u_ID"]) };
+            string update = "update fupanbiao set fupan=@p0, fupantime=@p1 where eventID=@p2" + (DtUser == null ? "" : " and u_ID=@p9");
+            string insert = "insert into fupanbiao(fupan,fupantime,eventID,liansai,saiqi,leagueDate,lun,mingcheng,mingchengkd,u_ID) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
+            bool saved = DtUser == null
+                ? new DBManagerAccess().ExecuteADU(update, values) > 0 || new DBManagerAccess().ExecuteADU(insert, values) > 0
+                : new DBManager().ExecuteADU(update, values) || new DBManager().ExecuteADU(insert, values);
+            if (saved)
+            {
+                btnGiveUpClose_Click(sender, e);
+                MessageBoxEx.Show("已放弃分析！", "提示");
+            }
         }
 
         #endregion

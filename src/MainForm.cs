@@ -140,7 +140,7 @@ namespace FenXiBiao
         }
 
         //球队编号对应的名称（arr_team中没有时显示编号）
-        private static string TeamName(DataTable dtTeam, string id)
+        internal static string TeamName(DataTable dtTeam, string id)
         {
             foreach (DataRow team in dtTeam.Rows)
                 if (team["pid"].ToString() == id)
