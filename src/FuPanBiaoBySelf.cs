@@ -323,19 +323,14 @@ namespace FenXiBiao
 
         #region 定位、排名、放弃分析
 
-        //按模式查询：离线读本地，在线读服务器
-        private DataTable SelectByMode(string sql, params object[] values)
-        {
-            return DtUser == null ? new DBManagerAccess().ExecuteSelect(sql, values).Tables[0] : new DBManager().ExecuteSelect(sql, values).Tables[0];
-        }
-
         /// <summary>
-        /// 本联赛本赛季已完赛的比赛（比分为“主-客”），带两队名称
+        /// 本联赛本赛季的比赛：本地league表（抓取数据写入，主窗体的比赛列表即来自此表），带两队名称
         /// </summary>
         private DataTable FinishedMatches()
         {
-            DataTable dtTeam = SelectByMode("select pid, name_cn from arr_team");
-            DataTable dt = SelectByMode("select * from league where leagueID = @p0 and league_saiji = @p1 order by [date]", LeagueID, LeagueSaiji);
+            DBManagerAccess dbm = new DBManagerAccess();
+            DataTable dtTeam = dbm.ExecuteSelect("select pid, name_cn from arr_team").Tables[0];
+            DataTable dt = dbm.ExecuteSelect("select * from league where leagueID = @p0 and league_saiji = @p1 order by [date]", LeagueID, LeagueSaiji).Tables[0];
             dt.Columns.Add("主队");
             dt.Columns.Add("客队");
             foreach (DataRow row in dt.Rows)

@@ -261,6 +261,7 @@ namespace FenXiBiao.Stubs.SqlServer
                 rows.Add(row);
             }
             // Each column's type follows its values: whole numbers as bigint, other numbers as float, the rest as text.
+            // A REAL column reads as single precision; it is sent as the double of its shortest text, 2.1 and not 2.0999999.
             char[] kinds = new char[count];
             for (int i = 0; i < count; i++)
             {
@@ -292,7 +293,7 @@ namespace FenXiBiao.Stubs.SqlServer
                 {
                     object v = row[i];
                     if (kinds[i] == 'i') { if (v is DBNull) reply.Bytes(0); else reply.Bytes(8).Bytes(BitConverter.GetBytes(Convert.ToInt64(v))); }
-                    else if (kinds[i] == 'f') { if (v is DBNull) reply.Bytes(0); else reply.Bytes(8).Bytes(BitConverter.GetBytes(Convert.ToDouble(v))); }
+                    else if (kinds[i] == 'f') { if (v is DBNull) reply.Bytes(0); else reply.Bytes(8).Bytes(BitConverter.GetBytes(v is float ? double.Parse(((float)v).ToString("R", System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.InvariantCulture) : Convert.ToDouble(v))); }
                     else if (v is DBNull) reply.Bytes(0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF);
                     else
                     {
