@@ -325,8 +325,24 @@ namespace FenXiBiao.Stubs.SqlServer
             sql = SqlRewrite.Calls(sql, "left", a => "substr(" + a[0] + ",1," + a[1] + ")");
             sql = SqlRewrite.Calls(sql, "right", a => "substr(" + a[0] + ",-(" + a[1] + "))");
             sql = SqlRewrite.Calls(sql, "isnull", a => "ifnull(" + string.Join(",", a) + ")");
-            // String concatenation: '+' beside a string literal or a text conversion
-            sql = Regex.Replace(sql, @"(?<=AS TEXT\)|')\s*\+|\+\s*(?=')", "||");
+            // String concatenation: a '+' outside literals, beside a string literal or a text conversion
+            StringBuilder joined = new StringBuilder();
+            for (int i = 0; i < sql.Length; i++)
+            {
+                if (sql[i] == '\'')
+                {
+                    int close = sql.IndexOf('\'', i + 1);
+                    while (close >= 0 && close + 1 < sql.Length && sql[close + 1] == '\'') close = sql.IndexOf('\'', close + 2);
+                    close = close < 0 ? sql.Length - 1 : close;
+                    joined.Append(sql, i, close - i + 1);
+                    i = close;
+                    continue;
+                }
+                string before = sql[i] == '+' ? joined.ToString().TrimEnd() : "";
+                bool text = sql[i] == '+' && (before.EndsWith("'") || before.EndsWith("AS TEXT)") || sql.Substring(i + 1).TrimStart().StartsWith("'"));
+                joined.Append(text ? "||" : sql[i].ToString());
+            }
+            sql = joined.ToString();
             return SqlRewrite.Top(sql);
         }
 
