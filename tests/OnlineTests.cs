@@ -138,6 +138,36 @@ namespace FenXiBiao.Tests
         }
 
         [Fact]
+        public void ClosingMainFormAfterASyncEndsTheProgramsLoop()
+        {
+            ServerDb.AddUser(1000, "zhang", "pw", "");
+            ServerDb.AddReferenceTables();
+            LocalDb.AddUser(1000, "zhang", "pw", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
+            // The program's own thread, as Program.Main runs it: Login, and a login with 同步数据.
+            var program = new System.Threading.Thread(() =>
+            {
+                Login login = new Login();
+                login.Shown += (s, e) => { Ui.Get<CheckBox>(login, "ckbTongBu").Checked = true; Ui.Click(login, "btnLogin_Click"); };
+                Application.Run(login);
+            });
+            program.SetApartmentState(System.Threading.ApartmentState.STA);
+            program.Start();
+            MainForm main = WaitForMainForm();
+            // A counter runs before TongBu_FormClosing and unhooks it on a second entry, which would recurse without end.
+            TongBu tb = Ui.OpenForms().OfType<TongBu>().Single();
+            int closings = 0;
+            var own = (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), tb, "TongBu_FormClosing");
+            tb.FormClosing -= own;
+            tb.FormClosing += (s, e) => { if (++closings > 1) tb.FormClosing -= own; };
+            tb.FormClosing += own;
+
+            main.BeginInvoke(new Action(main.Close));
+
+            Assert.True(program.Join(10000));
+            Assert.True(closings <= 1);
+        }
+
+        [Fact]
         public void PersonalCentreChangesPasswordNicknameAndQQ()
         {
             UserInfo info = new UserInfo { DtUser = ServerDb.AddUser(1000, "zhang", "pw", "") };
