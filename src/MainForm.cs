@@ -152,7 +152,7 @@ namespace FenXiBiao
         {
             //同步后本窗体在工作线程上运行，而Mono的Application.Exit只结束调用线程的消息循环，并对每个打开的窗体触发FormClosing，
             //隐藏的同步窗体的处理又会调用Application.Exit（无限递归）：故在同步窗体的线程上先释放它，再在那里退出
-            foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+            foreach (Form f in Application.OpenForms)
                 if (f is TongBu)
                 {
                     f.BeginInvoke(new MethodInvoker(delegate { f.Dispose(); Application.Exit(); }));
