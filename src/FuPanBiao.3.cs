@@ -103,7 +103,13 @@ namespace FenXiBiao
             txtYuCeTime.Text = "";
             txtFuPanTime.Text = "";
             cboQuJianDZ.Text = "";
-
+            txtYuCeJieGuoShuangXuan.Text = "";
+            txtWLFanHuiLv.Text = "";
+            txtWLFanHuiLvXP.Text = "";
+            txtLBFanHuiLv.Text = "";
+            txtLBFanHuiLvXP.Text = "";
+            txtZhuanTiCG.Text = "";
+            txtZhuanTiZDY.Text = "";
         }
         
         //复盘复选
@@ -257,6 +263,7 @@ namespace FenXiBiao
         {
             string s = txtShangYiChang.Text;
             string[] t3 = s.Split(' ');
+            txtShangYiChang.ResetForeColor();
             try
             {
             if(Regex.IsMatch(t3[0],@"\d:\d")&&t3[1].Trim()==cboMingCheng.Text)
@@ -516,6 +523,7 @@ namespace FenXiBiao
                     string[] portionPaoFan = System.Text.RegularExpressions.Regex.Split(str, "\",\"", RegexOptions.IgnoreCase);
                     //先删
                     string wlUpdate, lbUpdate;
+                    string shiBai = "";
 
                     string str_0 = "delete from oupei where ScheduleID = '" + sqlEventID + "'";
                     try
@@ -530,7 +538,7 @@ namespace FenXiBiao
                         string[] items = x.Split('|');
                         for (int n = 0; n < items.Length; n++)
                             items[n] = items[n].Replace("'", "''");
-                        if (items[2] == "William Hill" || items[2] == "Ladbrokes")
+                        if (items.Length > 21 && (items[2] == "William Hill" || items[2] == "Ladbrokes"))
                         {
                             string insertSql = "insert into oupei(ScheduleID,PID,company_name,sheng_chu,ping_chu,fu_chu,sheng_chu_lv,ping_chu_lv,fu_chu_lv,fanhuan_chu,sheng_end,ping_end,fu_end,sheng_end_lv,ping_end_lv,fu_end_lv,fanhuan_end,league_date,name_nicheng) values('" + sqlEventID
                             + "','" + items[1] + "','" + items[21] + "','" + items[3] + "','" + items[4] + "','" + items[5] + "','" + items[6] + "','" + items[7] + "','" + items[8] + "','" + items[9] + "',"
@@ -573,18 +581,20 @@ namespace FenXiBiao
                             {
                                 t = workgrub.ExecuteADU(insertSql);
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                shiBai = "赔率保存失败：" + ex.Message;
                             }
 
                         }
 
                     }
-                    DevComponents.DotNetBar.MessageBoxEx.Show("赔率更新成功！");
+                    DevComponents.DotNetBar.MessageBoxEx.Show(shiBai == "" ? "赔率更新成功！" : shiBai);
                     QueryOuPei();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    DevComponents.DotNetBar.MessageBoxEx.Show("赔率更新失败：" + ex.Message);
                 }
             }
             else

@@ -29,6 +29,7 @@ namespace FenXiBiao
             string rsJinZhanZhuZhu = "";
             string rsJinZhanKeKe = "";
             string rsOuPei = "";
+            string rsShiBai = "";
             //往绩排名
             if (rWangJi.IsMatch(strHtmlAnalysisCN))
             {
@@ -49,14 +50,13 @@ namespace FenXiBiao
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存往绩数据
-                    string sqlStr = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('"
-                        + eventID + "'," + strDatas[0] + ",'" + strDatas[1] + "'," + strDatas[2] + "," + strDatas[3] + ",'" + strDatas[4] + "','" + zhudiPaiMing + "','" + zhudiName + "','" + zhudiHongPai + "','" + strDatas[6] + "','" + keduiPaiMing + "','" + keduiName + "','" + keduiHongPai + "','" + strDatas[8] + "','" + strDatas[9] + "'," + strDatas[10] + "," + strDatas[11] + ",'" + strDatas[12] + "','" + strDatas[13] + "','" + strDatas[14] + "','" + strDatas[15] + "')";
+                    string sqlStr = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr);
+                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
                         if (bS) rsWangJi = "往绩加载成功！";
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
                 }
             }
             //主队近战排名
@@ -79,14 +79,13 @@ namespace FenXiBiao
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('"
-                        + eventID + "'," + strDatas[0] + ",'" + strDatas[1] + "'," + strDatas[2] + "," + strDatas[3] + ",'" + strDatas[4] + "','" + zhudiPaiMing + "','" + zhudiName + "','" + zhudiHongPai + "','" + strDatas[6] + "','" + keduiPaiMing + "','" + keduiName + "','" + keduiHongPai + "','" + strDatas[8] + "','" + strDatas[9] + "'," + strDatas[10] + "," + strDatas[11] + ",'" + strDatas[12] + "','" + strDatas[13] + "','" + strDatas[14] + "','" + strDatas[15] + "')";
+                    string sqlStr = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr);
+                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
                         if (bS) rsJinZhanZhu = "主队近战加载成功！";
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
                 }
             }
             //客队近战排名
@@ -109,14 +108,13 @@ namespace FenXiBiao
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('"
-                        + eventID + "'," + strDatas[0] + ",'" + strDatas[1] + "'," + strDatas[2] + "," + strDatas[3] + ",'" + strDatas[4] + "','" + zhudiPaiMing + "','" + zhudiName + "','" + zhudiHongPai + "','" + strDatas[6] + "','" + keduiPaiMing + "','" + keduiName + "','" + keduiHongPai + "','" + strDatas[8] + "','" + strDatas[9] + "'," + strDatas[10] + "," + strDatas[11] + ",'" + strDatas[12] + "','" + strDatas[13] + "','" + strDatas[14] + "','" + strDatas[15] + "')";
+                    string sqlStr = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr);
+                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
                         if (bS) rsJinZhanKe = "客队近战加载成功！";
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
                 }
             }
             //主队主场近战排名
@@ -139,14 +137,13 @@ namespace FenXiBiao
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('"
-                        + eventID + "'," + strDatas[0] + ",'" + strDatas[1] + "'," + strDatas[2] + "," + strDatas[3] + ",'" + strDatas[4] + "','" + zhudiPaiMing + "','" + zhudiName + "','" + zhudiHongPai + "','" + strDatas[6] + "','" + keduiPaiMing + "','" + keduiName + "','" + keduiHongPai + "','" + strDatas[8] + "','" + strDatas[9] + "'," + strDatas[10] + "," + strDatas[11] + ",'" + strDatas[12] + "','" + strDatas[13] + "','" + strDatas[14] + "','" + strDatas[15] + "')";
+                    string sqlStr = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr);
+                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
                         if (bS) rsJinZhanZhuZhu = "主队主场近战加载成功！";
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
                 }
             }
             //客队客场近战排名
@@ -169,14 +166,13 @@ namespace FenXiBiao
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('"
-                        + eventID + "'," + strDatas[0] + ",'" + strDatas[1] + "'," + strDatas[2] + "," + strDatas[3] + ",'" + strDatas[4] + "','" + zhudiPaiMing + "','" + zhudiName + "','" + zhudiHongPai + "','" + strDatas[6] + "','" + keduiPaiMing + "','" + keduiName + "','" + keduiHongPai + "','" + strDatas[8] + "','" + strDatas[9] + "'," + strDatas[10] + "," + strDatas[11] + ",'" + strDatas[12] + "','" + strDatas[13] + "','" + strDatas[14] + "','" + strDatas[15] + "')";
+                    string sqlStr = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr);
+                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
                         if (bS) rsJinZhanKeKe = "客队客场近战加载成功！";
                     }
-                    catch (Exception) { }
+                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
                 }
             }
             //往绩欧排名
@@ -193,20 +189,19 @@ namespace FenXiBiao
                     if (strDatas[1] == "115")
                     {
                         //保存数据
-                        sqlStr = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values('"
-                           + eventID + "','" + strDatas[0] + "','" + strDatas[1] + "'," + strDatas[2] + "," + strDatas[3] + "," + strDatas[4] + "," + strDatas[5] + "," + strDatas[6] + "," + strDatas[7] + ",'" + strDatas[8] + "')";
+                        sqlStr = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
                         try
                         {
-                            bool bS = db.ExecuteADU(sqlStr);
+                            bool bS = db.ExecuteADU(sqlStr, eventID, JsValue(strDatas[0]), JsValue(strDatas[1]), JsValue(strDatas[2]), JsValue(strDatas[3]), JsValue(strDatas[4]), JsValue(strDatas[5]), JsValue(strDatas[6]), JsValue(strDatas[7]), JsValue(strDatas[8]));
                             if (bS) rsOuPei = "欧赔加载成功！";
                         }
-                        catch (Exception) { }
+                        catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
                     }
                 }
 
 
             }
-            string msg = rsWangJi + "\r\n" + rsJinZhanZhu + "\r\n" + rsJinZhanKe + "\r\n" + rsJinZhanZhuZhu + "\r\n" + rsJinZhanKeKe + "\r\n" + rsOuPei;
+            string msg = rsWangJi + "\r\n" + rsJinZhanZhu + "\r\n" + rsJinZhanKe + "\r\n" + rsJinZhanZhuZhu + "\r\n" + rsJinZhanKeKe + "\r\n" + rsOuPei + "\r\n" + rsShiBai;
             MessageBoxEx.Show(msg, "提示");
         }
 
@@ -214,6 +209,31 @@ namespace FenXiBiao
         private void btnJiaZai_Click(object sender, EventArgs e)
         {
 
+        }
+
+        /// <summary>
+        /// 往绩、近战insert的值部分，列序同insert的列名
+        /// </summary>
+        internal const string JiBenMianValues = " values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9,@p10,@p11,@p12,@p13,@p14,@p15,@p16,@p17,@p18,@p19,@p20)";
+
+        /// <summary>
+        /// 往绩、近战一行的参数值：页面字段0-4、6、8-15，加上从字段5、7解析出的主客队排名、名称、红牌
+        /// </summary>
+        internal static object[] JiBenMianRow(string scheduleID, string[] f, string zhuPaiMing, string zhuName, string zhuHongPai, string kePaiMing, string keName, string keHongPai)
+        {
+            return new object[] { scheduleID, JsValue(f[0]), JsValue(f[1]), JsValue(f[2]), JsValue(f[3]), JsValue(f[4]), zhuPaiMing, zhuName, zhuHongPai, JsValue(f[6]), kePaiMing, keName, keHongPai,
+                JsValue(f[8]), JsValue(f[9]), JsValue(f[10]), JsValue(f[11]), JsValue(f[12]), JsValue(f[13]), JsValue(f[14]), JsValue(f[15]) };
+        }
+
+        /// <summary>
+        /// 页面脚本数组的一个字段：带引号的是文本，去掉引号；不带引号的空字段或null为空值
+        /// </summary>
+        internal static object JsValue(string field)
+        {
+            string v = field.Trim();
+            if (v.Length >= 2 && (v[0] == '\'' || v[0] == '"') && v[v.Length - 1] == v[0])
+                return v.Substring(1, v.Length - 2);
+            return v == "" || v.Equals("null", StringComparison.OrdinalIgnoreCase) ? (object)DBNull.Value : v;
         }
     }
 }

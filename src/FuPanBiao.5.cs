@@ -48,7 +48,7 @@ namespace FenXiBiao
                 string jinZhuCount = ToTopCount(cboJinZhuCount.Text);
                 string jinKeCount = ToTopCount(cboJinkeCount.Text);
 
-                // With the checkbox ticked, rows are kept only when leagueid equals the pid of the
+                // With the checkbox ticked, rows are kept only when leagueid is the pid of an
                 // arr_league row whose Chinese or foreign name contains leagueName. Otherwise
                 // every row for this ScheduleID is used.
                 if (ckbSameWang.Checked)
@@ -56,11 +56,11 @@ namespace FenXiBiao
                     // The inner TOP with ORDER BY bisaidate desc picks the latest N matches first.
                     // Only then are they grouped by the shengfu code. The result has one row per
                     // code present: column 0 is the code and column 1 its count.
-                    sqlSentenceBefore = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinWangCount + " * from wangji where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    sqlSentenceBefore = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinWangCount + " * from wangji where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
                     // Each odds column comes from a correlated subquery on the peilv row with the
                     // same peilvid and ScheduleID. The nested iif maps code '1' to 胜, '0' to 平 and
                     // '-1' to 负. Any other code yields null, which shows as an empty string.
-                    sqlSentenceJinwanghouzhuqishi = "select top " + jinWangCount + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,iif(w.shengfu='1','胜',iif(w.shengfu='0','平',iif(w.shengfu='-1','负')))  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by w.bisaidate desc";
+                    sqlSentenceJinwanghouzhuqishi = "select top " + jinWangCount + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,iif(w.shengfu='1','胜',iif(w.shengfu='0','平',iif(w.shengfu='-1','负')))  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by w.bisaidate desc";
                 }
                 else
                 {
@@ -72,10 +72,10 @@ namespace FenXiBiao
                 // the 同主场 list.
                 if (ckbSameZhu.Checked)
                 {
-                    sqlSentenceJinzhuzhan = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinZhuCount + " * from jinzhanzhu where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
-                    sqlSentenceJinzhuzhanxiazhukeduishangzhudui = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinZhuCount + " * from jinzhanzhuzhu where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
-                    sqlSentenceJinzhuzhanshangkedui = "select top " + jinZhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhu where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
-                    sqlSentenceJinzhuzhanxiazhuduishangkengdui = "select top " + jinZhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    sqlSentenceJinzhuzhan = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinZhuCount + " * from jinzhanzhu where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    sqlSentenceJinzhuzhanxiazhukeduishangzhudui = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinZhuCount + " * from jinzhanzhuzhu where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    sqlSentenceJinzhuzhanshangkedui = "select top " + jinZhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhu where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    sqlSentenceJinzhuzhanxiazhuduishangkengdui = "select top " + jinZhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
                 }
                 else
                 {
@@ -88,10 +88,10 @@ namespace FenXiBiao
                 // away count limit.
                 if (ckbSameKe.Checked)
                 {
-                    sqlSentenceJinkezhan = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinKeCount + " * from jinzhanke where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
-                    sqlSentenceJinkezhanxiazhukeduishangzhudui = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinKeCount + " * from jinzhankeke where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
-                    sqlSentenceJinkezhanshangzhudui = "select top " + jinKeCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanke where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
-                    sqlSentenceJinkezhanxiakeduishangzhudui = "select top " + jinKeCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhankeke where ScheduleID='" + eventId + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    sqlSentenceJinkezhan = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinKeCount + " * from jinzhanke where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    sqlSentenceJinkezhanxiazhukeduishangzhudui = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + jinKeCount + " * from jinzhankeke where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    sqlSentenceJinkezhanshangzhudui = "select top " + jinKeCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanke where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    sqlSentenceJinkezhanxiakeduishangzhudui = "select top " + jinKeCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhankeke where ScheduleID='" + eventId + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
                 }
                 else
                 {
@@ -146,9 +146,14 @@ namespace FenXiBiao
                 }
                 else
                 {
-                    // Only the text is replaced here. A tooltip set on txtLiShiDuiZhen by an
-                    // earlier call is left as it was.
                     this.txtShangLunDuiZhen.Text = "/";
+                    // The odds and list of an earlier query's meetings do not belong to this result;
+                    // a box with no earlier list keeps the saved record's value.
+                    if (this.toolTipWL.GetToolTip(this.txtLiShiDuiZhen) != "")
+                    {
+                        this.txtRenQiKeTiaoJieXing.Text = "";
+                        this.toolTipWL.SetToolTip(this.txtLiShiDuiZhen, "");
+                    }
                 }
                 ///近主场
                 if (dsjinzhuzhanshangkedui.Tables[0].Rows.Count > 0)
@@ -188,6 +193,7 @@ namespace FenXiBiao
                 else
                 {
                     this.txtShangYiChang.Text = "/";
+                    this.toolTipWL.SetToolTip(this.txtJinLiuChang, "");
                 }
                 ///近客场
                 if (dsjinkezhanshangzhudui.Tables[0].Rows.Count > 0)
@@ -223,6 +229,7 @@ namespace FenXiBiao
                 else
                 {
                     this.txtShangYiChangKeDui.Text = "/";
+                    this.toolTipWL.SetToolTip(this.txtJinLiuChangKeDui, "");
                 }
                 // Each count starts as "0", so a result code missing from a grouped result still
                 // shows as zero.
@@ -346,9 +353,9 @@ namespace FenXiBiao
                 // jinzhankeke counts.
                 this.txtJinLiuChangKeDui.Text = this.txtJinLiuChangKeDui.Text + shengXiazhukejinzhuShishi + pingXiazhukejinzhuShishi + fuXiazhukejinzhuShishi;
             }
-            catch
+            catch (Exception ex)
             {
-                ;
+                MessageBoxEx.Show("基本面查询失败：" + ex.Message, "提示");
             }
         }
 

@@ -30,8 +30,8 @@ namespace FenXiBiao
 
         /// <summary>
         /// Builds and runs ten queries for one fixture and fills the head-to-head, home-team and
-        /// away-team boxes and their tooltips. Any exception is swallowed, so boxes set before the
-        /// failure keep their new text and the rest keep their old text.
+        /// away-team boxes and their tooltips. A failure is shown to the user; boxes set before it
+        /// keep their new text and the rest keep their old text.
         /// </summary>
         private void QueryJiBenMian()
         {
@@ -69,15 +69,14 @@ namespace FenXiBiao
                 string keCount = SqlTop(cboJinkeCount.Text);
 
                 // When checked, the league filter matches LeagueName as a substring of either the
-                // Chinese or the other name column. That subquery is compared with "=", so it must
-                // yield at most one pid. Zero matches give no rows, and several matches make the
-                // query raise an error.
+                // Chinese or the other name column. Zero matches give no rows, and several matches
+                // keep the rows of each matching league.
                 if (ckbSameWang.Checked)//判断是否只查询同类比赛
                 {
                     //查询历史对战的近几场的胜负情况（对应胜负编码）
-                    sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + wangCount + " * from wangji where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + wangCount + " * from wangji where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
                     //查询联赛相同时，历史对战近几场的赛事信息
-                    jiaoFeng_sql = "select top " + wangCount + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,(select case when w.shengfu='1' then '胜' when w.shengfu='0' then '平' when w.shengfu='-1' then '负' else '未知' end)  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by w.bisaidate desc";
+                    jiaoFeng_sql = "select top " + wangCount + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,(select case when w.shengfu='1' then '胜' when w.shengfu='0' then '平' when w.shengfu='-1' then '负' else '未知' end)  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by w.bisaidate desc";
                 }
                 else
                 {
@@ -93,12 +92,12 @@ namespace FenXiBiao
                     // In the count queries, TOP and ORDER BY sit inside the derived table so that
                     // only the latest N matches are grouped. Grouping first would count the whole
                     // history.
-                    JinLiuZhu_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + zhuCount + " * from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
-                    JinLiuZhuZhu_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + zhuCount + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    JinLiuZhu_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + zhuCount + " * from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    JinLiuZhuZhu_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + zhuCount + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
                     // The detail query uses the same table, filter and limit as the count query
                     // above, so the tooltip lists exactly the matches that were counted.
-                    shangYiChang_sql = "select top " + zhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
-                    jinLiuZhuZhu_sql = "select top " + zhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    shangYiChang_sql = "select top " + zhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    jinLiuZhuZhu_sql = "select top " + zhuCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
 
                 }
                 else
@@ -116,10 +115,10 @@ namespace FenXiBiao
                 {
                     // The away-team block mirrors the home-team block and is controlled only by
                     // ckbSameKe. The three checkboxes act independently.
-                    JinLiuKe_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + keCount + " * from jinzhanke where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
-                    JinLiuKeKe_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + keCount + " * from jinzhankeke where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
-                    shangYiChangKe_sql = "select top " + keCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanke where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
-                    jinLiuKeKe_sql = "select top " + keCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' and leagueid=(select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    JinLiuKe_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + keCount + " * from jinzhanke where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    JinLiuKeKe_sql = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + keCount + " * from jinzhankeke where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc) as w group by shengfu";
+                    shangYiChangKe_sql = "select top " + keCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanke where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
+                    jinLiuKeKe_sql = "select top " + keCount + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' and leagueid in (select  pid from arr_league where name_cn like '%" + leagueName + "%' or name_ww like '%" + leagueName + "%') order by bisaidate desc";
 
                 }
                 else
@@ -165,13 +164,18 @@ namespace FenXiBiao
                     {
                         hint_wl += jiaoFeng.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + jiaoFeng.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + jiaoFeng.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + jiaoFeng.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + jiaoFeng.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + jiaoFeng.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + jiaoFeng.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + jiaoFeng.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + jiaoFeng.Tables[0].Rows[i]["shengpeichu"].ToString() + " " + jiaoFeng.Tables[0].Rows[i]["pingpeichu"].ToString() + " " + jiaoFeng.Tables[0].Rows[i]["fupeichu"].ToString() + " > " + jiaoFeng.Tables[0].Rows[i]["shengpeizhong"].ToString() + " " + jiaoFeng.Tables[0].Rows[i]["pingpeizhong"].ToString() + " " + jiaoFeng.Tables[0].Rows[i]["fupeizhong"].ToString() + "\t" + jiaoFeng.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                     }
-                    // The tooltip is only set when rows exist. With no rows the text box shows "/"
-                    // but keeps whatever tooltip it had before.
                     toolTipWL.SetToolTip(this.txtLiShiDuiZhen, hint_wl);
                 }
                 else
                 {
                     txtShangLunDuiZhen.Text = "/";
+                    // The odds and list of an earlier query's meetings do not belong to this result;
+                    // a box with no earlier list keeps the saved record's value.
+                    if (toolTipWL.GetToolTip(this.txtLiShiDuiZhen) != "")
+                    {
+                        txtRenQiKeTiaoJieXing.Text = "";
+                        toolTipWL.SetToolTip(this.txtLiShiDuiZhen, "");
+                    }
                 }
 
                 //查询主队近几场、主队同主场比赛对战结果
@@ -202,6 +206,7 @@ namespace FenXiBiao
                 else
                 {
                     txtShangYiChang.Text = "/";
+                    toolTipWL.SetToolTip(this.txtJinLiuChang, "");
                 }
                 //查询客队近几场、客队同客场比赛对战结果
                 if (shangYiChangKe.Tables[0].Rows.Count > 0)
@@ -228,6 +233,7 @@ namespace FenXiBiao
                 else
                 {
                     txtShangYiChangKeDui.Text = "/";
+                    toolTipWL.SetToolTip(this.txtJinLiuChangKeDui, "");
                 }
 
                 //查询历史对战近几场的胜平负情况
@@ -316,7 +322,10 @@ namespace FenXiBiao
                 txtJinLiuChangKeDui.Text += shengCount_jinliu + pingCount_jinliu + fuCount_jinliu;
 
             }
-            catch { }
+            catch (Exception ex)
+            {
+                DevComponents.DotNetBar.MessageBoxEx.Show("基本面查询失败：" + ex.Message, "提示");
+            }
         }
 
     }

@@ -75,13 +75,15 @@ namespace FenXiBiao.Tests
             Assert.Equal("阿森纳 0-1 切尔西", Text(form, "txtShangLunDuiZhen"));
         }
 
-        [Fact]
-        public void OddsRefreshReplacesTheOddsWithTheServedScript()
+        [Theory]
+        [InlineData("")]
+        [InlineData("\r\nvar gameDetail=Array(\"wh9^1.75|3.60|4.50|2025-08-31 10:00\",\"lb9^\");")]
+        public void OddsRefreshReplacesTheOddsWithTheServedScript(string history)
         {
             ServerDb.Exec(Review);
             ServerDb.Exec(WilliamHill);
             ServerDb.Exec("insert into league(leagueID,pid) values('36','3001')");
-            WebPages.Write("1x2.nowscore.com/3001.js", "var game=Array(\"1|wh9|William Hill|1.80|3.50|4.20|52|27|21|94|1.75|3.60|4.50|53|26|21|94.5|0|0|0|2025-09-01|威廉希尔\",\"2|lb9|Ladbrokes|1.85|3.40|4.00|51|28|21|93|1.80|3.50|4.20|52|27|21|93.5|0|0|0|2025-09-01|立博\");");
+            WebPages.Write("1x2.nowscore.com/3001.js", "var game=Array(\"1|wh9|William Hill|1.80|3.50|4.20|52|27|21|94|1.75|3.60|4.50|53|26|21|94.5|0|0|0|2025-09-01|威廉希尔\",\"2|lb9|Ladbrokes|1.85|3.40|4.00|51|28|21|93|1.80|3.50|4.20|52|27|21|93.5|0|0|0|2025-09-01|立博\");" + history);
             FuPanBiao form = Open(ServerDb.AddUser(1000, "zhang", "pw", ""));
 
             var said = Ui.Run(() => Ui.Click(form, "lblPL_Click"));
@@ -92,6 +94,69 @@ namespace FenXiBiao.Tests
             Assert.Equal("1.85 3.40 4.00", Text(form, "txtLiBo"));
             Assert.Equal(new[] { "lb9", "wh9" }, ServerDb.Select("select PID from oupei order by PID").Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString()));
             Assert.Equal("1.80", ServerDb.Select("select wl_sheng from league").Rows[0][0]);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void SameLeagueCountsKeepEveryLeagueTheNameMatches(bool online)
+        {
+            Action<string> exec = online ? (Action<string>)ServerDb.Exec : sql => new DBManagerAccess().ExecuteADU(sql);
+            exec("insert into arr_league(pid,name_cn,name_ww) values(35,'英超预备队','')");
+            AddHistory(exec);
+
+            FuPanBiao form = Open(online ? ServerDb.AddUser(1000, "zhang", "pw", "") : null);
+
+            Assert.Equal("210", Text(form, "txtLiShiDuiZhen"));
+        }
+
+        [Fact]
+        public void FewerMeetingsClearTheEarlierOddsAndAFailedQueryIsShown()
+        {
+            AddHistory(sql => new DBManagerAccess().ExecuteADU(sql));
+            FuPanBiao form = Open(null);
+            ToolTip tip = Ui.Get<ToolTip>(form, "toolTipWL");
+            Assert.NotEqual("", tip.GetToolTip(Ui.Get<Control>(form, "txtLiShiDuiZhen")));
+
+            Ui.Get<Control>(form, "cboJinWangCount").Text = "0";
+            Ui.Run(() => Ui.Click(form, "cboJinWangCount_SelectedIndexChanged"));
+            Ui.Get<Control>(form, "cboJinWangCount").Text = "";
+            var said = Ui.Run(() => Ui.Click(form, "ckbSameWang_CheckedChanged"));
+
+            Assert.Equal("/", Text(form, "txtShangLunDuiZhen"));
+            Assert.Equal("", Text(form, "txtRenQiKeTiaoJieXing"));
+            Assert.Equal("", tip.GetToolTip(Ui.Get<Control>(form, "txtLiShiDuiZhen")));
+            Assert.StartsWith("基本面查询失败", Assert.Single(said));
+        }
+
+        [Fact]
+        public void RequeryWithNoSavedRecordClearsEveryField()
+        {
+            ServerDb.Exec(Review);
+            ServerDb.Exec(WilliamHill);
+            FuPanBiao form = Open(ServerDb.AddUser(1000, "zhang", "pw", ""));
+            Assert.Equal("常规", Text(form, "txtZhuanTiCG"));
+
+            ServerDb.Exec("delete from fupanbiao");
+            Ui.Run(() => Ui.Click(form, "btnQuery_Click"));
+
+            Assert.Equal("", Text(form, "txtZhuanTiCG"));
+            Assert.Equal("", Text(form, "txtWLFanHuiLv"));
+        }
+
+        [Fact]
+        public void BaseDataFromThePageKeepsAQuoteInATeamName()
+        {
+            string row = "['25-03-01',36,'英超','#FF1717',19,'<span title=\"排名：2\">Nott'm Forest</span>',25,'<span title=\"排名：6\">切尔西</span>',2,1,'1-0',0.5,1,1,1,701]";
+            WebPages.Write("zq.win007.com/analysis/3001cn.htm", "<script>var v_data=[" + row + "];\r\nvar h_data=[" + row + "];\r\nvar a_data=[];\r\nvar h2_data=[];\r\nvar a2_data=[];\r\nvar Vs_hOdds=[];\r\nvar Vs_eOdds=[[701,115,2.1,3.2,3.4,2.0,3.3,3.6,9001]];\r\n</script>");
+            FuPanBiao form = Open(ServerDb.AddUser(1000, "zhang", "pw", ""));
+
+            var said = Ui.Run(() => Ui.Call(form, "DoWangJiJinZhan"));
+
+            Assert.StartsWith("往绩加载成功！\r\n主队近战加载成功！", Assert.Single(said));
+            Assert.Equal("Nott'm Forest|25-03-01|0.5", string.Join("|", ServerDb.Select("select zhuduiname,bisaidate,yapan from wangji").Rows[0].ItemArray));
+            Assert.Equal(1, ServerDb.Select("select * from jinzhanzhu where zhuduiname='Nott''m Forest'").Rows.Count);
+            Assert.Equal(2.1, Convert.ToDouble(ServerDb.Select("select shengpeichu from peilv where peilvid='701'").Rows[0][0]), 3);
         }
 
         [Fact]
