@@ -81,11 +81,10 @@ namespace FenXiBiao
                         try
                         {
                             // Values are positional: their order must match the column list, and
-                            // all five match tables share it. Fields 0, 2, 3, 10 and 11 are
-                            // written unquoted through ToSqlNumber. Everything else is quoted
-                            // text.
-                            string wangjiInserSql = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + EscapeSqlText(leagueId) + "'," + ToSqlNumber(wangjidz[0]) + ",'" + EscapeSqlText(wangjidz[1]) + "'," + ToSqlNumber(wangjidz[2]) + "," + ToSqlNumber(wangjidz[3]) + ",'" + EscapeSqlText(wangjidz[4]) + "','" + EscapeSqlText(homePaiMin) + "','" + EscapeSqlText(homeQiuDui) + "','" + EscapeSqlText(homeHPZ) + "','" + EscapeSqlText(wangjidz[6]) + "','" + EscapeSqlText(awayPaiMin) + "','" + EscapeSqlText(awayQiuDui) + "','" + EscapeSqlText(awayHPK) + "','" + EscapeSqlText(wangjidz[8]) + "','" + EscapeSqlText(wangjidz[9]) + "'," + ToSqlNumber(wangjidz[10]) + "," + ToSqlNumber(wangjidz[11]) + ",'" + EscapeSqlText(wangjidz[12]) + "','" + EscapeSqlText(wangjidz[13]) + "','" + EscapeSqlText(wangjidz[14]) + "','" + EscapeSqlText(wangjidz[15]) + "')";
-                            bool isWangJiInserSql = myDB.ExecuteADU(wangjiInserSql);
+                            // all five match tables share it. Quoted page fields are stored
+                            // without their quotes.
+                            string wangjiInserSql = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
+                            bool isWangJiInserSql = myDB.ExecuteADU(wangjiInserSql, FuPanBiao.JiBenMianRow(leagueId, wangjidz, homePaiMin, homeQiuDui, homeHPZ, awayPaiMin, awayQiuDui, awayHPK));
                             if (isWangJiInserSql)
                             {
                                 // The status text is set if at least one row inserts. A failed row
@@ -130,8 +129,8 @@ namespace FenXiBiao
                         {
                             // Same column order as the wangji insert, but there is no first-field
                             // "9" filter here. Every row that parses is stored.
-                            string wangjiInserSql = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + EscapeSqlText(leagueId) + "'," + ToSqlNumber(wangjidz[0]) + ",'" + EscapeSqlText(wangjidz[1]) + "'," + ToSqlNumber(wangjidz[2]) + "," + ToSqlNumber(wangjidz[3]) + ",'" + EscapeSqlText(wangjidz[4]) + "','" + EscapeSqlText(homePaiMin) + "','" + EscapeSqlText(homeQiuDui) + "','" + EscapeSqlText(homeHPZ) + "','" + EscapeSqlText(wangjidz[6]) + "','" + EscapeSqlText(awayPaiMin) + "','" + EscapeSqlText(awayQiuDui) + "','" + EscapeSqlText(awayHPK) + "','" + EscapeSqlText(wangjidz[8]) + "','" + EscapeSqlText(wangjidz[9]) + "'," + ToSqlNumber(wangjidz[10]) + "," + ToSqlNumber(wangjidz[11]) + ",'" + EscapeSqlText(wangjidz[12]) + "','" + EscapeSqlText(wangjidz[13]) + "','" + EscapeSqlText(wangjidz[14]) + "','" + EscapeSqlText(wangjidz[15]) + "')";
-                            bool isZhu = myDB.ExecuteADU(wangjiInserSql);
+                            string wangjiInserSql = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
+                            bool isZhu = myDB.ExecuteADU(wangjiInserSql, FuPanBiao.JiBenMianRow(leagueId, wangjidz, homePaiMin, homeQiuDui, homeHPZ, awayPaiMin, awayQiuDui, awayHPK));
                             if (isZhu)
                             {
                                 jinzhanzhu = "主队近战加载成功！";
@@ -170,8 +169,8 @@ namespace FenXiBiao
                         {
                             // Same row layout and column order as jinzhanzhu, written to
                             // jinzhanke.
-                            string wangjiInserSql = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + EscapeSqlText(leagueId) + "'," + ToSqlNumber(wangjidz[0]) + ",'" + EscapeSqlText(wangjidz[1]) + "'," + ToSqlNumber(wangjidz[2]) + "," + ToSqlNumber(wangjidz[3]) + ",'" + EscapeSqlText(wangjidz[4]) + "','" + EscapeSqlText(homePaiMin) + "','" + EscapeSqlText(homeQiuDui) + "','" + EscapeSqlText(homeHPZ) + "','" + EscapeSqlText(wangjidz[6]) + "','" + EscapeSqlText(awayPaiMin) + "','" + EscapeSqlText(awayQiuDui) + "','" + EscapeSqlText(awayHPK) + "','" + EscapeSqlText(wangjidz[8]) + "','" + EscapeSqlText(wangjidz[9]) + "'," + ToSqlNumber(wangjidz[10]) + "," + ToSqlNumber(wangjidz[11]) + ",'" + EscapeSqlText(wangjidz[12]) + "','" + EscapeSqlText(wangjidz[13]) + "','" + EscapeSqlText(wangjidz[14]) + "','" + EscapeSqlText(wangjidz[15]) + "')";
-                            bool isKe = myDB.ExecuteADU(wangjiInserSql);
+                            string wangjiInserSql = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
+                            bool isKe = myDB.ExecuteADU(wangjiInserSql, FuPanBiao.JiBenMianRow(leagueId, wangjidz, homePaiMin, homeQiuDui, homeHPZ, awayPaiMin, awayQiuDui, awayHPK));
                             if (isKe)
                             {
                                 jinzhanke = "客队近战加载成功！";
@@ -210,8 +209,8 @@ namespace FenXiBiao
                         {
                             // Same row layout and column order as jinzhanzhu, written to
                             // jinzhanzhuzhu.
-                            string wangjiInserSql = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + EscapeSqlText(leagueId) + "'," + ToSqlNumber(wangjidz[0]) + ",'" + EscapeSqlText(wangjidz[1]) + "'," + ToSqlNumber(wangjidz[2]) + "," + ToSqlNumber(wangjidz[3]) + ",'" + EscapeSqlText(wangjidz[4]) + "','" + EscapeSqlText(homePaiMin) + "','" + EscapeSqlText(homeQiuDui) + "','" + EscapeSqlText(homeHPZ) + "','" + EscapeSqlText(wangjidz[6]) + "','" + EscapeSqlText(awayPaiMin) + "','" + EscapeSqlText(awayQiuDui) + "','" + EscapeSqlText(awayHPK) + "','" + EscapeSqlText(wangjidz[8]) + "','" + EscapeSqlText(wangjidz[9]) + "'," + ToSqlNumber(wangjidz[10]) + "," + ToSqlNumber(wangjidz[11]) + ",'" + EscapeSqlText(wangjidz[12]) + "','" + EscapeSqlText(wangjidz[13]) + "','" + EscapeSqlText(wangjidz[14]) + "','" + EscapeSqlText(wangjidz[15]) + "')";
-                            bool isZhuZhu = myDB.ExecuteADU(wangjiInserSql);
+                            string wangjiInserSql = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
+                            bool isZhuZhu = myDB.ExecuteADU(wangjiInserSql, FuPanBiao.JiBenMianRow(leagueId, wangjidz, homePaiMin, homeQiuDui, homeHPZ, awayPaiMin, awayQiuDui, awayHPK));
                             if (isZhuZhu)
                             {
                                 jinzhanzhuzhu = "主队主场近战加载成功！";
@@ -251,8 +250,8 @@ namespace FenXiBiao
                         {
                             // Same row layout and column order as jinzhanzhu, written to
                             // jinzhankeke.
-                            string wangjiInserSql = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + EscapeSqlText(leagueId) + "'," + ToSqlNumber(wangjidz[0]) + ",'" + EscapeSqlText(wangjidz[1]) + "'," + ToSqlNumber(wangjidz[2]) + "," + ToSqlNumber(wangjidz[3]) + ",'" + EscapeSqlText(wangjidz[4]) + "','" + EscapeSqlText(homePaiMin) + "','" + EscapeSqlText(homeQiuDui) + "','" + EscapeSqlText(homeHPZ) + "','" + EscapeSqlText(wangjidz[6]) + "','" + EscapeSqlText(awayPaiMin) + "','" + EscapeSqlText(awayQiuDui) + "','" + EscapeSqlText(awayHPK) + "','" + EscapeSqlText(wangjidz[8]) + "','" + EscapeSqlText(wangjidz[9]) + "'," + ToSqlNumber(wangjidz[10]) + "," + ToSqlNumber(wangjidz[11]) + ",'" + EscapeSqlText(wangjidz[12]) + "','" + EscapeSqlText(wangjidz[13]) + "','" + EscapeSqlText(wangjidz[14]) + "','" + EscapeSqlText(wangjidz[15]) + "')";
-                            bool isWangJiInserSql = myDB.ExecuteADU(wangjiInserSql);
+                            string wangjiInserSql = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
+                            bool isWangJiInserSql = myDB.ExecuteADU(wangjiInserSql, FuPanBiao.JiBenMianRow(leagueId, wangjidz, homePaiMin, homeQiuDui, homeHPZ, awayPaiMin, awayQiuDui, awayHPK));
                             if (isWangJiInserSql)
                             {
                                 jinzhankeke = "客队客场近战加载成功！";
@@ -282,17 +281,16 @@ namespace FenXiBiao
                         String oupeiInsert = "";
                         // Only rows whose second field is exactly "115" are stored. All other rows
                         // in Vs_eOdds are ignored.
-                        if (wangjidz[1] == "115")
+                        if (wangjidz.Length > 1 && wangjidz[1] == "115")
                         {
                             try
                             {
                                 // With the sample row [3,115,1.98,3.75,3.4,45,1,-1,1.904], this
                                 // stores peilvid '3', oupeigongsi '115', shengpeichu 1.98,
                                 // pingpeichu 3.75, fupeichu 3.4, shengpeizhong 45, pingpeizhong 1,
-                                // fupeizhong -1 and oupeihistoryid '1.904'. Fields 2 to 7 must be
-                                // numeric or the row is skipped.
-                                oupeiInsert = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values('" + EscapeSqlText(leagueId) + "','" + EscapeSqlText(wangjidz[0]) + "','" + EscapeSqlText(wangjidz[1]) + "'," + ToSqlNumber(wangjidz[2]) + "," + ToSqlNumber(wangjidz[3]) + "," + ToSqlNumber(wangjidz[4]) + "," + ToSqlNumber(wangjidz[5]) + "," + ToSqlNumber(wangjidz[6]) + "," + ToSqlNumber(wangjidz[7]) + ",'" + EscapeSqlText(wangjidz[8]) + "')";
-                                bool isWangJiInserSql = myDB.ExecuteADU(oupeiInsert);
+                                // fupeizhong -1 and oupeihistoryid '1.904'.
+                                oupeiInsert = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
+                                bool isWangJiInserSql = myDB.ExecuteADU(oupeiInsert, leagueId, FuPanBiao.JsValue(wangjidz[0]), FuPanBiao.JsValue(wangjidz[1]), FuPanBiao.JsValue(wangjidz[2]), FuPanBiao.JsValue(wangjidz[3]), FuPanBiao.JsValue(wangjidz[4]), FuPanBiao.JsValue(wangjidz[5]), FuPanBiao.JsValue(wangjidz[6]), FuPanBiao.JsValue(wangjidz[7]), FuPanBiao.JsValue(wangjidz[8]));
                                 if (isWangJiInserSql)
                                 {
                                     oupei = "欧赔加载成功！";
@@ -319,24 +317,6 @@ namespace FenXiBiao
         private static string EscapeSqlText(string value)
         {
             return value == null ? "" : value.Replace("'", "''");
-        }
-
-        /// <summary>
-        /// Checks a field before it is placed into SQL without quotes. It accepts only text that
-        /// parses as an invariant-culture number, for example "1.98" or "-1", or the word null in
-        /// any case. It returns the text unchanged rather than the parsed double, so "1.90" stays
-        /// "1.90" and " null " keeps its spaces. Any other text throws FormatException, and the
-        /// per-row catch in DoWangJiJinZhan then drops that whole row.
-        /// </summary>
-        private static string ToSqlNumber(string value)
-        {
-            double number;
-            if (value != null && (double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out number)
-                || string.Equals(value.Trim(), "null", StringComparison.OrdinalIgnoreCase)))
-            {
-                return value;
-            }
-            throw new FormatException();
         }
     }
 }

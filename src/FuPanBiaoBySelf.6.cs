@@ -244,7 +244,7 @@ namespace FenXiBiao
                         string mjs = m1.Groups["oupei"].Value;
                         string[] attrs = mjs.Split(',');
                         string sqloupei = "";
-                        if (attrs[1] == "115")
+                        if (attrs.Length > 1 && attrs[1] == "115")
                         {
                             sqloupei = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(" + SqlText(sessageid) + "," + SqlText(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlLiteral(attrs[4]) + "," + SqlLiteral(attrs[5]) + "," + SqlLiteral(attrs[6]) + "," + SqlLiteral(attrs[7]) + "," + SqlText(attrs[8]) + ")";
                             try
@@ -289,9 +289,14 @@ namespace FenXiBiao
             {
                 return SqlText(v.Substring(1, v.Length - 2));
             }
+            // An empty field has no value.
+            if (v == "")
+            {
+                return "null";
+            }
             // Only digits with an optional leading minus and one optional dot, or the word null in
             // any case, pass through unquoted: "-0.25" stays -0.25, "NULL" stays NULL. The pattern
-            // also accepts "", "-" and ".", which are emitted bare.
+            // also accepts "-" and ".", which are emitted bare.
             if (Regex.IsMatch(v, "^(-?[0-9]*\\.?[0-9]*|null)$", RegexOptions.IgnoreCase))
             {
                 return v;

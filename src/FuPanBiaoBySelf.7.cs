@@ -45,13 +45,13 @@ namespace FenXiBiao
                         string dbexe = "";
                         if (!wangji[0].Contains("90") && !wangji[0].Contains("91") && !wangji[0].Contains("92") && !wangji[0].Contains("93") && !wangji[0].Contains("94") && !wangji[0].Contains("95") && !wangji[0].Contains("96") && !wangji[0].Contains("97") && !wangji[0].Contains("98") && !wangji[0].Contains("99"))
                         {
-                            dbexe = @"insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + wangji[0] + ",'" + wangji[1] + "'," + wangji[2] + "," + wangji[3] + ",'" + wangji[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + wangji[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + wangji[8] + "','" + wangji[9] + "'," + wangji[10] + "," + wangji[11] + ",'" + wangji[12] + "','" + wangji[13] + "','" + wangji[14] + "','" + wangji[15] + "')";
+                            dbexe = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                         }
                         try
                         {
                             if (dbexe != "")
                             {
-                                int res = dbm.ExecuteADU(dbexe);
+                                int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, wangji, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                                 if (res > 0)
                                 {
                                     System.Threading.Thread.Sleep(10);
@@ -83,10 +83,10 @@ namespace FenXiBiao
                     string kepaiming = ke.Groups["paiming"].Value;
                     string keqiuduiming = ke.Groups["qiudui"].Value;
                     string hongpaike = ke.Groups["hpke"].Value;
-                    string dbexe = @"insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    string dbexe = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        int res = dbm.ExecuteADU(dbexe);
+                        int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -116,10 +116,10 @@ namespace FenXiBiao
                     string kepaiming = ke.Groups["paiming"].Value;
                     string keqiuduiming = ke.Groups["qiudui"].Value;
                     string hongpaike = ke.Groups["hpke"].Value;
-                    string dbexe = @"insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    string dbexe = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        int res = dbm.ExecuteADU(dbexe);
+                        int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -149,10 +149,10 @@ namespace FenXiBiao
                     string kepaiming = ke.Groups["paiming"].Value;
                     string keqiuduiming = ke.Groups["qiudui"].Value;
                     string hongpaike = ke.Groups["hpke"].Value;
-                    string dbexe = @"insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    string dbexe = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        int res = dbm.ExecuteADU(dbexe);
+                        int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -182,10 +182,10 @@ namespace FenXiBiao
                     string kepaiming = ke.Groups["paiming"].Value;
                     string keqiuduiming = ke.Groups["qiudui"].Value;
                     string hongpaike = ke.Groups["hpke"].Value;
-                    string dbexe = @"insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('" + scheduleID + "'," + jinzhan[0] + ",'" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + ",'" + jinzhan[4] + "','" + zhupaiming + "','" + zhuqiuduiming + "','" + hongpai + "','" + jinzhan[6] + "','" + kepaiming + "','" + keqiuduiming + "','" + hongpaike + "','" + jinzhan[8] + "','" + jinzhan[9] + "'," + jinzhan[10] + "," + jinzhan[11] + ",'" + jinzhan[12] + "','" + jinzhan[13] + "','" + jinzhan[14] + "','" + jinzhan[15] + "')";
+                    string dbexe = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        int res = dbm.ExecuteADU(dbexe);
+                        int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -207,12 +207,12 @@ namespace FenXiBiao
                 {
                     string[] jinzhan = m.Groups["oupei"].Value.Split(',');
                     string dbexe = "";
-                    if (jinzhan[1] == "115")
+                    if (jinzhan.Length > 1 && jinzhan[1] == "115")
                     {
-                        dbexe = @"insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values('" + scheduleID + "','" + jinzhan[0] + "','" + jinzhan[1] + "'," + jinzhan[2] + "," + jinzhan[3] + "," + jinzhan[4] + "," + jinzhan[5] + "," + jinzhan[6] + "," + jinzhan[7] + ",'" + jinzhan[8] + "')";
+                        dbexe = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
                         try
                         {
-                            int res = dbm.ExecuteADU(dbexe);
+                            int res = dbm.ExecuteADU(dbexe, scheduleID, FuPanBiao.JsValue(jinzhan[0]), FuPanBiao.JsValue(jinzhan[1]), FuPanBiao.JsValue(jinzhan[2]), FuPanBiao.JsValue(jinzhan[3]), FuPanBiao.JsValue(jinzhan[4]), FuPanBiao.JsValue(jinzhan[5]), FuPanBiao.JsValue(jinzhan[6]), FuPanBiao.JsValue(jinzhan[7]), FuPanBiao.JsValue(jinzhan[8]));
                             if (res > 0)
                             {
                                 System.Threading.Thread.Sleep(10);

@@ -47,58 +47,13 @@ namespace FenXiBiao
                         string text3 = "";
                         if (!array[0].Contains("90") && !array[0].Contains("91") && !array[0].Contains("92") && !array[0].Contains("93") && !array[0].Contains("94") && !array[0].Contains("95") && !array[0].Contains("96") && !array[0].Contains("97") && !array[0].Contains("98") && !array[0].Contains("99"))
                         {
-                            text3 = string.Concat(new string[]
-                            {
-                            "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('",
-                            text2,
-                            "',",
-                            array[0],
-                            ",'",
-                            array[1],
-                            "',",
-                            array[2],
-                            ",",
-                            array[3],
-                            ",'",
-                            array[4],
-                            "','",
-                            value3,
-                            "','",
-                            value5,
-                            "','",
-                            value4,
-                            "','",
-                            array[6],
-                            "','",
-                            value6,
-                            "','",
-                            value7,
-                            "','",
-                            value8,
-                            "','",
-                            array[8],
-                            "','",
-                            array[9],
-                            "',",
-                            array[10],
-                            ",",
-                            array[11],
-                            ",'",
-                            array[12],
-                            "','",
-                            array[13],
-                            "','",
-                            array[14],
-                            "','",
-                            array[15],
-                            "')"
-                            });
+                            text3 = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                         }
                         try
                         {
                             if (text3 != "")
                             {
-                                bool flag = dBManager.ExecuteADU(text3);
+                                bool flag = dBManager.ExecuteADU(text3, FuPanBiao.JiBenMianRow(text2, array, value3, value5, value4, value6, value7, value8));
                                 if (flag)
                                 {
                                     System.Threading.Thread.Sleep(10);
@@ -134,55 +89,10 @@ namespace FenXiBiao
                     string value14 = match6.Groups["paiming"].Value;
                     string value15 = match6.Groups["qiudui"].Value;
                     string value16 = match6.Groups["hpke"].Value;
-                    string text4 = string.Concat(new string[]
-                    {
-                    "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('",
-                    text2,
-                    "',",
-                    array2[0],
-                    ",'",
-                    array2[1],
-                    "',",
-                    array2[2],
-                    ",",
-                    array2[3],
-                    ",'",
-                    array2[4],
-                    "','",
-                    value11,
-                    "','",
-                    value13,
-                    "','",
-                    value12,
-                    "','",
-                    array2[6],
-                    "','",
-                    value14,
-                    "','",
-                    value15,
-                    "','",
-                    value16,
-                    "','",
-                    array2[8],
-                    "','",
-                    array2[9],
-                    "',",
-                    array2[10],
-                    ",",
-                    array2[11],
-                    ",'",
-                    array2[12],
-                    "','",
-                    array2[13],
-                    "','",
-                    array2[14],
-                    "','",
-                    array2[15],
-                    "')"
-                    });
+                    string text4 = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        bool flag2 = dBManager.ExecuteADU(text4);
+                        bool flag2 = dBManager.ExecuteADU(text4, FuPanBiao.JiBenMianRow(text2, array2, value11, value13, value12, value14, value15, value16));
                         if (flag2)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -216,55 +126,10 @@ namespace FenXiBiao
                     string value22 = match9.Groups["paiming"].Value;
                     string value23 = match9.Groups["qiudui"].Value;
                     string value24 = match9.Groups["hpke"].Value;
-                    string text5 = string.Concat(new string[]
-                    {
-                    "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('",
-                    text2,
-                    "',",
-                    array3[0],
-                    ",'",
-                    array3[1],
-                    "',",
-                    array3[2],
-                    ",",
-                    array3[3],
-                    ",'",
-                    array3[4],
-                    "','",
-                    value19,
-                    "','",
-                    value21,
-                    "','",
-                    value20,
-                    "','",
-                    array3[6],
-                    "','",
-                    value22,
-                    "','",
-                    value23,
-                    "','",
-                    value24,
-                    "','",
-                    array3[8],
-                    "','",
-                    array3[9],
-                    "',",
-                    array3[10],
-                    ",",
-                    array3[11],
-                    ",'",
-                    array3[12],
-                    "','",
-                    array3[13],
-                    "','",
-                    array3[14],
-                    "','",
-                    array3[15],
-                    "')"
-                    });
+                    string text5 = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        bool flag3 = dBManager.ExecuteADU(text5);
+                        bool flag3 = dBManager.ExecuteADU(text5, FuPanBiao.JiBenMianRow(text2, array3, value19, value21, value20, value22, value23, value24));
                         if (flag3)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -298,55 +163,10 @@ namespace FenXiBiao
                     string value30 = match12.Groups["paiming"].Value;
                     string value31 = match12.Groups["qiudui"].Value;
                     string value32 = match12.Groups["hpke"].Value;
-                    string text6 = string.Concat(new string[]
-                    {
-                    "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('",
-                    text2,
-                    "',",
-                    array4[0],
-                    ",'",
-                    array4[1],
-                    "',",
-                    array4[2],
-                    ",",
-                    array4[3],
-                    ",'",
-                    array4[4],
-                    "','",
-                    value27,
-                    "','",
-                    value29,
-                    "','",
-                    value28,
-                    "','",
-                    array4[6],
-                    "','",
-                    value30,
-                    "','",
-                    value31,
-                    "','",
-                    value32,
-                    "','",
-                    array4[8],
-                    "','",
-                    array4[9],
-                    "',",
-                    array4[10],
-                    ",",
-                    array4[11],
-                    ",'",
-                    array4[12],
-                    "','",
-                    array4[13],
-                    "','",
-                    array4[14],
-                    "','",
-                    array4[15],
-                    "')"
-                    });
+                    string text6 = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        bool flag4 = dBManager.ExecuteADU(text6);
+                        bool flag4 = dBManager.ExecuteADU(text6, FuPanBiao.JiBenMianRow(text2, array4, value27, value29, value28, value30, value31, value32));
                         if (flag4)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -380,55 +200,10 @@ namespace FenXiBiao
                     string value38 = match15.Groups["paiming"].Value;
                     string value39 = match15.Groups["qiudui"].Value;
                     string value40 = match15.Groups["hpke"].Value;
-                    string text7 = string.Concat(new string[]
-                    {
-                    "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values('",
-                    text2,
-                    "',",
-                    array5[0],
-                    ",'",
-                    array5[1],
-                    "',",
-                    array5[2],
-                    ",",
-                    array5[3],
-                    ",'",
-                    array5[4],
-                    "','",
-                    value35,
-                    "','",
-                    value37,
-                    "','",
-                    value36,
-                    "','",
-                    array5[6],
-                    "','",
-                    value38,
-                    "','",
-                    value39,
-                    "','",
-                    value40,
-                    "','",
-                    array5[8],
-                    "','",
-                    array5[9],
-                    "',",
-                    array5[10],
-                    ",",
-                    array5[11],
-                    ",'",
-                    array5[12],
-                    "','",
-                    array5[13],
-                    "','",
-                    array5[14],
-                    "','",
-                    array5[15],
-                    "')"
-                    });
+                    string text7 = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + FuPanBiao.JiBenMianValues;
                     try
                     {
-                        bool flag5 = dBManager.ExecuteADU(text7);
+                        bool flag5 = dBManager.ExecuteADU(text7, FuPanBiao.JiBenMianRow(text2, array5, value35, value37, value36, value38, value39, value40));
                         if (flag5)
                         {
                             System.Threading.Thread.Sleep(10);
@@ -454,35 +229,12 @@ namespace FenXiBiao
                     ','
                     });
                     string text8 = "";
-                    if (array6[1] == "115")
+                    if (array6.Length > 1 && array6[1] == "115")
                     {
-                        text8 = string.Concat(new string[]
-                        {
-                        "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values('",
-                        text2,
-                        "','",
-                        array6[0],
-                        "','",
-                        array6[1],
-                        "',",
-                        array6[2],
-                        ",",
-                        array6[3],
-                        ",",
-                        array6[4],
-                        ",",
-                        array6[5],
-                        ",",
-                        array6[6],
-                        ",",
-                        array6[7],
-                        ",'",
-                        array6[8],
-                        "')"
-                        });
+                        text8 = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
                         try
                         {
-                            bool flag6 = dBManager.ExecuteADU(text8);
+                            bool flag6 = dBManager.ExecuteADU(text8, text2, FuPanBiao.JsValue(array6[0]), FuPanBiao.JsValue(array6[1]), FuPanBiao.JsValue(array6[2]), FuPanBiao.JsValue(array6[3]), FuPanBiao.JsValue(array6[4]), FuPanBiao.JsValue(array6[5]), FuPanBiao.JsValue(array6[6]), FuPanBiao.JsValue(array6[7]), FuPanBiao.JsValue(array6[8]));
                             if (flag6)
                             {
                                 System.Threading.Thread.Sleep(10);

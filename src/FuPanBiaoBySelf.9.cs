@@ -43,11 +43,10 @@ namespace FenXiBiao
                 try
                 {
 
-                    // The split runs over the whole response, not just str2. Every piece must have
-                    // at least 22 '|' fields, up to index 21. A shorter piece throws
-                    // IndexOutOfRange, which the outer catch swallows, ending the import with the
-                    // rows written so far.
-                    string[] liveArray = Regex.Split(HTML, "\",\"", RegexOptions.IgnoreCase);
+                    // The split runs over the game array alone. Every piece must have at least 22
+                    // '|' fields, up to index 21. A shorter piece throws IndexOutOfRange, which the
+                    // outer catch swallows, ending the import with the rows written so far.
+                    string[] liveArray = Regex.Split(str2, "\",\"", RegexOptions.IgnoreCase);
                     // Old rows for this match are deleted from both tables first, so a rerun
                     // replaces the odds instead of adding duplicates. A failed delete is ignored
                     // and the inserts still run.
@@ -73,10 +72,10 @@ namespace FenXiBiao
                             oupeidetail[2] == "Bet 365" ||
                             oupeidetail[2] == "SNAI" || oupeidetail[2] == "bwin" || oupeidetail[2] == "Bet3000")
                         {
-                            // strscheduleID collects the bookmaker PIDs as ",pid1,pid2". Contains
-                            // is a plain substring test, and the same string later decides which
+                            // strscheduleID collects the bookmaker PIDs as ",pid1,pid2". A PID is
+                            // looked up with its commas, and the same string later decides which
                             // change-history rows are kept.
-                            if (!strscheduleID.Contains(oupeidetail[1]))
+                            if (!(strscheduleID + ",").Contains("," + oupeidetail[1] + ","))
                             {
                                 strscheduleID += "," + oupeidetail[1];
                             }
@@ -206,7 +205,7 @@ namespace FenXiBiao
                                 // odds are the part after '^'.
                                 if (ds[0].Contains("^"))
                                 {
-                                    if (strscheduleID.Contains(chuPan))
+                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
                                     {
                                         // OddDetail runs before the insert because the insert uses
                                         // the sheng, ping and fu it sets.
@@ -238,7 +237,7 @@ namespace FenXiBiao
                                 else
                                 {
 
-                                    if (strscheduleID.Contains(chuPan))
+                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
                                     {
 
 
@@ -321,7 +320,7 @@ namespace FenXiBiao
 
                     // Same layout rule as the local import. A piece with fewer than 22 fields ends
                     // the loop through the outer catch.
-                    string[] liveArray = Regex.Split(HTML, "\",\"", RegexOptions.IgnoreCase);
+                    string[] liveArray = Regex.Split(str2, "\",\"", RegexOptions.IgnoreCase);
                     // Clears this match's rows in both tables so a repeat run does not duplicate
                     // them. Delete errors are ignored.
                     String sql_Scheduleid = "delete from oupei where ScheduleID = '" + EscapeSqlText(EventID) + "'";
@@ -347,7 +346,7 @@ namespace FenXiBiao
                         {
                             // Substring test against ",pid1,pid2"; this list later filters the
                             // change history.
-                            if (!strscheduleID.Contains(oupeidetail[1]))
+                            if (!(strscheduleID + ",").Contains("," + oupeidetail[1] + ","))
                             {
                                 strscheduleID += "," + oupeidetail[1];
                             }
@@ -463,7 +462,7 @@ namespace FenXiBiao
                                 // The prefixed record holds its home odds after the '^'.
                                 if (ds[0].Contains("^"))
                                 {
-                                    if (strscheduleID.Contains(chuPan))
+                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
                                     {
                                         id = OddDetail(dts, id, i, ds, out sheng, out ping, out fu);
                                         try
@@ -487,7 +486,7 @@ namespace FenXiBiao
                                 }
                                 else
                                 {
-                                    if (strscheduleID.Contains(chuPan))
+                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
                                     {
                                         id = OddDetail(dts, id, i, ds, out sheng, out ping, out fu);
                                         try

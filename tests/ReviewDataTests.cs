@@ -57,12 +57,17 @@ namespace FenXiBiao.Tests
             Assert.Equal("阿森纳 2-1 切尔西", Text(form, "txtShangLunDuiZhen"));
         }
 
-        [Fact]
-        public void OddsRefreshStoresTheOddsAndTheirMovements()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void OddsRefreshStoresTheOddsAndTheirMovements(bool online)
         {
             WebPages.Write("1x2.nowscore.com/5001.js", "var game=Array(\"1|wh9|William Hill|1.80|3.50|4.20|52|27|21|94|1.75|3.60|4.50|53|26|21|94.5|0|0|0|2025-09-01|威廉希尔\",\"2|lb9|Ladbrokes|1.85|3.40|4.00|51|28|21|93|1.80|3.50|4.20|52|27|21|93.5|0|0|0|2025-09-01|立博\");\r\n"
-                + "var gameDetail=Array(\"wh9^1.75|3.60|4.50|2025-08-31 10:00;1.80|3.50|4.50|2025-08-30 10:00;1.70|3.50|4.60|2025-08-29 10:00\");");
-            FuPanBiaoBySelf form = ReviewTableTests.Open(false, "2025-09-01 19:30", "2-1");
+                + "var gameDetail=Array(\"wh9^1.75|3.60|4.50|2025-08-31 10:00;1.80|3.50|4.50|2025-08-30 10:00;1.70|3.50|4.60|2025-08-29 10:00\");\r\n"
+                + "var matchInfo=Array(\"英超\",\"2025-2026\");");
+            FuPanBiaoBySelf form = ReviewTableTests.Open(online, "2025-09-01 19:30", "2-1");
+            if (online) ServerDb.Exec("insert into league(leagueID,pid) values('36','5001')");
+            Func<string, DataTable> select = online ? (Func<string, DataTable>)ServerDb.Select : sql => new DBManagerAccess().ExecuteSelect(sql).Tables[0];
 
             Ui.Run(() =>
             {
@@ -72,9 +77,34 @@ namespace FenXiBiao.Tests
 
             Assert.Equal("1.80 3.50 4.20", Text(form, "txtWeiLian"));
             Assert.Equal("1.85 3.40 4.00", Text(form, "txtLiBo"));
-            DataTable detail = new DBManagerAccess().ExecuteSelect("select sheng,upordown_sheng,upordown_ping,upordown_fu from odd_detail order by date_bian").Tables[0];
+            DataTable detail = select("select sheng,upordown_sheng,upordown_ping,upordown_fu from odd_detail order by date_bian");
             Assert.Equal(new[] { "1.70|||", "1.80|拉||降", "1.75|降|拉|" }, detail.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)).ToArray());
-            Assert.Equal("1.80", new DBManagerAccess().ExecuteSelect("select wl_sheng from league where pid='5001'").Tables[0].Rows[0][0]);
+            Assert.Equal("1.80", select("select wl_sheng from league where pid='5001'").Rows[0][0]);
+            Assert.Equal("立博", select("select company_name from oupei where PID='lb9'").Rows[0][0]);
+        }
+
+        [Theory]
+        [InlineData(false, "btnJiaZai_Click")]
+        [InlineData(true, "btnJiaZai_Click")]
+        [InlineData(true, "DoWangJiJinZhan")]
+        public void BaseDataKeepsAQuoteInATeamNameInEveryTable(bool online, string action)
+        {
+            string row = Row("25-03-01", 19, "Nott'm Forest", 2, 25, "切尔西", 6, 2, 1, 1, 701);
+            WebPages.Write("zq.win007.com/analysis/5001cn.htm", "<script>var v_data=[" + row + "];\r\nvar h_data=[" + row + "];\r\nvar a_data=[" + row + "];\r\nvar h2_data=[" + row + "];\r\nvar a2_data=[" + row + "];\r\n"
+                + "var Vs_hOdds=[];\r\nvar Vs_eOdds=[[701,115,2.1,3.2,3.4,2.0,3.3,3.6,9001]];\r\n</script>");
+            FuPanBiaoBySelf form = ReviewTableTests.Open(online, "2025-09-01 19:30", "2-1");
+            Ui.Get<Button>(form, "btnJiaZai").Text = "载入基本面";
+            Func<string, DataTable> select = online ? (Func<string, DataTable>)ServerDb.Select : sql => new DBManagerAccess().ExecuteSelect(sql).Tables[0];
+
+            Ui.Run(() =>
+            {
+                if (action == "DoWangJiJinZhan") Ui.Call(form, action); else Ui.Click(form, action);
+                Ui.WaitFor(() => !Ui.Get<Panel>(form, "palProcessStateJiBenMian").Visible);
+            });
+
+            foreach (string table in new[] { "wangji", "jinzhanzhu", "jinzhanke", "jinzhanzhuzhu", "jinzhankeke" })
+                Assert.Equal(table + "|25-03-01|英超|0.5", table + "|" + string.Join("|", select("select bisaidate,leaguename,yapan from " + table + " where zhuduiname='Nott''m Forest'").Rows[0].ItemArray));
+            Assert.Equal(2.1, Convert.ToDouble(select("select shengpeichu from peilv where peilvid='701'").Rows[0][0]), 3);
         }
 
         [Fact]
