@@ -118,7 +118,11 @@ namespace FenXiBiao
             }
             catch (Exception)
             {
+                MessageBoxEx.Show("数据库超时，请使用离线模式！");
                 ckbBenDi.Visible = true;
+                lblZhuCe.Visible = false;
+                ckbTongBu.Visible = false;
+                return;
             }
 
 

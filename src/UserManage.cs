@@ -57,7 +57,7 @@ namespace FenXiBiao
             DBManager manager = new DBManager();
             try
             {
-                if (this.CheckUpdate() && manager.ExecuteADU("delete from TUser where u_ID = '" + this.dgvShow.CurrentRow.Cells["编号"].Value.ToString().Replace("'", "''") + "'"))
+                if (this.CheckUpdate() && manager.ExecuteADU("delete from TUser where u_ID = '" + this.txtID.Text.Replace("'", "''") + "'"))
                 {
                     MessageBoxEx.Show("删除成功!");
                     this.QueryData();
@@ -131,7 +131,7 @@ namespace FenXiBiao
                     textArray1[8] = "',quanxian='";
                     textArray1[9] = this.txtQuanXian.Text.Trim().Replace("'", "''");
                     textArray1[10] = "' where u_ID = '";
-                    textArray1[11] = this.dgvShow.CurrentRow.Cells["编号"].Value.ToString().Replace("'", "''");
+                    textArray1[11] = this.txtID.Text.Replace("'", "''");
                     textArray1[12] = "'";
                     if (manager.ExecuteADU(string.Concat(textArray1)))
                     {
@@ -148,6 +148,12 @@ namespace FenXiBiao
 
         private bool CheckUpdate()
         {
+            if (this.txtUserName.Text.Trim() == "")
+            {
+                this.lblTipName.Visible = true;
+                return false;
+            }
+            this.lblTipName.Visible = false;
             if (this.txtPassword.Text.Trim() == "")
             {
                 this.lblTipPwd.Visible = true;

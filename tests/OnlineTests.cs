@@ -197,8 +197,10 @@ namespace FenXiBiao.Tests
             grid.CurrentCell = grid.Rows[1].Cells[1];
             Ui.Call(um, "dgvShow_MouseDoubleClick", null, null);
             Ui.Get<TextBox>(um, "txtQuanXian").Text = "1";
+            // The user shown for editing is saved, whichever row is selected when 修改 is clicked.
+            grid.CurrentCell = grid.Rows[0].Cells[1];
             var said = Ui.Run(() => Ui.Click(um, "btnUpdate_Click"));
-            Assert.Equal("1", ServerDb.Select("select quanxian from TUser where u_ID=1001").Rows[0][0]);
+            Assert.Equal(new[] { "zhang|", "li|1" }, ServerDb.Select("select login_name,quanxian from TUser order by u_ID").Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
 
             Ui.Get<TextBox>(um, "txtMessage").Text = "全体通知";
             said.AddRange(Ui.Run(() => Ui.Click(um, "btnTuiSongMessage_Click")));
@@ -209,9 +211,10 @@ namespace FenXiBiao.Tests
 
             grid.CurrentCell = grid.Rows[1].Cells[1];
             Ui.Call(um, "dgvShow_MouseDoubleClick", null, null);
+            grid.CurrentCell = grid.Rows[0].Cells[1];
             said.AddRange(Ui.Run(() => Ui.Click(um, "btnDel_Click")));
             Assert.Equal(new[] { "修改成功!", "修改成功!", "修改成功!", "删除成功!" }, said);
-            Assert.Equal(1L, ServerDb.Select("select count(*) from TUser").Rows[0][0]);
+            Assert.Equal("zhang", ServerDb.Select("select login_name from TUser").Rows.Cast<DataRow>().Single()[0]);
             Assert.Single(grid.Rows.Cast<DataGridViewRow>());
         }
 
