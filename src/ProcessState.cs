@@ -52,6 +52,11 @@ namespace FenXiBiao
                     MessageBoxEx.Show("数据抓取完毕，请点击加载数据！", "提示");
                     this.Close();
                 }
+                if (vinfo == "fail")
+                {
+                    MessageBoxEx.Show("数据抓取失败，请检查网络！", "提示");
+                    this.Close();
+                }
             }
         }
 
@@ -60,6 +65,7 @@ namespace FenXiBiao
         {
             DBManagerAccess dbm=new DBManagerAccess();//新建数据库管理类
             string html = GetHtml(Url, Encoding.UTF8);
+            bool fetched = html != "";//联赛网页是否取到
 
             //第1步：通过联赛的第一个网页获取联赛赛季子级
             Regex reg = new Regex(@"var\s*arrSubLeague\s*=\s\[(?<subLeague>[^@]*?\])\];");
@@ -116,25 +122,24 @@ namespace FenXiBiao
                                     "leagueID,pid,league_saiji," +
                                     "lunci,[date],zhuduicn," +
                                     "bifen,keduicn,zhudui_paiming," +
-                                    "kedui_paiming) values('" + str_dates[1] + "','" +
-                                    str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1) + "'," +
-                                    (flag ? leagues[7] : leagues[4]) + ",'" + unLunci + "'," +//因为html变化了
-                                    str_dates[3] + ",'" + str_dates[4] + "'," +
-                                    str_dates[6] + ",'" + str_dates[5] + "'," +
-                                    str_dates[8] + "," + str_dates[9] + ")";
-                                    int j = dbm.ExecuteADU(sql);
+                                    "kedui_paiming) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
+                                    int j = dbm.ExecuteADU(sql, str_dates[1], str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1),
+                                        FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), unLunci,//因为html变化了
+                                        FuPanBiao.JsValue(str_dates[3]), str_dates[4], FuPanBiao.JsValue(str_dates[6]), str_dates[5],
+                                        FuPanBiao.JsValue(str_dates[8]), FuPanBiao.JsValue(str_dates[9]));
                                 }
                                 catch (Exception ex)
                                 {
                                     try
                                     {
                                         string sql = "update league set" +
-                                        " bifen=" + str_dates[6] + "," +
-                                        "lunci='" + unLunci + "'," +
-                                        "league_saiji=" + (flag ? leagues[7] : leagues[4]) + "," +
-                                        "[date]=" + str_dates[3] +
-                                        " where pid = '" + str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1) + "' ";
-                                        dbm.ExecuteADU(sql);
+                                        " bifen=@p0," +
+                                        "lunci=@p1," +
+                                        "league_saiji=@p2," +
+                                        "[date]=@p3" +
+                                        " where pid = @p4 ";
+                                        dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[6]), unLunci, FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), FuPanBiao.JsValue(str_dates[3]),
+                                            str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1));
                                     }
                                     catch (Exception ex1)
                                     {
@@ -191,13 +196,11 @@ namespace FenXiBiao
                             "leagueID,pid,league_saiji," +
                             "lunci,[date],zhuduicn," +
                             "bifen,keduicn,zhudui_paiming," +
-                            "kedui_paiming) values('" + str_dates[1] + "','" +
-                            str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1) + "'," +
-                            (flag ? leagues[7] : leagues[4]) + ",'" + unLunci + "'," +//因为html变化了
-                            str_dates[3] + ",'" + str_dates[4] + "'," +
-                            str_dates[6] + ",'" + str_dates[5] + "'," +
-                            str_dates[8] + "," + str_dates[9] + ")";
-                            int j = dbm.ExecuteADU(sql);
+                            "kedui_paiming) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
+                            int j = dbm.ExecuteADU(sql, str_dates[1], str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1),
+                                FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), unLunci,//因为html变化了
+                                FuPanBiao.JsValue(str_dates[3]), str_dates[4], FuPanBiao.JsValue(str_dates[6]), str_dates[5],
+                                FuPanBiao.JsValue(str_dates[8]), FuPanBiao.JsValue(str_dates[9]));
                         }
                         catch (Exception ex)
                         {
@@ -210,13 +213,11 @@ namespace FenXiBiao
                                     "leagueID,pid,league_saiji," +
                                     "lunci,[date],zhuduicn," +
                                     "bifen,keduicn,zhudui_paiming," +
-                                    "kedui_paiming) values('" + str_dates[5] + "','" +
-                                    str_dates[4].Substring(str_dates[4].LastIndexOf("[") + 1) + "'," +
-                                    (flag ? leagues[7] : leagues[4]) + ",'" + unLunci + "'," +//因为html变化了
-                                    str_dates[7] + ",'" + str_dates[8] + "'," +
-                                    str_dates[10] + ",'" + str_dates[9] + "'," +
-                                    str_dates[12] + "," + str_dates[13] + ")";
-                                    int j = dbm.ExecuteADU(sql);
+                                    "kedui_paiming) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
+                                    int j = dbm.ExecuteADU(sql, str_dates[5], str_dates[4].Substring(str_dates[4].LastIndexOf("[") + 1),
+                                        FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), unLunci,//因为html变化了
+                                        FuPanBiao.JsValue(str_dates[7]), str_dates[8], FuPanBiao.JsValue(str_dates[10]), str_dates[9],
+                                        FuPanBiao.JsValue(str_dates[12]), FuPanBiao.JsValue(str_dates[13]));
                                 }
                                 catch (Exception ex1)
                                 {
@@ -225,13 +226,14 @@ namespace FenXiBiao
                                         try
                                         {
                                             string sql = "update league set" +
-                                            " bifen=" + str_dates[10] + "," +
-                                            "lunci='" + unLunci + "'," +
-                                            "league_saiji=" + (flag ? leagues[7] : leagues[4]) + "," +
-                                            "zhudui_paiming=" + str_dates[12] + "," +
-                                            "kedui_paiming=" + str_dates[13] +
-                                            " where pid = '" + str_dates[4].Substring(str_dates[4].LastIndexOf("[") + 1) + "' ";
-                                            dbm.ExecuteADU(sql);
+                                            " bifen=@p0," +
+                                            "lunci=@p1," +
+                                            "league_saiji=@p2," +
+                                            "zhudui_paiming=@p3," +
+                                            "kedui_paiming=@p4" +
+                                            " where pid = @p5 ";
+                                            dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[10]), unLunci, FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]),
+                                                FuPanBiao.JsValue(str_dates[12]), FuPanBiao.JsValue(str_dates[13]), str_dates[4].Substring(str_dates[4].LastIndexOf("[") + 1));
                                         }
                                         catch (Exception)
                                         {
@@ -245,13 +247,14 @@ namespace FenXiBiao
                                 try
                                 {
                                     string sql = "update league set" +
-                                    " bifen=" + str_dates[6] + "," +
-                                    "lunci='" + unLunci + "'," +
-                                    "league_saiji=" + (flag ? leagues[7] : leagues[4]) + "," +
-                                    "zhudui_paiming=" + str_dates[8] + "," +
-                                    "kedui_paiming=" + str_dates[9] +
-                                    " where pid = '" + str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1) + "' ";
-                                    dbm.ExecuteADU(sql);
+                                    " bifen=@p0," +
+                                    "lunci=@p1," +
+                                    "league_saiji=@p2," +
+                                    "zhudui_paiming=@p3," +
+                                    "kedui_paiming=@p4" +
+                                    " where pid = @p5 ";
+                                    dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[6]), unLunci, FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]),
+                                        FuPanBiao.JsValue(str_dates[8]), FuPanBiao.JsValue(str_dates[9]), str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1));
                                 }
                                 catch (Exception)
                                 {
@@ -263,7 +266,7 @@ namespace FenXiBiao
                     SetTextMesssage((100 * i) / matchlunci.Count, "同步联赛树结构：" + i.ToString() + " --成功\r\n");
                     i++;
                 }
-                SetTextMesssage(0, "ok");
+                SetTextMesssage(0, fetched || html != "" ? "ok" : "fail");
             }
             #endregion
         }

@@ -105,7 +105,7 @@ namespace FenXiBiao
         /// central server, and dbma reads from and writes to the local Access tables. The steps run
         /// in order: reference tables first, then the review-table upload and download, then the
         /// login update. After that the form hides and MainForm opens. Any exception that reaches
-        /// the outer catch ends the method quietly, and MainForm is then not opened.
+        /// the outer catch is shown in the log box, and MainForm is then not opened.
         /// </summary>
         private void SleepT()
         {
@@ -191,9 +191,11 @@ namespace FenXiBiao
                             catch (Exception)
                             {
 
-                                // A failed insert is rethrown here, not skipped. It leaves the
-                                // outer try, so the remaining tables, the review sync and the
-                                // login update are all skipped.
+                                // A failed insert empties the table again, so the next start
+                                // refills it, and is rethrown. It leaves the outer try, so the
+                                // remaining tables, the review sync and the login update are all
+                                // skipped.
+                                dbma.Del(del_all_league);
                                 throw;
                             }
 
@@ -232,7 +234,7 @@ namespace FenXiBiao
                             }
                             catch (Exception)
                             {
-
+                                dbma.Del(del_arr_league);
                                 throw;
                             }
 
@@ -269,7 +271,7 @@ namespace FenXiBiao
                             }
                             catch (Exception)
                             {
-
+                                dbma.Del(del_arr_team);
                                 throw;
                             }
 
@@ -304,7 +306,7 @@ namespace FenXiBiao
                             }
                             catch (Exception)
                             {
-
+                                dbma.Del(del_url);
                                 throw;
                             }
 
@@ -330,9 +332,10 @@ namespace FenXiBiao
                             // The local u_ID is appended without quotes, so it must be a numeric
                             // value for the download query to be valid.
                             sql_fupanbiao_id += dsUser.Tables[0].Rows[0]["u_ID"].ToString();
-                            // If last_login_time is empty or cannot be parsed, DateTime.Parse
-                            // throws. The catch below then forces the exchange.
-                            TimeSpan tsLastLogin = DateTime.Now - DateTime.Parse(dsUser.Tables[0].Rows[0]["last_login_time"].ToString());
+                            // The gap is measured from the last exchange. If tongbu_time is empty or
+                            // cannot be parsed, DateTime.Parse throws. The catch below then forces
+                            // the exchange.
+                            TimeSpan tsLastLogin = DateTime.Now - DateTime.Parse(dsUser.Tables[0].Rows[0]["tongbu_time"].ToString());
                             // Days keeps only whole days. For example, a gap of 7 days and 23
                             // hours gives 7, which does not pass the "> 7" test, so the weekly
                             // exchange needs at least 8 whole days.
@@ -778,11 +781,11 @@ namespace FenXiBiao
                     // one, the login time and counter stay unchanged.
                     if (!dsUpUser.Tables[0].Rows[0].IsNull("login_name"))
                     {
-                        // last_login_time and tongbu_time are set to now and count goes up by one.
-                        // Because last_login_time is reset on every start, the "> 7" test measures
-                        // the gap since the previous start, not since the last exchange. The
-                        // password is written back with its own current value.
-                        string sqlText2 = "update TUser set last_login_time = now(),[password]='" + EscapeSql(dsUpUser.Tables[0].Rows[0]["password"].ToString()) + "',tongbu_time=now(),[count]=[count]+1 where u_ID=" + dsUpUser.Tables[0].Rows[0]["u_ID"].ToString();
+                        // last_login_time is set to now and count goes up by one; tongbu_time is
+                        // set to now only when the review table was exchanged, so the "> 7" test
+                        // measures the gap since the last exchange. The password is written back
+                        // with its own current value.
+                        string sqlText2 = "update TUser set last_login_time = now(),[password]='" + EscapeSql(dsUpUser.Tables[0].Rows[0]["password"].ToString()) + "'," + (bChaXun ? "tongbu_time=now()," : "") + "[count]=[count]+1 where u_ID=" + dsUpUser.Tables[0].Rows[0]["u_ID"].ToString();
                         dbmaUp.ExecuteADU(sqlText2);
                     }
                 }
@@ -799,8 +802,9 @@ namespace FenXiBiao
                 frmMain.DtUser = DtUser;
                 frmMain.ShowDialog();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                SetTextMesssage(0, "同步失败：" + ex.Message + "\r\n");
             }
 
         }

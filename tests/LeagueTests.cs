@@ -82,5 +82,17 @@ namespace FenXiBiao.Tests
             Assert.Equal(new object[] { "2001", "40", "2025-2026", "3", "2025-09-13 21:30", "7", "2-2", "8", "4" }, league.Rows[0].ItemArray);
             Assert.Equal(new object[] { "2002", "40", "2025-2026", "3", "2025-09-14 21:30", "8", "2-2", "7", "6" }, league.Rows[1].ItemArray);
         }
+
+        [Fact]
+        public void CupRoundNamesWithAQuoteAreStored()
+        {
+            WebPages.Write(Site + "c41.js", "var arrCup = [41,'足总杯','','','','','','2025-2026'];\r\njh[\"Winners' Final\"] = [[3001,41,-1,'2026-05-16 17:00',19,25,'1-0','0-0','2','4',0,0]];\r\n");
+            ProcessState ps = new ProcessState { Url = "http://" + Site + "s41.js" };
+
+            var said = Ui.Run(() => ps.ShowDialog());
+
+            Assert.Equal(new[] { "数据抓取完毕，请点击加载数据！" }, said);
+            Assert.Equal(new object[] { "3001", "41", "2025-2026", "Winners' Final", "2026-05-16 17:00", "19", "1-0", "25", "2" }, League().Rows[0].ItemArray);
+        }
     }
 }

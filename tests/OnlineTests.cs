@@ -138,6 +138,47 @@ namespace FenXiBiao.Tests
         }
 
         [Fact]
+        public void SyncExchangesReviewsAWeekAfterTheLastExchangeAndNotBefore()
+        {
+            DataTable user = ServerDb.AddUser(1000, "zhang", "pw", "");
+            ServerDb.AddReferenceTables();
+            ServerDb.Exec("insert into fupanbiao(eventID,liansai,yucejieguo,u_ID) values('2001','英超','3',1000)");
+            // Started yesterday without an exchange; the last exchange was ten days ago.
+            LocalDb.AddUser(1000, "zhang", "pw", DateTime.Now.AddDays(-10).ToString("yyyy/MM/dd HH:mm:ss"));
+            LocalDb.Exec("update TUser set last_login_time=@p0", DateTime.Now.AddDays(-1).ToString("yyyy/MM/dd HH:mm:ss"));
+            Func<DataRow> sync = () =>
+            {
+                TongBu tb = new TongBu { DtUser = user, LiJiTongBu = false };
+                Ui.Run(() => tb.Show());
+                WaitForMainForm();
+                Ui.CloseAll();
+                return new DBManagerAccess().ExecuteSelect("select (select count(*) from fupanbiao),tongbu_time from TUser").Tables[0].Rows[0];
+            };
+
+            DataRow first = sync();
+            new DBManagerAccess().ExecuteADU("delete from fupanbiao");
+            DataRow second = sync();
+
+            Assert.Equal(1L, first[0]);
+            Assert.Equal(DateTime.Today, DateTime.Parse(first[1].ToString()).Date);
+            Assert.Equal(0L, second[0]);
+            Assert.Equal(first[1], second[1]);
+        }
+
+        [Fact]
+        public void SyncThatFailsSaysSoInItsWindow()
+        {
+            DataTable user = ServerDb.AddUser(1000, "zhang", "pw", "");
+            LocalDb.AddUser(1000, "zhang", "pw", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
+
+            TongBu tb = new TongBu { DtUser = user };
+            Ui.Run(() => tb.Show());
+
+            Assert.True(Ui.WaitFor(() => Ui.Get<TextBox>(tb, "txtTongBu").Text.Contains("同步失败"), 10000));
+            Assert.True(tb.Visible);
+        }
+
+        [Fact]
         public void ClosingMainFormAfterASyncEndsTheProgramsLoop()
         {
             ServerDb.AddUser(1000, "zhang", "pw", "");
