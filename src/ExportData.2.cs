@@ -34,7 +34,7 @@ namespace FenXiBiao
             // match an alias produced by the pivot in JingSuanSource exactly, or SQL Server
             // reports an invalid column name.
             string ouPei = EscapeIdentifier(p.CboOuPei.Trim());
-            string ouPeiGroup = EscapeIdentifier(p.CboOuPei);
+            string ouPeiGroup = EscapeIdentifier(p.CboOuPei.Trim());
             // The handicap bookmaker must be one of the companies pivoted from dbo.yapei in
             // JingSuanSource. These names differ from the European odds names, for example Bet365
             // versus Bet 365.

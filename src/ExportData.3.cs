@@ -230,9 +230,9 @@ namespace FenXiBiao
 
                 if (ckbNoDate.Checked == false)
                 {
-                    // #...# is the Access date literal form. BETWEEN includes both ends, so a
-                    // yucetime later than midnight on the end date falls outside the range.
-                    sql = sql + " and yucetime BETWEEN #" + dtpStart.Value.ToString("yyyy/MM/dd") + "# and #" + dtpEnd.Value.ToString("yyyy/MM/dd") + "#";
+                    // #...# is the Access date literal form. The range runs up to midnight after
+                    // the end date, so every yucetime on the end date falls inside it.
+                    sql = sql + " and yucetime >= #" + dtpStart.Value.ToString("yyyy/MM/dd") + "# and yucetime < #" + dtpEnd.Value.AddDays(1).ToString("yyyy/MM/dd") + "#";
                 }
 
                 DataTable dt = new DataTable();
@@ -255,11 +255,10 @@ namespace FenXiBiao
 
                     // Only 正确 and 错误 rows count, and 未知 rows are left out of the divisor. For
                     // example, 3 correct and 1 wrong give 3 / 4 = 0.75, shown as "75.00%". With
-                    // neither kind present this is 0.0 / 0.0, which gives NaN in double arithmetic
-                    // rather than an exception.
+                    // neither kind present the rate stays "NULL".
                     dZhengQueLv = Convert.ToDouble(iZhengQue) / Convert.ToDouble(iZhengQue + iCuoWu);
 
-                    sZhengQueLv = String.Format("{0:0.00%}", dZhengQueLv);
+                    if (iZhengQue + iCuoWu > 0) sZhengQueLv = String.Format("{0:0.00%}", dZhengQueLv);
 
                     lblZhengQueLvShow.Text = sZhengQueLv;
 
@@ -353,8 +352,8 @@ namespace FenXiBiao
             if (ckbNoDate.Checked == false)
             {
                 // Convert(datetime, ...) is SQL Server syntax, the server counterpart of the
-                // Access #date# literal. BETWEEN includes both ends.
-                sql = sql + " and yucetime BETWEEN Convert(datetime,'" + dtpStart.Value.ToString("yyyy/MM/dd") + "') and Convert(datetime,'" + dtpEnd.Value.ToString("yyyy/MM/dd") + "')";
+                // Access #date# literal. The range runs up to midnight after the end date.
+                sql = sql + " and yucetime >= Convert(datetime,'" + dtpStart.Value.ToString("yyyy/MM/dd") + "') and yucetime < Convert(datetime,'" + dtpEnd.Value.AddDays(1).ToString("yyyy/MM/dd") + "')";
             }
 
             DataTable dt = new DataTable();
@@ -372,10 +371,10 @@ namespace FenXiBiao
                 iCuoWu = dt.Select("正确率='错误'").Length;
 
                 // Same rule as the local query: 未知 rows are excluded, 3 correct and 1 wrong show
-                // "75.00%", and with no 正确 or 错误 rows the result is NaN, not an exception.
+                // "75.00%", and with no 正确 or 错误 rows the rate stays "NULL".
                 dZhengQueLv = Convert.ToDouble(iZhengQue) / Convert.ToDouble(iZhengQue + iCuoWu);
 
-                sZhengQueLv = String.Format("{0:0.00%}", dZhengQueLv);
+                if (iZhengQue + iCuoWu > 0) sZhengQueLv = String.Format("{0:0.00%}", dZhengQueLv);
 
                 lblZhengQueLvShow.Text = sZhengQueLv;
 

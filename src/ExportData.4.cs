@@ -12,15 +12,16 @@ namespace FenXiBiao
 
         private void dgvShowFuPanBiao_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            // A double-click on a header cell opens nothing.
+            if (e.RowIndex < 0) return;
             // Each double-click opens a new modeless review sheet, so several can be open at once.
             // Method1 is subscribed so the sheet can call back into this form through
             // UpdateTextBox.
             FuPanBiao cForm = new FuPanBiao();
             cForm.UpdateTextBox += new FuPanBiao.UpdateDataDelegate(Method1);
             cForm.LeagueID = cboLianSai.ValueMember.ToString();//赛季编号
-            // The values come from CurrentRow, not from e.RowIndex. A double-click on a header
-            // cell still sends the currently selected row's data. Every named column must exist
-            // and be non-null, or ToString throws.
+            // The values come from CurrentRow, the row double-clicked. Every named column must
+            // exist and be non-null, or ToString throws.
             cForm.EventID = dgvShowFuPanBiao.CurrentRow.Cells["比赛编号"].Value.ToString().Trim();
             cForm.LeagueName = dgvShowFuPanBiao.CurrentRow.Cells["联赛名"].Value.ToString().Trim();
             cForm.LeagueSaiji = dgvShowFuPanBiao.CurrentRow.Cells["赛期"].Value.ToString().Trim();
@@ -323,6 +324,7 @@ namespace FenXiBiao
         /// </summary>
         private void dgvShowFuPanBiao_CellMouseDoubleClick_1(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             FuPanBiao cForm = new FuPanBiao();
             cForm.UpdateTextBox += new FuPanBiao.UpdateDataDelegate(Method1);
             cForm.LeagueID = cboLianSai.ValueMember.ToString();//赛季编号

@@ -142,12 +142,13 @@ namespace FenXiBiao
                     }
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
                 progressBar.Visible = false;
+                MessageBoxEx.Show("数据加载失败：" + (e.Error ?? ex).Message, "提示");
             }
                 // Runs on every path, so the progress bar is hidden whether the load succeeded or
-                // threw, and no error is shown.
+                // threw.
                 progressBar.Visible = false;
 
         }

@@ -266,9 +266,10 @@ namespace FenXiBiao
             }
             catch (Exception)
             {
+                // The query failed (for example offline): the tree stays empty.
+                return;
             }
-            // Rows with shangji=10000 form the top level. If the query failed, dt is the empty
-            // table created above, so no nodes are added and no error is shown.
+            // Rows with shangji=10000 form the top level.
             DataRow[] drs = dt.Select("shangji=10000");
             TreeNode tn;
             foreach (DataRow dr in drs)
@@ -377,8 +378,8 @@ namespace FenXiBiao
             progressBar.Visible = true;
             progressBar.Value = 0;
             progressBar.Maximum = 100;
-            // RunWorkerAsync throws InvalidOperationException if the worker is still busy, so a
-            // second click before the first load finishes fails.
+            // A click while the previous load still runs is ignored; RunWorkerAsync would throw.
+            if (bwLoadData.IsBusy) return;
             bwLoadData.RunWorkerAsync(p);
         }
 

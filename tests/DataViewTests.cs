@@ -77,7 +77,9 @@ namespace FenXiBiao.Tests
 
             Ui.Call(form, "treeView_NodeMouseDoubleClick", tree, new TreeNodeMouseClickEventArgs(league, MouseButtons.Left, 2, 0, 0));
             Ui.Get<ComboBox>(form, "cboTime").Text = "2025-2026";
-            Query(form, 0);
+            // A second click while the first load still runs is ignored.
+            Ui.Get<DevComponents.DotNetBar.SuperTabControl>(form, "tcExport").SelectedTabIndex = 0;
+            BackgroundWorkerDone(form, () => { Ui.Click(form, "btnQuery_Click"); Ui.Click(form, "btnQuery_Click"); });
             DataTable overview = (DataTable)Ui.Get<DataGridView>(form, "dgvShow").DataSource;
             Query(form, 1);
             DataTable summary = (DataTable)Ui.Get<DataGridView>(form, "dgvShowJS1").DataSource;
@@ -124,6 +126,40 @@ namespace FenXiBiao.Tests
             FuPanBiao view = Ui.OpenForms().OfType<FuPanBiao>().Single();
             Assert.Equal("3003", Ui.Get<Label>(view, "lbleventID").Text);
             Assert.Equal("1", Ui.Get<TextBox>(view, "txtYuCeJieGuo").Text);
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void ReviewListDateRangeTakesInTheWholeEndDay(bool online)
+        {
+            Review(online ? (Action<string>)ServerDb.Exec : sql => new DBManagerAccess().ExecuteADU(sql), "3001", 1000, "3", "3", 1, "大热");
+            ExportData form = Open(online ? ServerDb.AddUser(1000, "zhang", "pw", "") : null);
+            Ui.Get<CheckBox>(form, "ckbNoDate").Checked = false;
+            Ui.Get<DateTimePicker>(form, "dtpStart").Value = new DateTime(2025, 8, 1);
+            Ui.Get<DateTimePicker>(form, "dtpEnd").Value = new DateTime(2025, 8, 10);
+
+            Query(form, 2);
+
+            Assert.Single(Ui.Get<DataGridView>(form, "dgvShowFuPanBiao").Rows.Cast<DataGridViewRow>());
+        }
+
+        [Fact]
+        public void OfflineWithNoServerTheTreeIsEmptyAndTheTopicsLoad()
+        {
+            Review(sql => new DBManagerAccess().ExecuteADU(sql), "3001", 1000, "3", "3", 1, "大热");
+            Settings.ServerPort(9003);
+            try
+            {
+                ExportData form = Open(null);
+
+                Assert.Empty(Ui.Get<TreeView>(form, "treeView").Nodes);
+                Assert.Equal(1, Ui.Get<ComboBox>(form, "cboZiDingYi").Items.Count);
+            }
+            finally
+            {
+                Settings.ServerPort(9002);
+            }
         }
 
         [Fact]

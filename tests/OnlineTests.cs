@@ -287,9 +287,20 @@ namespace FenXiBiao.Tests
         /// <summary>Points Login's connection check at another host by changing the App.config setting.</summary>
         public static void Host(string host)
         {
+            Change("key=\"DbServerHost\" value=\"[^\"]*\"", "key=\"DbServerHost\" value=\"" + host + "\"");
+        }
+
+        /// <summary>Points DBManager's connection string at another port of this machine.</summary>
+        public static void ServerPort(int port)
+        {
+            Change("Data Source=127.0.0.1,[0-9]*;", "Data Source=127.0.0.1," + port + ";");
+        }
+
+        private static void Change(string pattern, string replacement)
+        {
             string file = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             string text = System.IO.File.ReadAllText(file);
-            text = System.Text.RegularExpressions.Regex.Replace(text, "key=\"DbServerHost\" value=\"[^\"]*\"", "key=\"DbServerHost\" value=\"" + host + "\"");
+            text = System.Text.RegularExpressions.Regex.Replace(text, pattern, replacement);
             System.IO.File.WriteAllText(file, text);
             // Mono keeps the read configuration; dropping it makes the next read take the file again.
             object system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
