@@ -212,18 +212,18 @@ namespace FenXiBiao
         private void btnUpdate_Click(object sender, EventArgs e)
         {
             DBManager work = new DBManager();
-            char[] chars;
+            int[] chars;
 
             #region 比分转换
             if (lblBiFen.Text != "" && lblBiFen.Text != "腰斩")
             {
-                chars = lblBiFen.Text.ToCharArray();
+                chars = Array.ConvertAll(lblBiFen.Text.Split('-', ':'), int.Parse);
 
-                if (chars[0] > chars[2])
+                if (chars[0] > chars[1])
                 {
                     txtShiJiJieGuo.Text = "3";
                 }
-                else if (chars[0] == chars[2])
+                else if (chars[0] == chars[1])
                 {
                     txtShiJiJieGuo.Text = "1";
                 }

@@ -17,21 +17,22 @@ namespace FenXiBiao
     public partial class FuPanBiaoBySelf : OfficeForm
     {
         /// <summary>
-        /// The value is used after "top" in the SQL. Anything that is not an integer turns into
-        /// "0", so "top 0" returns no rows and every count for that group stays "0".
+        /// The value is used after "top" in the SQL. Anything that is not an integer, and a
+        /// negative number, turns into "0", so "top 0" returns no rows and every count for that
+        /// group stays "0".
         /// </summary>
         private static string SqlTop(string value)
         {
             int count;
-            return int.TryParse(value, out count) ? count.ToString() : "0";
+            return int.TryParse(value, out count) && count >= 0 ? count.ToString() : "0";
         }
 
         /// <summary>
         /// Builds ten SELECT statements and runs them in a fixed order, then fills the summary
         /// boxes and their tool-tips. The statements are the win/draw/loss counts and the detail
         /// lists for past meetings, the home side's recent games and the away side's recent games.
-        /// Any exception is swallowed, so boxes filled before the failure keep their new text and
-        /// the rest keep whatever they showed before.
+        /// A failure is shown to the user; boxes filled before it keep their new text and the rest
+        /// keep whatever they showed before.
         /// </summary>
         private void QueryJiBenMian()
         {
@@ -175,9 +176,14 @@ namespace FenXiBiao
                 }
                 else
                 {
-                    // When there are no rows, the score box shows "/" and the tool-tip and odds
-                    // box are left unchanged.
                     txtShangLunDuiZhen.Text = "/";
+                    // The odds and list of an earlier query's meetings do not belong to this result;
+                    // a box with no earlier list keeps the saved record's value.
+                    if (toolTipWL.GetToolTip(txtLiShiDuiZhen) != "")
+                    {
+                        txtRenQiKeTiaoJieXing.Text = "";
+                        toolTipWL.SetToolTip(txtLiShiDuiZhen, "");
+                    }
                 }
 
                 if (dataSetliu.Tables[0].Rows.Count > 0)
@@ -201,6 +207,7 @@ namespace FenXiBiao
                 else
                 {
                     txtShangYiChang.Text = "/";
+                    toolTipWL.SetToolTip(txtJinLiuChang, "");
                 }
 
                 if (dataSetliuke.Tables[0].Rows.Count > 0)
@@ -223,6 +230,7 @@ namespace FenXiBiao
                 else
                 {
                     txtShangYiChangKeDui.Text = "/";
+                    toolTipWL.SetToolTip(txtJinLiuChangKeDui, "");
                 }
 
                 // ----------------------------------------------------------------------
@@ -304,8 +312,9 @@ namespace FenXiBiao
                 }
                 txtJinLiuChangKeDui.Text += shengCiShu1 + pingCiShu1 + fuCiShu1;
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBoxEx.Show("基本面查询失败：" + ex.Message, "提示");
             }
         }
     }

@@ -16,13 +16,13 @@ namespace FenXiBiao
 
         /// <summary>
         /// Only a whole number can reach the TOP clause, which cannot take a quoted parameter here.
-        /// Anything that does not parse, including empty or null text, becomes "0"; a negative
-        /// number passes through as it stands.
+        /// Anything that does not parse, including empty or null text, and a negative number
+        /// become "0".
         /// </summary>
         private static string SqlTopCount(string text)
         {
             int count;
-            return int.TryParse(text, out count) ? count.ToString() : "0";
+            return int.TryParse(text, out count) && count >= 0 ? count.ToString() : "0";
         }
 
         /// <summary>
@@ -161,8 +161,7 @@ namespace FenXiBiao
                 ds10 = db.ExecuteSelect(sql10);
 
                 // Row 0 is the latest meeting because sql6 sorts by date descending, so it
-                // supplies the last-score and odds boxes. With no rows the tooltip is not set, so
-                // the tooltip from an earlier query stays.
+                // supplies the last-score and odds boxes.
                 if (ds6.Tables[0].Rows.Count > 0)
                 {
                     this.txtShangLunDuiZhen.Text = ds6.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + ds6.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + ds6.Tables[0].Rows[0]["keduibifen"].ToString() + " " + ds6.Tables[0].Rows[0]["keduiname"].ToString();
@@ -184,7 +183,13 @@ namespace FenXiBiao
                 else
                 {
                     this.txtShangLunDuiZhen.Text = "/";
-
+                    // The odds and list of an earlier query's meetings do not belong to this result;
+                    // a box with no earlier list keeps the saved record's value.
+                    if (this.toolTipWL.GetToolTip(this.txtLiShiDuiZhen) != "")
+                    {
+                        this.txtRenQiKeTiaoJieXing.Text = "";
+                        this.toolTipWL.SetToolTip(this.txtLiShiDuiZhen, "");
+                    }
                 }
                 if (ds7.Tables[0].Rows.Count > 0)
                 {
@@ -209,6 +214,7 @@ namespace FenXiBiao
                 else
                 {
                     this.txtShangYiChang.Text = "/";
+                    this.toolTipWL.SetToolTip(this.txtJinLiuChang, "");
                 }
                 if (ds8.Tables[0].Rows.Count > 0)
                 {
@@ -235,6 +241,7 @@ namespace FenXiBiao
                 else
                 {
                     this.txtShangYiChangKeDui.Text = "/";
+                    this.toolTipWL.SetToolTip(this.txtJinLiuChangKeDui, "");
                 }
                 // A result with no rows stays 0 because the counters start at zero, so a team with
                 // no draws shows 0 in that place.
@@ -345,9 +352,9 @@ namespace FenXiBiao
                 this.txtJinLiuChangKeDui.Text = this.txtJinLiuChangKeDui.Text + sheng1 + "" + ping1 + "" + fu1;
 
             }
-            catch
+            catch (Exception ex)
             {
-
+                MessageBoxEx.Show("基本面查询失败：" + ex.Message, "提示");
             }
 
         }

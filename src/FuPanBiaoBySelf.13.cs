@@ -478,9 +478,9 @@ namespace FenXiBiao
                             fuPanBiaoParm.CboLBKaiPanSiLu = dsByScheduleID3.Tables[0].Rows[0][33].ToString().Trim();
                             fuPanBiaoParm.TxtYuCeTime = dsByScheduleID3.Tables[0].Rows[0][34].ToString().Trim();
                             fuPanBiaoParm.TxtFuPanTime = dsByScheduleID3.Tables[0].Rows[0][35].ToString().Trim();
-                            // The combo box text is set here as well as the parameter field. This
-                            // is the only place in this branch that writes to a control directly.
-                            cboQuJianDZ.Text = dsByScheduleID3.Tables[0].Rows[0][36].ToString().Trim();
+                            // The combo box text is set here, on the form's own thread, as well as
+                            // the parameter field.
+                            Invoke(new MethodInvoker(delegate { cboQuJianDZ.Text = dsByScheduleID3.Tables[0].Rows[0][36].ToString().Trim(); }));
                             fuPanBiaoParm.CboQuJianDZ = dsByScheduleID3.Tables[0].Rows[0][36].ToString().Trim();
                             fuPanBiaoParm.TxtWLFanHuiLv = dsByScheduleID3.Tables[0].Rows[0][38].ToString().Trim() == "0" ? "" : dsByScheduleID3.Tables[0].Rows[0][38].ToString().Trim();
                             fuPanBiaoParm.TxtWLFanHuiLvXP = dsByScheduleID3.Tables[0].Rows[0][39].ToString().Trim() == "0" ? "" : dsByScheduleID3.Tables[0].Rows[0][39].ToString().Trim();

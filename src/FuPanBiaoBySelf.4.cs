@@ -306,16 +306,15 @@ namespace FenXiBiao
                 // saved.
                 if (lblBiFen.Text != "" && lblBiFen.Text != "腰斩")
                 {
-                    char[] c = lblBiFen.Text.ToCharArray();
+                    int[] c = Array.ConvertAll(lblBiFen.Text.Split('-', ':'), int.Parse);
 
-                    // Compares the first and third characters of the score as digits, so "2:1"
-                    // compares '2' with '1' and gives a home win of "3"; a draw gives "1" and an
-                    // away win "0".
-                    if (c[0] > c[2])
+                    // Compares the home and away goals of the score, so "2-1" gives a home win of
+                    // "3"; a draw gives "1" and an away win "0".
+                    if (c[0] > c[1])
                     {
                         txtShiJiJieGuo.Text = "3";
                     }
-                    else if (c[0] == c[2])
+                    else if (c[0] == c[1])
                     {
                         txtShiJiJieGuo.Text = "1";
 
@@ -345,8 +344,8 @@ namespace FenXiBiao
                 #region 预测结果双选与实际结果是否相同
                 // The double-choice text passes when it contains the actual result anywhere, so a
                 // double pick such as "31" matches an actual result of "3" or "1". An empty actual
-                // result is contained in every string and so also sets this to "1".
-                if (txtYuCeJieGuoShuangXuan.Text.Trim().Contains(txtShiJiJieGuo.Text))
+                // result matches nothing.
+                if (txtShiJiJieGuo.Text != "" && txtYuCeJieGuoShuangXuan.Text.Trim().Contains(txtShiJiJieGuo.Text))
                 {
                     conSole2 = "1";
                 }
@@ -360,9 +359,9 @@ namespace FenXiBiao
                 if (ckbZhuanTi.Checked)
                 {
                     // Each checked topic box writes "1" and an unchecked one "0". ztspxs stores
-                    // rdoShi's state whichever way ckbztspxs is set, and the two dropdown fields
-                    // store the literal text "null" when their box is unchecked.
-                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : rdoShi.Checked.ToString()) + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'";
+                    // rdoShi's state, and it and the two dropdown fields store the literal text
+                    // "null" when their box is unchecked.
+                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : "null") + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'";
                 }
                 else
                 {
@@ -395,15 +394,15 @@ namespace FenXiBiao
                 #region 根据比分请求
                 if (lblBiFen.Text != "" && lblBiFen.Text != "腰斩")
                 {
-                    char[] c = lblBiFen.Text.ToCharArray();
+                    int[] c = Array.ConvertAll(lblBiFen.Text.Split('-', ':'), int.Parse);
 
-                    // Same rule as the local branch: the first character is the home goals and the
-                    // third the away goals, giving "3", "1" or "0".
-                    if (c[0] > c[2])
+                    // Same rule as the local branch: home goals against away goals, giving "3",
+                    // "1" or "0".
+                    if (c[0] > c[1])
                     {
                         txtShiJiJieGuo.Text = "3";
                     }
-                    else if (c[0] == c[2])
+                    else if (c[0] == c[1])
                     {
                         txtShiJiJieGuo.Text = "1";
 
@@ -429,9 +428,8 @@ namespace FenXiBiao
                 }
                 #endregion
                 #region 预测结果双选与实际结果是否相同
-                // As in the local branch, an empty actual result counts as contained and sets
-                // remark4 to "1".
-                if (txtYuCeJieGuoShuangXuan.Text.Trim().Contains(txtShiJiJieGuo.Text))
+                // As in the local branch, an empty actual result matches nothing.
+                if (txtShiJiJieGuo.Text != "" && txtYuCeJieGuoShuangXuan.Text.Trim().Contains(txtShiJiJieGuo.Text))
                 {
                     conSole2 = "1";
                 }
@@ -444,7 +442,7 @@ namespace FenXiBiao
                 String sql = "";
                 if (ckbZhuanTi.Checked)
                 {
-                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : rdoShi.Checked.ToString()) + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "' and u_ID=" + DtUser.Rows[0]["u_ID"].ToString() ;
+                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : "null") + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "' and u_ID=" + DtUser.Rows[0]["u_ID"].ToString() ;
                 }
                 else
                 {

@@ -86,6 +86,28 @@ namespace FenXiBiao.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
+        public void RequeryWithANegativeCountClearsTheEarlierMeetings(bool online)
+        {
+            Exec(online)("insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,zhuduiname,keduiname,zhuduibifen,keduibifen,shengfu) values('5001','25-03-01','36','英超','阿森纳','切尔西','2','1','1')");
+            FuPanBiaoBySelf form = Open(online, DateTime.Now.AddDays(3).ToString("yyyy-MM-dd HH:mm"), "");
+            Ui.Get<Button>(form, "btnJiaZai").Text = "查询数据";
+            ToolTip tip = Ui.Get<ToolTip>(form, "toolTipWL");
+            Ui.Run(() => Ui.Click(form, "btnJiaZai_Click"));
+            Assert.Equal("阿森纳 2-1 切尔西", Text(form, "txtShangLunDuiZhen"));
+
+            Ui.Get<ComboBox>(form, "cboJinWangCount").Text = "-3";
+            var said = Ui.Run(() => Ui.Click(form, "btnJiaZai_Click"));
+
+            Assert.Empty(said);
+            Assert.Equal("/", Text(form, "txtShangLunDuiZhen"));
+            Assert.Equal("", Text(form, "txtRenQiKeTiaoJieXing"));
+            Assert.Equal("", tip.GetToolTip(Ui.Get<Control>(form, "txtLiShiDuiZhen")));
+            Assert.Equal("000", Text(form, "txtLiShiDuiZhen"));
+        }
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
         public void PredictionIsInsertedThenModifiedAndOnlyThreeOneOrZeroIsTaken(bool online)
         {
             FuPanBiaoBySelf form = Open(online, DateTime.Now.AddDays(3).ToString("yyyy-MM-dd HH:mm"), "");
