@@ -129,13 +129,19 @@ namespace FenXiBiao
 		/// <returns></returns>
 		public DataSet ExecuteSelect(string strSQL)
 		{
-            // There is no try here, so if Fill throws the connection is left open and later calls
-            // on this instance fail on Open.
+            // The connection is closed even when Fill throws, so later calls on this instance can
+            // open it again.
             Connection.Open();
             DataSet dstSelect = new DataSet();
             OleDbDataAdapter odaAccess = new OleDbDataAdapter(strSQL, Connection);
-			odaAccess.Fill(dstSelect);
-            Connection.Close();
+            try
+            {
+                odaAccess.Fill(dstSelect);
+            }
+            finally
+            {
+                Connection.Close();
+            }
 			return dstSelect;
 		}
 		#endregion
@@ -176,8 +182,14 @@ namespace FenXiBiao
             OleDbDataAdapter odaAccess = new OleDbDataAdapter(strSQL, Connection);
 		    // The table name given to Fill is the name callers use to find the result in the
 		    // DataSet; ReturnDataSet2 to 5 differ only in this name.
-		    odaAccess.Fill(dstDataSet,"liansai");
-            Connection.Close();
+            try
+            {
+                odaAccess.Fill(dstDataSet,"liansai");
+            }
+            finally
+            {
+                Connection.Close();
+            }
 			return dstDataSet;
 		}
 		#endregion
@@ -193,8 +205,14 @@ namespace FenXiBiao
             Connection.Open();
 			DataSet dstDataSet=new DataSet();
 			OleDbDataAdapter odaAccess=new OleDbDataAdapter(strSQL,Connection);
-			odaAccess.Fill(dstDataSet,"league");
-            Connection.Close();
+            try
+            {
+                odaAccess.Fill(dstDataSet,"league");
+            }
+            finally
+            {
+                Connection.Close();
+            }
 			return dstDataSet;
 		}
 		#endregion
@@ -210,8 +228,14 @@ namespace FenXiBiao
             Connection.Open();
             DataSet dstDataSet = new DataSet();
             OleDbDataAdapter odaAccess = new OleDbDataAdapter(strSQL, Connection);
-            odaAccess.Fill(dstDataSet, "oupei");
-            Connection.Close();
+            try
+            {
+                odaAccess.Fill(dstDataSet, "oupei");
+            }
+            finally
+            {
+                Connection.Close();
+            }
             return dstDataSet;
         }
 		#endregion
@@ -227,8 +251,14 @@ namespace FenXiBiao
             Connection.Open();
             DataSet dstDataSet = new DataSet();
             OleDbDataAdapter odaAccess = new OleDbDataAdapter(strSQL, Connection);
-            odaAccess.Fill(dstDataSet, "jifen");
-            Connection.Close();
+            try
+            {
+                odaAccess.Fill(dstDataSet, "jifen");
+            }
+            finally
+            {
+                Connection.Close();
+            }
             return dstDataSet;
         }
 		#endregion
@@ -244,8 +274,14 @@ namespace FenXiBiao
             Connection.Open();
             DataSet dstDataSet = new DataSet();
             OleDbDataAdapter odaAccess = new OleDbDataAdapter(strSQL, Connection);
-            odaAccess.Fill(dstDataSet, "all_league");
-            Connection.Close();
+            try
+            {
+                odaAccess.Fill(dstDataSet, "all_league");
+            }
+            finally
+            {
+                Connection.Close();
+            }
             return dstDataSet;
         }
 		#endregion
@@ -259,34 +295,39 @@ namespace FenXiBiao
         public int Update(DataTable d)
         {
             Connection.Open();
-            // The adapter reads the whole all_league table so the command builder can derive its
-            // commands from that query's schema.
-            OleDbDataAdapter oda = new OleDbDataAdapter("SELECT * FROM all_league", Connection);
-            DataSet ds = new DataSet();
-            oda.Fill(ds);
-            OleDbCommandBuilder _builder = new OleDbCommandBuilder(oda);
-            // Only the update command is set explicitly; the rows below are new, so Update needs
-            // the insert command, which the builder supplies itself while it stays attached to the
-            // adapter.
-            oda.UpdateCommand = _builder.GetUpdateCommand();
-
-            int i;
-            // Takes column 1 of each incoming row, trimmed, as the league name; a row with fewer
-            // than two columns throws, and names already in the table are added again because
-            // nothing is checked.
-            for (i = 0; i < d.Rows.Count; i++)
+            try
             {
-                DataRow dr = ds.Tables[0].NewRow();
-                dr["all_league"] = d.Rows[i][1].ToString().Trim();
-                ds.Tables[0].Rows.Add(dr);
+                // The adapter reads the whole all_league table so the command builder can derive its
+                // commands from that query's schema.
+                OleDbDataAdapter oda = new OleDbDataAdapter("SELECT * FROM all_league", Connection);
+                DataSet ds = new DataSet();
+                oda.Fill(ds);
+                OleDbCommandBuilder _builder = new OleDbCommandBuilder(oda);
+                // Only the update command is set explicitly; the rows below are new, so Update needs
+                // the insert command, which the builder supplies itself while it stays attached to the
+                // adapter.
+                oda.UpdateCommand = _builder.GetUpdateCommand();
+
+                int i;
+                // Takes column 1 of each incoming row, trimmed, as the league name; a row with fewer
+                // than two columns throws, and names already in the table are added again because
+                // nothing is checked.
+                for (i = 0; i < d.Rows.Count; i++)
+                {
+                    DataRow dr = ds.Tables[0].NewRow();
+                    dr["all_league"] = d.Rows[i][1].ToString().Trim();
+                    ds.Tables[0].Rows.Add(dr);
+                }
+
+                // Returns the count of rows written, which equals the rows in d when every insert
+                // succeeds.
+                int result = oda.Update(ds);
+                return result;
             }
-
-            // Returns the count of rows written, which equals the rows in d when every insert
-            // succeeds.
-            int result = oda.Update(ds);
-
-            Connection.Close();
-            return result;
+            finally
+            {
+                Connection.Close();
+            }
         }
 		#endregion
 
@@ -369,12 +410,17 @@ namespace FenXiBiao
         public int Del(string sql)
         {
             int result = 0;
-            // Unlike Add and ExecuteADU there is no finally, so a failed statement leaves the
-            // shared connection open.
+            // Like Add and ExecuteADU, a failed statement still closes the shared connection.
             Connection.Open();
-            OleDbCommand odb = new OleDbCommand(sql, Connection);
-            result = odb.ExecuteNonQuery();
-            Connection.Close();
+            try
+            {
+                OleDbCommand odb = new OleDbCommand(sql, Connection);
+                result = odb.ExecuteNonQuery();
+            }
+            finally
+            {
+                Connection.Close();
+            }
             return result;
         }
 
@@ -402,9 +448,8 @@ namespace FenXiBiao
             }
             catch
             {
-                // A failed query also yields 0, so callers cannot tell an error from an empty
-                // result.
-                i= 0;
+                // A failed query is passed on, so callers can tell an error from an empty result.
+                throw;
             }
             finally
             {
