@@ -3563,8 +3563,21 @@ namespace FenXiBiao
         private System.Windows.Forms.Panel palGengDuoPeiLv;
         private System.Windows.Forms.Label lbZhunJingSuan;
         private DevComponents.DotNetBar.ButtonX btnAutoHuoQu;
+        /// <summary>
+        /// CheckBoxX controls default to unchecked, so any option they gate starts off unless set
+        /// otherwise.
+        /// </summary>
         private DevComponents.DotNetBar.Controls.CheckBoxX ckbPrint;
+        /// <summary>
+        /// PageSetupDialog, PrintDialog and PrintPreviewDialog all act on a document.
+        /// PageSetupDialog throws when its Document, PrinterSettings and PageSettings are all null,
+        /// so each dialog needs printDocument attached before ShowDialog.
+        /// </summary>
         private System.Windows.Forms.PageSetupDialog pageSetupDialog;
+        /// <summary>
+        /// Raises PrintPage once per page and keeps printing only while the handler sets
+        /// HasMorePages to true. Leaving it true without advancing the content never ends the job.
+        /// </summary>
         private System.Drawing.Printing.PrintDocument printDocument;
         private System.Windows.Forms.PrintDialog printDialog;
         private System.Windows.Forms.PrintPreviewDialog printPreviewDialog;
@@ -3595,6 +3608,10 @@ namespace FenXiBiao
         private System.Windows.Forms.Label lbGuangShiChaHouZhui;
         private System.Windows.Forms.Label lbXuanZeZuiJin;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboDate;
+        /// <summary>
+        /// tbpSPC and tbpKPC pair with the plain and KD-suffixed RichTextBox, ComboBox and
+        /// close-button fields. Changes to one side usually need the matching change on the other.
+        /// </summary>
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tbpSPC;
         private System.Windows.Forms.TabPage tbpKPC;
@@ -3606,6 +3623,10 @@ namespace FenXiBiao
         private System.Windows.Forms.Label lblTianNeiGuangShiCha;
         private System.Windows.Forms.Label lblBiFen;
         private System.Windows.Forms.Panel palPaiMingPingJun;
+        /// <summary>
+        /// Six tab pages here and six grids (dgvShow plus dataGridView1 to dataGridView5) below,
+        /// one per page.
+        /// </summary>
         private System.Windows.Forms.TabControl tabCtlPaiMing;
         private System.Windows.Forms.TabPage tabPage1;
         private DevComponents.DotNetBar.ButtonX btnClosePingJun;
@@ -3623,11 +3644,19 @@ namespace FenXiBiao
         private System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboJinWangCount;
+        /// <summary>
+        /// One ToolTip component can serve many controls, each given its own text through
+        /// SetToolTip.
+        /// </summary>
         private System.Windows.Forms.ToolTip toolTipWL;
         private System.Windows.Forms.Label lblSNAI;
         private System.Windows.Forms.Panel palZhuanTi;
         private System.Windows.Forms.GroupBox grpBox;
         private DevComponents.DotNetBar.Controls.CheckBoxX ckbZhuanTi;
+        /// <summary>
+        /// RadioButtons only exclude siblings in the same parent container. Moving one button of a
+        /// pair into a different panel or group box lets both be checked at once.
+        /// </summary>
         private System.Windows.Forms.RadioButton rdoGYJ;
         private System.Windows.Forms.RadioButton rdoZYJ;
         private DevComponents.DotNetBar.Controls.CheckBoxX ckbztzydz;
@@ -3640,6 +3669,9 @@ namespace FenXiBiao
         private DevComponents.DotNetBar.ButtonX btnJiaZai;
         private DevComponents.DotNetBar.ButtonX btnCha;
         private System.Windows.Forms.Panel palXuShi;
+        /// <summary>
+        /// Same rule as above: rdoShi and rdoXu exclude each other only while they share a parent.
+        /// </summary>
         private System.Windows.Forms.RadioButton rdoShi;
         private System.Windows.Forms.RadioButton rdoXu;
         private DevComponents.DotNetBar.Controls.CheckBoxX ztsxjl;
@@ -3648,6 +3680,11 @@ namespace FenXiBiao
         private System.Windows.Forms.Label lbFangQiYuanYin;
         private DevComponents.DotNetBar.ButtonX btnGiveUpClose;
         private System.Windows.Forms.Panel palQiTaGongSi;
+        #region 新加控件继续
+        /// <summary>
+        /// Each added bookmaker group has the same five members: a label, an odds box, an FHL box,
+        /// an XP box and an XP FHL box. This matches the WL and LB label and text box sets above.
+        /// </summary>
         private DevComponents.DotNetBar.Controls.TextBoxX txtBwinXPFHL;
         private DevComponents.DotNetBar.Controls.TextBoxX txtBwinXP;
         private DevComponents.DotNetBar.Controls.TextBoxX txtBwinFHL;
@@ -3667,12 +3704,18 @@ namespace FenXiBiao
         private DevComponents.DotNetBar.Controls.TextBoxX txtBet365FHL;
         private DevComponents.DotNetBar.Controls.TextBoxX txtBet365;
         private System.Windows.Forms.Label lblBet365;
+        #endregion
         private System.Windows.Forms.Panel palProcessStateJiBenMian;
         private System.Windows.Forms.Panel palProcessStatePeiLv;
         private DevComponents.DotNetBar.Controls.TextBoxX txtProcessStatePeiLv;
         private DevComponents.DotNetBar.Controls.ProgressBarX progressBarPeiLv;
         private DevComponents.DotNetBar.Controls.ProgressBarX progressBarJiBenMian;
         private DevComponents.DotNetBar.Controls.ProgressBarX progressBar;
+        /// <summary>
+        /// DoWork runs on a thread-pool thread, so it must not touch any control on this form.
+        /// ProgressChanged and RunWorkerCompleted are raised on the UI thread when RunWorkerAsync
+        /// is called from it.
+        /// </summary>
         private System.ComponentModel.BackgroundWorker bwLoadData;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboChangGui;
         private DevComponents.DotNetBar.Controls.ComboBoxEx cboZiDingYi;

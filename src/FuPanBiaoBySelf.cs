@@ -16,52 +16,9 @@ namespace FenXiBiao
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		/// <summary>
-		/// PageSetupDialog, PrintDialog and PrintPreviewDialog all act on a document.
-		/// PageSetupDialog throws when its Document, PrinterSettings and PageSettings are all null,
-		/// so each dialog needs printDocument attached before ShowDialog.
-		/// </summary>
-		/// <summary>
-		/// Raises PrintPage once per page and keeps printing only while the handler sets
-		/// HasMorePages to true. Leaving it true without advancing the content never ends the job.
-		/// </summary>
-		/// <summary>
-		/// CheckBoxX controls default to unchecked, so any option they gate starts off unless set
-		/// otherwise.
-		/// </summary>
-		/// <summary>
-		/// tbpSPC and tbpKPC pair with the plain and KD-suffixed RichTextBox, ComboBox and
-		/// close-button fields. Changes to one side usually need the matching change on the other.
-		/// </summary>
-		/// <summary>
-		/// Six tab pages here and six grids (dgvShow plus dataGridView1 to dataGridView5) below,
-		/// one per page.
-		/// </summary>
-		/// <summary>
-		/// One ToolTip component can serve many controls, each given its own text through
-		/// SetToolTip.
-		/// </summary>
-        /// <summary>
-        /// RadioButtons only exclude siblings in the same parent container. Moving one button of a
-        /// pair into a different panel or group box lets both be checked at once.
-        /// </summary>
-        /// <summary>
-        /// Same rule as above: rdoShi and rdoXu exclude each other only while they share a parent.
-        /// </summary>
-		/// <summary>
-		/// DoWork runs on a thread-pool thread, so it must not touch any control on this form.
-		/// ProgressChanged and RunWorkerCompleted are raised on the UI thread when RunWorkerAsync
-		/// is called from it.
-		/// </summary>
-		/// <summary>
 		/// Null until assigned, so readers must not assume a table exists.
 		/// </summary>
 		private System.Data.DataTable _dtUser;
-		#region 新加控件继续
-		/// <summary>
-		/// Each added bookmaker group has the same five members: a label, an odds box, an FHL box,
-		/// an XP box and an XP FHL box. This matches the WL and LB label and text box sets above.
-		/// </summary>
-		#endregion
         /// <summary>
         /// Public delegate field: any caller can replace it or set it to null, and invoking it
         /// while null throws NullReferenceException.
@@ -70,8 +27,8 @@ namespace FenXiBiao
         /// <summary>
         /// All four flags start false on every new instance of the form.
         /// </summary>
-        bool wlflh = false;
-        bool wlxpflh = false;
+        bool wlfhl = false;
+        bool wlxpfhl = false;
         bool lbfhl = false;
         bool lbxpfhl = false;
         #region 预测保存
@@ -149,12 +106,12 @@ namespace FenXiBiao
 
         private void txtWLFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            FanHuiLv.HuanSuan(txtWeiLian, txtWLFanHuiLv, lblWL, lblWLFHL, ref wlflh);
+            FanHuiLv.HuanSuan(txtWeiLian, txtWLFanHuiLv, lblWL, lblWLFHL, ref wlfhl);
         }
 
         private void txtWLFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            FanHuiLv.HuanSuan(txtWeiLianXianPei, txtWLFanHuiLvXP, lblWLXP, lblWLXPFHL, ref wlxpflh);
+            FanHuiLv.HuanSuan(txtWeiLianXianPei, txtWLFanHuiLvXP, lblWLXP, lblWLXPFHL, ref wlxpfhl);
         }
 
         private void txtLBFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -170,22 +127,22 @@ namespace FenXiBiao
         //换算显示时不记，其余改动记下原值供还原
         private void txtWeiLian_TextChanged(object sender, EventArgs e)
         {
-            if (!wlflh) lblWL.Text = txtWeiLian.Text;
+            if (!wlfhl) lblWL.Text = txtWeiLian.Text;
         }
 
         private void txtWLFanHuiLv_TextChanged(object sender, EventArgs e)
         {
-            if (!wlflh) lblWLFHL.Text = txtWLFanHuiLv.Text;
+            if (!wlfhl) lblWLFHL.Text = txtWLFanHuiLv.Text;
         }
 
         private void txtWeiLianXianPei_TextChanged(object sender, EventArgs e)
         {
-            if (!wlxpflh) lblWLXP.Text = txtWeiLianXianPei.Text;
+            if (!wlxpfhl) lblWLXP.Text = txtWeiLianXianPei.Text;
         }
 
         private void txtWLFanHuiLvXP_TextChanged(object sender, EventArgs e)
         {
-            if (!wlxpflh) lblWLXPFHL.Text = txtWLFanHuiLvXP.Text;
+            if (!wlxpfhl) lblWLXPFHL.Text = txtWLFanHuiLvXP.Text;
         }
 
         private void txtLiBo_TextChanged(object sender, EventArgs e)
