@@ -15,20 +15,20 @@ namespace FenXiBiao
         private void JiaZaiJiBenMian()
         {
             DBManagerAccess dbm = new DBManagerAccess();
-            Regex shuju = new Regex(@"v_data=\[(?<wangji>[^@]*\])\];\s*var h_data");
+            Regex v_data = new Regex(@"v_data=\[(?<wangji>[^@]*\])\];\s*var h_data");
             Regex h_data = new Regex(@"h_data=\[(?<jinzhanzhu>[^@]*\])\];\s*var a_data");
             Regex a_data = new Regex(@"a_data=\[(?<jinzhanke>[^@]*\])\];\s*var h2_data");
             Regex h2_data = new Regex(@"h2_data=\[(?<jinzhanzhuzhu>[^@]*\])\];\s*var a2_data");
             Regex a2_data = new Regex(@"a2_data=\[(?<jinzhankeke>[^@]*\])\];\s*var Vs_hOdds");
-            Regex Vs_hOdds = new Regex(@"Vs_eOdds=\[(?<oupei>[^@]*\])\];\s*");
+            Regex Vs_eOdds = new Regex(@"Vs_eOdds=\[(?<oupei>[^@]*\])\];\s*");
             string address = "http://zq.win007.com/analysis/" + lbleventID.Text + "cn.htm";
             string strHTML = FuPanBiao.GetHtml(address, System.Text.Encoding.UTF8).Replace("\r\n", "");
             string scheduleID = lbleventID.Text;
-            if (shuju.IsMatch(strHTML))
+            if (v_data.IsMatch(strHTML))
             {
-                string shujuzhu = shuju.Match(strHTML).Groups["wangji"].Value;
+                string shujuzhu = v_data.Match(strHTML).Groups["wangji"].Value;
                 MatchCollection mc = Regex.Matches(shujuzhu, @"\[(?<wangji>[^[]*)\]", RegexOptions.IgnoreCase);
-                int num1 = 0; foreach (Match m in mc)
+                int num = 0; foreach (Match m in mc)
                 {
                     string[] wangji = m.Groups["wangji"].Value.Split(',');
                     Regex zhudui = new Regex(@"<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(<span class=hp>(?<hpke>[^<]*)</span>)?<");
@@ -54,8 +54,8 @@ namespace FenXiBiao
                                 int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, wangji, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                                 if (res > 0)
                                 {
-                                    System.Threading.Thread.Sleep(10);
-                                    SetTextMesssage(100 * num1 / mc.Count, "往绩加载成功！");
+                                    Thread.Sleep(10);
+                                    SetTextMessage(100 * num / mc.Count, "往绩加载成功！");
                                 }
                             }
                         }
@@ -63,7 +63,7 @@ namespace FenXiBiao
                         {
 
                         }
-                        num1++;
+                        num++;
                     }
                 }
             }
@@ -71,7 +71,7 @@ namespace FenXiBiao
             {
                 string shujujinzhan = h_data.Match(strHTML).Groups["jinzhanzhu"].Value;
                 MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                int num21 = 0; foreach (Match m in mch)
+                int num = 0; foreach (Match m in mch)
                 {
                     string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
                     Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
@@ -89,22 +89,22 @@ namespace FenXiBiao
                         int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
-                            System.Threading.Thread.Sleep(10);
-                            SetTextMesssage(100 * num21 / mch.Count, "主队近战加载成功！");
+                            Thread.Sleep(10);
+                            SetTextMessage(100 * num / mch.Count, "主队近战加载成功！");
                         }
                     }
                     catch (Exception)
                     {
 
                     }
-                    num21++;
+                    num++;
                 }
             }
             if (a_data.IsMatch(strHTML))
             {
                 string shujujinzhan = a_data.Match(strHTML).Groups["jinzhanke"].Value;
                 MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                int num31 = 0; foreach (Match m in mch)
+                int num = 0; foreach (Match m in mch)
                 {
                     string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
                     Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
@@ -122,22 +122,22 @@ namespace FenXiBiao
                         int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
-                            System.Threading.Thread.Sleep(10);
-                            SetTextMesssage(100 * num31 / mch.Count, "客队近战加载成功！");
+                            Thread.Sleep(10);
+                            SetTextMessage(100 * num / mch.Count, "客队近战加载成功！");
                         }
                     }
                     catch (Exception)
                     {
 
                     }
-                    num31++;
+                    num++;
                 }
             }
             if (h2_data.IsMatch(strHTML))
             {
                 string shujujinzhan = h2_data.Match(strHTML).Groups["jinzhanzhuzhu"].Value;
                 MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                int num41 = 0; foreach (Match m in mch)
+                int num = 0; foreach (Match m in mch)
                 {
                     string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
                     Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
@@ -155,22 +155,22 @@ namespace FenXiBiao
                         int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
-                            System.Threading.Thread.Sleep(10);
-                            SetTextMesssage(100 * num41 / mch.Count, "主队主场近战加载成功！");
+                            Thread.Sleep(10);
+                            SetTextMessage(100 * num / mch.Count, "主队主场近战加载成功！");
                         }
                     }
                     catch (Exception)
                     {
 
                     }
-                    num41++;
+                    num++;
                 }
             }
             if (a2_data.IsMatch(strHTML))
             {
                 string shujujinzhan = a2_data.Match(strHTML).Groups["jinzhankeke"].Value;
                 MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                int num51 = 0; foreach (Match m in mch)
+                int num = 0; foreach (Match m in mch)
                 {
                     string[] jinzhan = m.Groups["jinzhan"].Value.Split(',');
                     Regex zhudui = new Regex(@"(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=""[^<]*排名[:|：](?<paiming>[^>]*)"">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
@@ -188,22 +188,22 @@ namespace FenXiBiao
                         int res = dbm.ExecuteADU(dbexe, FuPanBiao.JiBenMianRow(scheduleID, jinzhan, zhupaiming, zhuqiuduiming, hongpai, kepaiming, keqiuduiming, hongpaike));
                         if (res > 0)
                         {
-                            System.Threading.Thread.Sleep(10);
-                            SetTextMesssage(100 * num51 / mch.Count, "客队客场近战加载成功！");
+                            Thread.Sleep(10);
+                            SetTextMessage(100 * num / mch.Count, "客队客场近战加载成功！");
                         }
                     }
                     catch (Exception)
                     {
 
                     }
-                    num51++;
+                    num++;
                 }
             }
-            if (Vs_hOdds.IsMatch(strHTML))
+            if (Vs_eOdds.IsMatch(strHTML))
             {
-                string shujujinzhan = Vs_hOdds.Match(strHTML).Groups["oupei"].Value;
+                string shujujinzhan = Vs_eOdds.Match(strHTML).Groups["oupei"].Value;
                 MatchCollection mch = Regex.Matches(shujujinzhan, @"\[(?<oupei>[^[]*)\]", RegexOptions.IgnoreCase);
-                int num62 = 0; foreach (Match m in mch)
+                int num = 0; foreach (Match m in mch)
                 {
                     string[] jinzhan = m.Groups["oupei"].Value.Split(',');
                     string dbexe = "";
@@ -215,19 +215,19 @@ namespace FenXiBiao
                             int res = dbm.ExecuteADU(dbexe, scheduleID, FuPanBiao.JsValue(jinzhan[0]), FuPanBiao.JsValue(jinzhan[1]), FuPanBiao.JsValue(jinzhan[2]), FuPanBiao.JsValue(jinzhan[3]), FuPanBiao.JsValue(jinzhan[4]), FuPanBiao.JsValue(jinzhan[5]), FuPanBiao.JsValue(jinzhan[6]), FuPanBiao.JsValue(jinzhan[7]), FuPanBiao.JsValue(jinzhan[8]));
                             if (res > 0)
                             {
-                                System.Threading.Thread.Sleep(10);
-                                SetTextMesssage(100 * num62 / mch.Count, "欧赔加载成功！");
+                                Thread.Sleep(10);
+                                SetTextMessage(100 * num / mch.Count, "欧赔加载成功！");
                             }
                         }
                         catch (Exception)
                         {
 
                         }
-                        num62++;
+                        num++;
                     }
                 }
             }
-            SetTextMesssage(0, "JiaZaiJiBenMianok");
+            SetTextMessage(0, "JiaZaiJiBenMianok");
         }
     }
 }

@@ -157,7 +157,7 @@ namespace FenXiBiao
                                     // Integer percent of the whole split, e.g. y=3 of 40 pieces
                                     // gives 7. Because y only counts matched bookmakers, the bar
                                     // never reaches 100 here.
-                                    SetTextMesssage(100 * y / liveArray.Length, "更新赔率：" + y + " --成功\r\n");
+                                    SetTextMessage(100 * y / liveArray.Length, "更新赔率：" + y + " --成功\r\n");
                                 }
 
                             }
@@ -261,7 +261,7 @@ namespace FenXiBiao
                                                 // Percent by entry index over all history entries,
                                                 // e.g. d=5 of 20 gives 25. Only the records without
                                                 // a prefix report progress.
-                                                SetTextMesssage(100 * d / oupeidetailArray.Length, "更新变赔赔率：" + d + " --成功\r\n");
+                                                SetTextMessage(100 * d / oupeidetailArray.Length, "更新变赔赔率：" + d + " --成功\r\n");
                                             }
 
                                         }
@@ -287,7 +287,7 @@ namespace FenXiBiao
             }
             // Sent whether or not anything was stored. The caller reads "peilvok" as the end of
             // the local import.
-            SetTextMesssage(0, "peilvok");
+            SetTextMessage(0, "peilvok");
         }
         /// <summary>
         /// 获得赔率(Online)
@@ -422,7 +422,7 @@ namespace FenXiBiao
                                     Thread.Sleep(10);
                                     // Integer percent over the whole split. y counts matched
                                     // bookmakers only.
-                                    SetTextMesssage(100 * y / liveArray.Length, "更新赔率：" + y + " --成功\r\n");
+                                    SetTextMessage(100 * y / liveArray.Length, "更新赔率：" + y + " --成功\r\n");
                                 }
                             }
                             catch (Exception)
@@ -506,7 +506,7 @@ namespace FenXiBiao
                                             {
                                                 Thread.Sleep(10);
                                                 // Percent by entry index over all history entries.
-                                                SetTextMesssage(100 * d / oupeidetailArray.Length, "更新变赔赔率：" + d + " --成功\r\n");
+                                                SetTextMessage(100 * d / oupeidetailArray.Length, "更新变赔赔率：" + d + " --成功\r\n");
                                             }
                                         }
                                         catch (Exception)
@@ -547,7 +547,7 @@ namespace FenXiBiao
             }
             // Always sent, including after the placeholder insert, to signal the online import has
             // finished.
-            SetTextMesssage(0, "peilvOnlineok");
+            SetTextMessage(0, "peilvOnlineok");
         }
 
         /// <summary>

@@ -317,7 +317,7 @@ namespace FenXiBiao
                 {
                     this.palProcessStateJiBenMian.Visible = true;
                     // Loading runs on a separate STA thread so the form stays responsive; progress
-                    // returns through SetTextMesssage, which marshals onto the UI thread.
+                    // returns through SetTextMessage, which marshals onto the UI thread.
                     Thread _Thread = new Thread(new ThreadStart(JiaZaiJiBenMian));
                     _Thread.SetApartmentState(ApartmentState.STA);
                     _Thread.Start();
@@ -345,13 +345,13 @@ namespace FenXiBiao
             }
         }
 
-        private void SetTextMesssage(int ipos, string vinfo)
+        private void SetTextMessage(int ipos, string vinfo)
         {
             // Calls from the loader thread are re-posted with a blocking Invoke, so the worker
             // waits until the UI has applied each update.
             if (this.InvokeRequired)
             {
-                SetPos setpos = new SetPos(SetTextMesssage);
+                SetPos setpos = new SetPos(SetTextMessage);
                 this.Invoke(setpos, new object[] { ipos, vinfo });
             }
             else
