@@ -13,8 +13,7 @@ namespace FenXiBiao
         //后台加载所有数据
         private void bwLoadData_DoWork(object sender, DoWorkEventArgs e)
         {
-            FuPanBiaoParm fuPanBiaoParm = new FuPanBiaoParm();
-            fuPanBiaoParm = (FuPanBiaoParm)e.Argument;
+            FuPanBiaoParm fuPanBiaoParm = (FuPanBiaoParm)e.Argument;
             // Single quotes are doubled so that an ID containing a quote stays inside the SQL
             // string literal it is pasted into.
             string eventID = lbleventID.Text.Replace("'", "''");
@@ -99,37 +98,37 @@ namespace FenXiBiao
                 //如果联网则选择查询哪一种历史记录
                 // 初始化数据库操作类
                 DBManager dBManager = new DBManager();
-                DataSet ds = new DataSet();//战绩
-                DataSet ds1 = new DataSet();//主场战绩
-                DataSet ds2 = new DataSet();//客场战绩
-                DataSet ds3 = new DataSet();//客主战绩
-                DataSet ds4 = new DataSet();//客客战绩
-                DataSet ds5 = new DataSet();//往绩
-                DataSet ds6 = new DataSet();//近战主
-                DataSet ds7 = new DataSet();//近战客
-                DataSet ds8 = new DataSet();//近客主
-                DataSet ds9 = new DataSet();//近客客
+                DataSet dsWangJi = new DataSet();//战绩
+                DataSet dsJinZhanZhu = new DataSet();//主场战绩
+                DataSet dsJinZhanKe = new DataSet();//客场战绩
+                DataSet dsJinZhanZhuZhu = new DataSet();//客主战绩
+                DataSet dsJinZhanKeKe = new DataSet();//客客战绩
+                DataSet dsWangJiList = new DataSet();//往绩
+                DataSet dsJinZhanZhuList = new DataSet();//近战主
+                DataSet dsJinZhanKeList = new DataSet();//近战客
+                DataSet dsJinZhanZhuZhuList = new DataSet();//近客主
+                DataSet dsJinZhanKeKeList = new DataSet();//近客客
 
                 //历史战绩
-                string s1 = "";
+                string sqlWangJi = "";
                 //历史同主场
-                string s2 = "";
+                string sqlJinZhanZhu = "";
                 //历史同客场
-                string s3 = "";
+                string sqlJinZhanKe = "";
                 //主客场战绩
-                string s4 = "";
+                string sqlJinZhanZhuZhu = "";
                 //主客场同主
-                string s5 = "";
+                string sqlJinZhanKeKe = "";
                 //往绩
-                string s7 = "";
+                string sqlWangJiList = "";
                 //近战主
-                string s8 = "";
+                string sqlJinZhanZhuList = "";
                 //近战客
-                string s9 = "";
+                string sqlJinZhanKeList = "";
                 //近客主
-                string s10 = "";
+                string sqlJinZhanZhuZhuList = "";
                 //近客客
-                string s11 = "";
+                string sqlJinZhanKeKeList = "";
                 // A failure anywhere in this block, including a non-numeric count in TopCount,
                 // ends all history loading. Fields already assigned before the failure keep their
                 // new values, and the rest keep their saved or default values.
@@ -141,39 +140,39 @@ namespace FenXiBiao
                         // The inner TOP n ... ORDER BY bisaidate DESC picks the n most recent
                         // matches before grouping, so the counts cover only that window. For
                         // example, with n = 6 the result might be the groups 1→3, 0→1 and -1→2.
-                        s1 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlWangJi = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
                         // Each odds column is a separate correlated subquery on peilv keyed by
                         // peilvid and ScheduleID. If no peilv row matches, that column is empty
                         // for the match row. The CASE expression turns the codes 1/0/-1 into
                         // 胜/平/负, and any other code becomes 未知.
-                        s7 = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,(select case when w.shengfu='1' then '胜' when w.shengfu='0' then '平' when w.shengfu='-1' then '负' else '未知' end)  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by w.bisaidate desc";
+                        sqlWangJiList = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,(select case when w.shengfu='1' then '胜' when w.shengfu='0' then '平' when w.shengfu='-1' then '负' else '未知' end)  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by w.bisaidate desc";
                     }
                     else
                     {
-                        s1 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
-                        s7 = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,(select case when w.shengfu='1' then '胜' when w.shengfu='0' then '平' when w.shengfu='-1' then '负' else '未知' end)  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' order by w.bisaidate desc";
+                        sqlWangJi = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlWangJiList = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,(select case when w.shengfu='1' then '胜' when w.shengfu='0' then '平' when w.shengfu='-1' then '负' else '未知' end)  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' order by w.bisaidate desc";
                     }
 
                     if (ckbSameZhu.Checked)
                     {
-                        // The home-form counts (s2) and the matching second-table counts (s4)
+                        // The home-form counts (sqlJinZhanZhu) and the matching second-table counts (sqlJinZhanZhuZhu)
                         // share the home count and the home checkbox, so both windows are always
                         // the same size.
-                        s2 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
-                        s4 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhuZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
 
                         // The listing uses the same window and filter as its count query, so the
                         // listed rows are exactly the rows that were counted.
-                        s8 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
-                        s10 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanZhuZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
                     }
                     else
                     {
-                        s2 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
-                        s4 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhuZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
 
-                        s8 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
-                        s10 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanZhuZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
                     }
 
                     if (ckbSameKe.Checked)
@@ -181,48 +180,48 @@ namespace FenXiBiao
                         // The away-side queries use the away count and the away checkbox
                         // independently of the home side, so the two sides can cover different
                         // numbers of matches.
-                        s3 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
-                        s5 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKeKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
 
-                        s9 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
-                        s11 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanKeKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
                     }
                     else
                     {
-                        s3 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
-                        s5 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKeKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
 
-                        s9 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc";
-                        s11 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanKeKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,(select case when shengfu='1' then '胜' when shengfu='0' then '平' when shengfu='-1' then '负' else '未知' end) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc";
                     }
 
                     // 执行各个查询
-                    ds = dBManager.ExecuteSelect(s1);
-                    ds1 = dBManager.ExecuteSelect(s2);
-                    ds2 = dBManager.ExecuteSelect(s3);
-                    ds3 = dBManager.ExecuteSelect(s4);
-                    ds4 = dBManager.ExecuteSelect(s5);
-                    ds5 = dBManager.ExecuteSelect(s7);
-                    ds6 = dBManager.ExecuteSelect(s8);
-                    ds7 = dBManager.ExecuteSelect(s9);
-                    ds8 = dBManager.ExecuteSelect(s10);
-                    ds9 = dBManager.ExecuteSelect(s11);
+                    dsWangJi = dBManager.ExecuteSelect(sqlWangJi);
+                    dsJinZhanZhu = dBManager.ExecuteSelect(sqlJinZhanZhu);
+                    dsJinZhanKe = dBManager.ExecuteSelect(sqlJinZhanKe);
+                    dsJinZhanZhuZhu = dBManager.ExecuteSelect(sqlJinZhanZhuZhu);
+                    dsJinZhanKeKe = dBManager.ExecuteSelect(sqlJinZhanKeKe);
+                    dsWangJiList = dBManager.ExecuteSelect(sqlWangJiList);
+                    dsJinZhanZhuList = dBManager.ExecuteSelect(sqlJinZhanZhuList);
+                    dsJinZhanKeList = dBManager.ExecuteSelect(sqlJinZhanKeList);
+                    dsJinZhanZhuZhuList = dBManager.ExecuteSelect(sqlJinZhanZhuZhuList);
+                    dsJinZhanKeKeList = dBManager.ExecuteSelect(sqlJinZhanKeKeList);
 
                     //上轮对阵
-                    if (ds5.Tables[0].Rows.Count > 0)
+                    if (dsWangJiList.Tables[0].Rows.Count > 0)
                     {
-                        fuPanBiaoParm.TxtShangLunDuiZhen = ds5.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + ds5.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + ds5.Tables[0].Rows[0]["keduibifen"].ToString() + " " + ds5.Tables[0].Rows[0]["keduiname"].ToString(); ;
+                        fuPanBiaoParm.TxtShangLunDuiZhen = dsWangJiList.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + dsWangJiList.Tables[0].Rows[0]["keduibifen"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["keduiname"].ToString(); ;
                         // The first match's opening odds and current odds are joined with " > ",
                         // for example "2.10 3.20 3.50 > 1.95 3.30 3.80". Empty odds leave gaps
                         // between the spaces.
-                        fuPanBiaoParm.TxtRenQiKeTiaoJieXing = ds5.Tables[0].Rows[0]["shengpeichu"].ToString() + " " + ds5.Tables[0].Rows[0]["pingpeichu"].ToString() + " " + ds5.Tables[0].Rows[0]["fupeichu"].ToString() + " > " + ds5.Tables[0].Rows[0]["shengpeizhong"].ToString() + " " + ds5.Tables[0].Rows[0]["pingpeizhong"].ToString() + " " + ds5.Tables[0].Rows[0]["fupeizhong"].ToString();
+                        fuPanBiaoParm.TxtRenQiKeTiaoJieXing = dsWangJiList.Tables[0].Rows[0]["shengpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["pingpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["fupeichu"].ToString() + " > " + dsWangJiList.Tables[0].Rows[0]["shengpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["pingpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["fupeizhong"].ToString();
                         string ws = "";
-                        for (int i = 0; i < ds5.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsWangJiList.Tables[0].Rows.Count; i++)
                         {
                             // Each listing line is tab-separated: league, date, [rank]home, score,
                             // [rank]away, odds, result. Lines end with CRLF for multi-line text
                             // display.
-                            ws = ws + ds5.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds5.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds5.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds5.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds5.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds5.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds5.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds5.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds5.Tables[0].Rows[i]["shengpeichu"].ToString() + " " + ds5.Tables[0].Rows[i]["pingpeichu"].ToString() + " " + ds5.Tables[0].Rows[i]["fupeichu"].ToString() + " > " + ds5.Tables[0].Rows[i]["shengpeizhong"].ToString() + " " + ds5.Tables[0].Rows[i]["pingpeizhong"].ToString() + " " + ds5.Tables[0].Rows[i]["fupeizhong"].ToString() + "\t" + ds5.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            ws = ws + dsWangJiList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsWangJiList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsWangJiList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsWangJiList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsWangJiList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsWangJiList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["shengpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["pingpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["fupeichu"].ToString() + " > " + dsWangJiList.Tables[0].Rows[i]["shengpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["pingpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["fupeizhong"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         // DisplayWangJi is set only when rows exist. With no rows it keeps
                         // whatever value the argument carried.
@@ -235,22 +234,22 @@ namespace FenXiBiao
                         fuPanBiaoParm.TxtShangLunDuiZhen = "/";
                     }
                     //上轮客主对阵
-                    if (ds6.Tables[0].Rows.Count > 0)
+                    if (dsJinZhanZhuList.Tables[0].Rows.Count > 0)
                     {
-                        fuPanBiaoParm.TxtShangYiChang = ds6.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + ds6.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + ds6.Tables[0].Rows[0]["keduibifen"].ToString() + " " + ds6.Tables[0].Rows[0]["keduiname"].ToString();
+                        fuPanBiaoParm.TxtShangYiChang = dsJinZhanZhuList.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + dsJinZhanZhuList.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + dsJinZhanZhuList.Tables[0].Rows[0]["keduibifen"].ToString() + " " + dsJinZhanZhuList.Tables[0].Rows[0]["keduiname"].ToString();
                         string wzone = "";
-                        for (int i = 0; i < ds6.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanZhuList.Tables[0].Rows.Count; i++)
                         {
-                            wzone = wzone + ds6.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds6.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds6.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds6.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds6.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds6.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds6.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds6.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds6.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzone = wzone + dsJinZhanZhuList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanZhuList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanZhuList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanZhuList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanZhuList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanZhuList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanZhuList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanZhuList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanZhuList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         // The second table's rows are appended under a 同主场 header, padded by blank
                         // lines, so both listings share one display string.
                         wzone = wzone + "\r\n\r\n\r\n同主场\r\n\r\n\r\n";
-                        // This loop runs only when ds6 has rows. If ds6 is empty, ds8 is not shown
+                        // This loop runs only when dsJinZhanZhuList has rows. If dsJinZhanZhuList is empty, dsJinZhanZhuZhuList is not shown
                         // even if it has rows.
-                        for (int i = 0; i < ds8.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanZhuZhuList.Tables[0].Rows.Count; i++)
                         {
-                            wzone = wzone + ds8.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds8.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds8.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds8.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds8.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds8.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds8.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds8.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds8.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzone = wzone + dsJinZhanZhuZhuList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         fuPanBiaoParm.DisplayJinZhanZhu = wzone;
                     }
@@ -259,20 +258,20 @@ namespace FenXiBiao
                         fuPanBiaoParm.TxtShangYiChang = "/";
                     }
                     //上轮客客对阵
-                    if (ds7.Tables[0].Rows.Count > 0)
+                    if (dsJinZhanKeList.Tables[0].Rows.Count > 0)
                     {
-                        fuPanBiaoParm.TxtShangYiChangKeDui = ds7.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + ds7.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + ds7.Tables[0].Rows[0]["keduibifen"].ToString() + " " + ds7.Tables[0].Rows[0]["keduiname"].ToString();
+                        fuPanBiaoParm.TxtShangYiChangKeDui = dsJinZhanKeList.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + dsJinZhanKeList.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + dsJinZhanKeList.Tables[0].Rows[0]["keduibifen"].ToString() + " " + dsJinZhanKeList.Tables[0].Rows[0]["keduiname"].ToString();
                         string wzf = "";
-                        for (int i = 0; i < ds7.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanKeList.Tables[0].Rows.Count; i++)
                         {
-                            wzf = wzf + ds7.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds7.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds7.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds7.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds7.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds7.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds7.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds7.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds7.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzf = wzf + dsJinZhanKeList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanKeList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanKeList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanKeList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanKeList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanKeList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanKeList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanKeList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanKeList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         wzf = wzf + "\r\n\r\n\r\n同客场\r\n\r\n\r\n";
-                        // The same rule applies on the away side: ds9 is listed only when ds7 has
+                        // The same rule applies on the away side: dsJinZhanKeKeList is listed only when dsJinZhanKeList has
                         // at least one row.
-                        for (int i = 0; i < ds9.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanKeKeList.Tables[0].Rows.Count; i++)
                         {
-                            wzf = wzf + ds9.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds9.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds9.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds9.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds9.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds9.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds9.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds9.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds9.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzf = wzf + dsJinZhanKeKeList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanKeKeList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanKeKeList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanKeKeList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanKeKeList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanKeKeList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanKeKeList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanKeKeList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanKeKeList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         fuPanBiaoParm.DisplayJinZhanKe = wzf;
                     }
@@ -289,22 +288,22 @@ namespace FenXiBiao
                     string pfk = "0";
                     string ffk = "0";
                     // 循环处理战绩查询结果
-                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsWangJi.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsWangJi.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sf = ds.Tables[0].Rows[i][1].ToString();
+                            sf = dsWangJi.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsWangJi.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pf = ds.Tables[0].Rows[i][1].ToString();
+                            pf = dsWangJi.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsWangJi.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ff = ds.Tables[0].Rows[i][1].ToString();
+                            ff = dsWangJi.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
@@ -319,22 +318,22 @@ namespace FenXiBiao
                     pf = "0";
                     ff = "0";
                     // 循环处理主场战绩查询结果
-                    for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanZhu.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds1.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanZhu.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sf = ds1.Tables[0].Rows[i][1].ToString();
+                            sf = dsJinZhanZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds1.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanZhu.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pf = ds1.Tables[0].Rows[i][1].ToString();
+                            pf = dsJinZhanZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds1.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanZhu.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ff = ds1.Tables[0].Rows[i][1].ToString();
+                            ff = dsJinZhanZhu.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
@@ -348,53 +347,53 @@ namespace FenXiBiao
                     pfk = "0";
                     ffk = "0";
                     // 循环处理客主战绩查询结果
-                    for (int i = 0; i < ds3.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanZhuZhu.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds3.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanZhuZhu.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sfk = ds3.Tables[0].Rows[i][1].ToString();
+                            sfk = dsJinZhanZhuZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds3.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanZhuZhu.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pfk = ds3.Tables[0].Rows[i][1].ToString();
+                            pfk = dsJinZhanZhuZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds3.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanZhuZhu.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ffk = ds3.Tables[0].Rows[i][1].ToString();
+                            ffk = dsJinZhanZhuZhu.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
-                    // The home-form field now holds both windows of the home side, in the order s2
-                    // then s4.
+                    // The home-form field now holds both windows of the home side, in the order sqlJinZhanZhu
+                    // then sqlJinZhanZhuZhu.
                     fuPanBiaoParm.TxtJinLiuChang = fuPanBiaoParm.TxtJinLiuChang + sfk + pfk + ffk;
 
                     sf = "0";
                     pf = "0";
                     ff = "0";
                     // 循环处理客场战绩查询结果
-                    for (int i = 0; i < ds2.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanKe.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds2.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanKe.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sf = ds2.Tables[0].Rows[i][1].ToString();
+                            sf = dsJinZhanKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds2.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanKe.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pf = ds2.Tables[0].Rows[i][1].ToString();
+                            pf = dsJinZhanKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds2.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanKe.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ff = ds2.Tables[0].Rows[i][1].ToString();
+                            ff = dsJinZhanKe.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
-                    // The away-side field is built the same way from ds2 and then ds4, for example
+                    // The away-side field is built the same way from dsJinZhanKe and then dsJinZhanKeKe, for example
                     // "113/220".
                     fuPanBiaoParm.TxtJinLiuChangKeDui = sf + pf + ff;
 
@@ -403,22 +402,22 @@ namespace FenXiBiao
                     pfk = "0";
                     ffk = "0";
                     // 循环处理客客战绩查询结果
-                    for (int i = 0; i < ds4.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanKeKe.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds4.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanKeKe.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sfk = ds4.Tables[0].Rows[i][1].ToString();
+                            sfk = dsJinZhanKeKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds4.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanKeKe.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pfk = ds4.Tables[0].Rows[i][1].ToString();
+                            pfk = dsJinZhanKeKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds4.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanKeKe.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ffk = ds4.Tables[0].Rows[i][1].ToString();
+                            ffk = dsJinZhanKeKe.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
@@ -696,37 +695,37 @@ namespace FenXiBiao
                 // 创建数据库连接对象
                 DBManagerAccess dbm = new DBManagerAccess();
                 // 创建存储各种查询结果的数据集对象
-                DataSet ds = new DataSet();//战绩
-                DataSet ds1 = new DataSet();//主场战绩
-                DataSet ds2 = new DataSet();//客场战绩
-                DataSet ds3 = new DataSet();//客主战绩
-                DataSet ds4 = new DataSet();//客客战绩
-                DataSet ds5 = new DataSet();//往绩
-                DataSet ds6 = new DataSet();//近战主
-                DataSet ds7 = new DataSet();//近战客
-                DataSet ds8 = new DataSet();//近客主
-                DataSet ds9 = new DataSet();//近客客
+                DataSet dsWangJi = new DataSet();//战绩
+                DataSet dsJinZhanZhu = new DataSet();//主场战绩
+                DataSet dsJinZhanKe = new DataSet();//客场战绩
+                DataSet dsJinZhanZhuZhu = new DataSet();//客主战绩
+                DataSet dsJinZhanKeKe = new DataSet();//客客战绩
+                DataSet dsWangJiList = new DataSet();//往绩
+                DataSet dsJinZhanZhuList = new DataSet();//近战主
+                DataSet dsJinZhanKeList = new DataSet();//近战客
+                DataSet dsJinZhanZhuZhuList = new DataSet();//近客主
+                DataSet dsJinZhanKeKeList = new DataSet();//近客客
 
                 // 存储历史战绩查询语句
-                string s1 = "";
+                string sqlWangJi = "";
                 // 存储历史同主场查询语句
-                string s2 = "";
+                string sqlJinZhanZhu = "";
                 // 存储历史同客场查询语句
-                string s3 = "";
+                string sqlJinZhanKe = "";
                 // 存储主客场战绩查询语句
-                string s4 = "";
+                string sqlJinZhanZhuZhu = "";
                 // 存储主客场同主查询语句
-                string s5 = "";
+                string sqlJinZhanKeKe = "";
                 // 存储往绩查询语句
-                string s7 = "";
+                string sqlWangJiList = "";
                 // 存储近战主查询语句
-                string s8 = "";
+                string sqlJinZhanZhuList = "";
                 // 存储近战客查询语句
-                string s9 = "";
+                string sqlJinZhanKeList = "";
                 // 存储近客主查询语句
-                string s10 = "";
+                string sqlJinZhanZhuZhuList = "";
                 // 存储近客客查询语句
-                string s11 = "";
+                string sqlJinZhanKeKeList = "";
                 // A failure here skips the rest of the local history, just as the empty catch does
                 // in the server branch.
                 try
@@ -734,73 +733,73 @@ namespace FenXiBiao
                     // 构造查询语句，根据 数据比是否相同 添加判断条件
                     if (ckbSameWang.Checked)
                     {
-                        s1 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlWangJi = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
                         // Access SQL has no CASE expression, so nested iif performs the 1/0/-1 to
                         // 胜/平/负 mapping. It has no 未知 fallback like the server query.
-                        s7 = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,iif(w.shengfu='1','胜',iif(w.shengfu='0','平',iif(w.shengfu='-1','负')))  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by w.bisaidate desc";
+                        sqlWangJiList = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,iif(w.shengfu='1','胜',iif(w.shengfu='0','平',iif(w.shengfu='-1','负')))  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by w.bisaidate desc";
                     }
                     else
                     {
-                        s1 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
-                        s7 = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,iif(w.shengfu='1','胜',iif(w.shengfu='0','平',iif(w.shengfu='-1','负')))  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' order by w.bisaidate desc";
+                        sqlWangJi = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " * from wangji where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlWangJiList = "select top " + TopCount(fuPanBiaoParm.CboJinWangCount) + " w.bisaidate,w.leaguename,w.zhuduipaiming,w.zhuduiname,w.keduipaiming,w.keduiname,w.zhuduibifen,w.keduibifen,w.banchangbifen,iif(w.shengfu='1','胜',iif(w.shengfu='0','平',iif(w.shengfu='-1','负')))  as shengfu,(select shengpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeichu,(select pingpeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeichu,(select fupeichu from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeichu,(select shengpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as shengpeizhong,(select pingpeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as pingpeizhong,(select fupeizhong from peilv as p where p.peilvid = w.peilvid and p.ScheduleID = w.ScheduleID) as fupeizhong from wangji as w where w.ScheduleID='" + eventID + "' order by w.bisaidate desc";
                     }
 
                     if (ckbSameZhu.Checked)
                     {
-                        s2 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
-                        s4 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhuZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
 
-                        s8 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
-                        s10 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanZhuZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
                     }
                     else
                     {
-                        s2 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
-                        s4 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanZhuZhu = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " * from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
 
-                        s8 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
-                        s10 = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanZhuZhuList = "select top " + TopCount(fuPanBiaoParm.CboJinZhuCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanzhuzhu where ScheduleID='" + eventID + "' order by bisaidate desc";
                     }
 
                     if (ckbSameKe.Checked)
                     {
-                        s3 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
-                        s5 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKeKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc) as w group by shengfu";
 
-                        s9 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
-                        s11 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
+                        sqlJinZhanKeKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' and leagueid='" + leagueID + "' order by bisaidate desc";
                     }
                     else
                     {
-                        s3 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
-                        s5 = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
+                        sqlJinZhanKeKe = "select shengfu as 胜负编码,count(shengfu) as 胜负次数 from (select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " * from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc) as w group by shengfu";
 
-                        s9 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc";
-                        s11 = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhanke where ScheduleID='" + eventID + "' order by bisaidate desc";
+                        sqlJinZhanKeKeList = "select top " + TopCount(fuPanBiaoParm.CboJinkeCount) + " bisaidate,leaguename,zhuduipaiming,zhuduiname,keduipaiming,keduiname,zhuduibifen,keduibifen,iif(shengfu='1','胜',iif(shengfu='0','平',iif(shengfu='-1','负'))) as shengfu from jinzhankeke where ScheduleID='" + eventID + "' order by bisaidate desc";
                     }
 
                     // 执行各个查询
-                    ds = dbm.ExecuteSelect(s1);
-                    ds1 = dbm.ExecuteSelect(s2);
-                    ds2 = dbm.ExecuteSelect(s3);
-                    ds3 = dbm.ExecuteSelect(s4);
-                    ds4 = dbm.ExecuteSelect(s5);
-                    ds5 = dbm.ExecuteSelect(s7);
-                    ds6 = dbm.ExecuteSelect(s8);
-                    ds7 = dbm.ExecuteSelect(s9);
-                    ds8 = dbm.ExecuteSelect(s10);
-                    ds9 = dbm.ExecuteSelect(s11);
+                    dsWangJi = dbm.ExecuteSelect(sqlWangJi);
+                    dsJinZhanZhu = dbm.ExecuteSelect(sqlJinZhanZhu);
+                    dsJinZhanKe = dbm.ExecuteSelect(sqlJinZhanKe);
+                    dsJinZhanZhuZhu = dbm.ExecuteSelect(sqlJinZhanZhuZhu);
+                    dsJinZhanKeKe = dbm.ExecuteSelect(sqlJinZhanKeKe);
+                    dsWangJiList = dbm.ExecuteSelect(sqlWangJiList);
+                    dsJinZhanZhuList = dbm.ExecuteSelect(sqlJinZhanZhuList);
+                    dsJinZhanKeList = dbm.ExecuteSelect(sqlJinZhanKeList);
+                    dsJinZhanZhuZhuList = dbm.ExecuteSelect(sqlJinZhanZhuZhuList);
+                    dsJinZhanKeKeList = dbm.ExecuteSelect(sqlJinZhanKeKeList);
 
                     //上轮对阵
-                    if (ds5.Tables[0].Rows.Count > 0)
+                    if (dsWangJiList.Tables[0].Rows.Count > 0)
                     {
                         // Row 0 is again the latest match, because of ORDER BY bisaidate DESC.
-                        fuPanBiaoParm.TxtShangLunDuiZhen = ds5.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + ds5.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + ds5.Tables[0].Rows[0]["keduibifen"].ToString() + " " + ds5.Tables[0].Rows[0]["keduiname"].ToString(); ;
-                        fuPanBiaoParm.TxtRenQiKeTiaoJieXing = ds5.Tables[0].Rows[0]["shengpeichu"].ToString() + " " + ds5.Tables[0].Rows[0]["pingpeichu"].ToString() + " " + ds5.Tables[0].Rows[0]["fupeichu"].ToString() + " > " + ds5.Tables[0].Rows[0]["shengpeizhong"].ToString() + " " + ds5.Tables[0].Rows[0]["pingpeizhong"].ToString() + " " + ds5.Tables[0].Rows[0]["fupeizhong"].ToString();
+                        fuPanBiaoParm.TxtShangLunDuiZhen = dsWangJiList.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + dsWangJiList.Tables[0].Rows[0]["keduibifen"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["keduiname"].ToString(); ;
+                        fuPanBiaoParm.TxtRenQiKeTiaoJieXing = dsWangJiList.Tables[0].Rows[0]["shengpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["pingpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["fupeichu"].ToString() + " > " + dsWangJiList.Tables[0].Rows[0]["shengpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["pingpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[0]["fupeizhong"].ToString();
                         string ws = "";
-                        for (int i = 0; i < ds5.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsWangJiList.Tables[0].Rows.Count; i++)
                         {
-                            ws = ws + ds5.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds5.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds5.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds5.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds5.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds5.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds5.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds5.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds5.Tables[0].Rows[i]["shengpeichu"].ToString() + " " + ds5.Tables[0].Rows[i]["pingpeichu"].ToString() + " " + ds5.Tables[0].Rows[i]["fupeichu"].ToString() + " > " + ds5.Tables[0].Rows[i]["shengpeizhong"].ToString() + " " + ds5.Tables[0].Rows[i]["pingpeizhong"].ToString() + " " + ds5.Tables[0].Rows[i]["fupeizhong"].ToString() + "\t" + ds5.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            ws = ws + dsWangJiList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsWangJiList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsWangJiList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsWangJiList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsWangJiList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsWangJiList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["shengpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["pingpeichu"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["fupeichu"].ToString() + " > " + dsWangJiList.Tables[0].Rows[i]["shengpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["pingpeizhong"].ToString() + " " + dsWangJiList.Tables[0].Rows[i]["fupeizhong"].ToString() + "\t" + dsWangJiList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         fuPanBiaoParm.DisplayWangJi = ws;
                     }
@@ -809,18 +808,18 @@ namespace FenXiBiao
                         fuPanBiaoParm.TxtShangLunDuiZhen = "/";
                     }
                     //上轮客主对阵
-                    if (ds6.Tables[0].Rows.Count > 0)
+                    if (dsJinZhanZhuList.Tables[0].Rows.Count > 0)
                     {
-                        fuPanBiaoParm.TxtShangYiChang = ds6.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + ds6.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + ds6.Tables[0].Rows[0]["keduibifen"].ToString() + " " + ds6.Tables[0].Rows[0]["keduiname"].ToString();
+                        fuPanBiaoParm.TxtShangYiChang = dsJinZhanZhuList.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + dsJinZhanZhuList.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + dsJinZhanZhuList.Tables[0].Rows[0]["keduibifen"].ToString() + " " + dsJinZhanZhuList.Tables[0].Rows[0]["keduiname"].ToString();
                         string wzone = "";
-                        for (int i = 0; i < ds6.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanZhuList.Tables[0].Rows.Count; i++)
                         {
-                            wzone = wzone + ds6.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds6.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds6.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds6.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds6.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds6.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds6.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds6.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds6.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzone = wzone + dsJinZhanZhuList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanZhuList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanZhuList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanZhuList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanZhuList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanZhuList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanZhuList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanZhuList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanZhuList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         wzone = wzone + "\r\n\r\n\r\n同主场\r\n\r\n\r\n";
-                        for (int i = 0; i < ds8.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanZhuZhuList.Tables[0].Rows.Count; i++)
                         {
-                            wzone = wzone + ds8.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds8.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds8.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds8.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds8.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds8.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds8.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds8.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds8.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzone = wzone + dsJinZhanZhuZhuList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanZhuZhuList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         fuPanBiaoParm.DisplayJinZhanZhu = wzone;
                     }
@@ -829,18 +828,18 @@ namespace FenXiBiao
                         fuPanBiaoParm.TxtShangYiChang = "/";
                     }
                     //上轮客客对阵
-                    if (ds7.Tables[0].Rows.Count > 0)
+                    if (dsJinZhanKeList.Tables[0].Rows.Count > 0)
                     {
-                        fuPanBiaoParm.TxtShangYiChangKeDui = ds7.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + ds7.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + ds7.Tables[0].Rows[0]["keduibifen"].ToString() + " " + ds7.Tables[0].Rows[0]["keduiname"].ToString();
+                        fuPanBiaoParm.TxtShangYiChangKeDui = dsJinZhanKeList.Tables[0].Rows[0]["zhuduiname"].ToString() + " " + dsJinZhanKeList.Tables[0].Rows[0]["zhuduibifen"].ToString() + "-" + dsJinZhanKeList.Tables[0].Rows[0]["keduibifen"].ToString() + " " + dsJinZhanKeList.Tables[0].Rows[0]["keduiname"].ToString();
                         string wzf = "";
-                        for (int i = 0; i < ds7.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanKeList.Tables[0].Rows.Count; i++)
                         {
-                            wzf = wzf + ds7.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds7.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds7.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds7.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds7.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds7.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds7.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds7.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds7.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzf = wzf + dsJinZhanKeList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanKeList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanKeList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanKeList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanKeList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanKeList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanKeList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanKeList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanKeList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         wzf = wzf + "\r\n\r\n\r\n同客场\r\n\r\n\r\n";
-                        for (int i = 0; i < ds9.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < dsJinZhanKeKeList.Tables[0].Rows.Count; i++)
                         {
-                            wzf = wzf + ds9.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + ds9.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + ds9.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + ds9.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + ds9.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + ds9.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + ds9.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + ds9.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + ds9.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
+                            wzf = wzf + dsJinZhanKeKeList.Tables[0].Rows[i]["leaguename"].ToString() + "\t" + dsJinZhanKeKeList.Tables[0].Rows[i]["bisaidate"].ToString() + "\t[" + dsJinZhanKeKeList.Tables[0].Rows[i]["zhuduipaiming"].ToString() + "]" + dsJinZhanKeKeList.Tables[0].Rows[i]["zhuduiname"].ToString() + "\t" + dsJinZhanKeKeList.Tables[0].Rows[i]["zhuduibifen"].ToString() + "-" + dsJinZhanKeKeList.Tables[0].Rows[i]["keduibifen"].ToString() + "\t[" + dsJinZhanKeKeList.Tables[0].Rows[i]["keduipaiming"].ToString() + "]" + dsJinZhanKeKeList.Tables[0].Rows[i]["keduiname"].ToString() + "\t" + dsJinZhanKeKeList.Tables[0].Rows[i]["shengfu"].ToString() + "\r\n";
                         }
                         fuPanBiaoParm.DisplayJinZhanKe = wzf;
                     }
@@ -857,22 +856,22 @@ namespace FenXiBiao
                     string pfk = "0";
                     string ffk = "0";
                     // 循环处理战绩查询结果
-                    for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsWangJi.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsWangJi.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sf = ds.Tables[0].Rows[i][1].ToString();
+                            sf = dsWangJi.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsWangJi.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pf = ds.Tables[0].Rows[i][1].ToString();
+                            pf = dsWangJi.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsWangJi.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ff = ds.Tables[0].Rows[i][1].ToString();
+                            ff = dsWangJi.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
@@ -883,22 +882,22 @@ namespace FenXiBiao
                     pf = "0";
                     ff = "0";
                     // 循环处理主场战绩查询结果
-                    for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanZhu.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds1.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanZhu.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sf = ds1.Tables[0].Rows[i][1].ToString();
+                            sf = dsJinZhanZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds1.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanZhu.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pf = ds1.Tables[0].Rows[i][1].ToString();
+                            pf = dsJinZhanZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds1.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanZhu.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ff = ds1.Tables[0].Rows[i][1].ToString();
+                            ff = dsJinZhanZhu.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
@@ -910,22 +909,22 @@ namespace FenXiBiao
                     pfk = "0";
                     ffk = "0";
                     // 循环处理客主战绩查询结果
-                    for (int i = 0; i < ds3.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanZhuZhu.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds3.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanZhuZhu.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sfk = ds3.Tables[0].Rows[i][1].ToString();
+                            sfk = dsJinZhanZhuZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds3.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanZhuZhu.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pfk = ds3.Tables[0].Rows[i][1].ToString();
+                            pfk = dsJinZhanZhuZhu.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds3.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanZhuZhu.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ffk = ds3.Tables[0].Rows[i][1].ToString();
+                            ffk = dsJinZhanZhuZhu.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
@@ -935,22 +934,22 @@ namespace FenXiBiao
                     pf = "0";
                     ff = "0";
                     // 循环处理客场战绩查询结果
-                    for (int i = 0; i < ds2.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanKe.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds2.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanKe.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sf = ds2.Tables[0].Rows[i][1].ToString();
+                            sf = dsJinZhanKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds2.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanKe.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pf = ds2.Tables[0].Rows[i][1].ToString();
+                            pf = dsJinZhanKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds2.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanKe.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ff = ds2.Tables[0].Rows[i][1].ToString();
+                            ff = dsJinZhanKe.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
@@ -962,22 +961,22 @@ namespace FenXiBiao
                     pfk = "0";
                     ffk = "0";
                     // 循环处理客客战绩查询结果
-                    for (int i = 0; i < ds4.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsJinZhanKeKe.Tables[0].Rows.Count; i++)
                     {
                         // 判断结果为胜
-                        if (ds4.Tables[0].Rows[i][0].ToString() == "1")
+                        if (dsJinZhanKeKe.Tables[0].Rows[i][0].ToString() == "1")
                         {
-                            sfk = ds4.Tables[0].Rows[i][1].ToString();
+                            sfk = dsJinZhanKeKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为平
-                        if (ds4.Tables[0].Rows[i][0].ToString() == "0")
+                        if (dsJinZhanKeKe.Tables[0].Rows[i][0].ToString() == "0")
                         {
-                            pfk = ds4.Tables[0].Rows[i][1].ToString();
+                            pfk = dsJinZhanKeKe.Tables[0].Rows[i][1].ToString();
                         }
                         // 判断结果为负
-                        if (ds4.Tables[0].Rows[i][0].ToString() == "-1")
+                        if (dsJinZhanKeKe.Tables[0].Rows[i][0].ToString() == "-1")
                         {
-                            ffk = ds4.Tables[0].Rows[i][1].ToString();
+                            ffk = dsJinZhanKeKe.Tables[0].Rows[i][1].ToString();
                         }
                     }
 
