@@ -328,17 +328,17 @@ namespace FenXiBiao
                 #endregion
 
                 #region 预测结果与实际结果是否相同
-                string console = "";
-                string conSole2 = "";
+                string yuCeZhengQue = "";
+                string shuangXuanZhengQue = "";
                 // fupanstate records "1" only when the single prediction equals the actual result
                 // exactly after trimming the prediction.
                 if (txtYuCeJieGuo.Text.Trim() == txtShiJiJieGuo.Text)
                 {
-                    console = "1";
+                    yuCeZhengQue = "1";
                 }
                 else
                 {
-                    console = "0";
+                    yuCeZhengQue = "0";
                 }
                 #endregion
                 #region 预测结果双选与实际结果是否相同
@@ -347,11 +347,11 @@ namespace FenXiBiao
                 // result matches nothing.
                 if (txtShiJiJieGuo.Text != "" && txtYuCeJieGuoShuangXuan.Text.Trim().Contains(txtShiJiJieGuo.Text))
                 {
-                    conSole2 = "1";
+                    shuangXuanZhengQue = "1";
                 }
                 else
                 {
-                    conSole2 = "0";
+                    shuangXuanZhengQue = "0";
                 }
                 #endregion
 
@@ -361,11 +361,11 @@ namespace FenXiBiao
                     // Each checked topic box writes "1" and an unchecked one "0". ztspxs stores
                     // rdoShi's state, and it and the two dropdown fields store the literal text
                     // "null" when their box is unchecked.
-                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : "null") + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'";
+                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + yuCeZhengQue + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : "null") + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + shuangXuanZhengQue + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'";
                 }
                 else
                 {
-                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'";
+                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + yuCeZhengQue + ",remark4='" + shuangXuanZhengQue + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'";
                 }
                 #endregion
                 try
@@ -416,37 +416,37 @@ namespace FenXiBiao
                 #endregion
 
                 #region 预测结果与实际结果是否相同
-                string console = "";
-                string conSole2 = "";
+                string yuCeZhengQue = "";
+                string shuangXuanZhengQue = "";
                 if (txtYuCeJieGuo.Text.Trim() == txtShiJiJieGuo.Text)
                 {
-                    console = "1";
+                    yuCeZhengQue = "1";
                 }
                 else
                 {
-                    console = "0";
+                    yuCeZhengQue = "0";
                 }
                 #endregion
                 #region 预测结果双选与实际结果是否相同
                 // As in the local branch, an empty actual result matches nothing.
                 if (txtShiJiJieGuo.Text != "" && txtYuCeJieGuoShuangXuan.Text.Trim().Contains(txtShiJiJieGuo.Text))
                 {
-                    conSole2 = "1";
+                    shuangXuanZhengQue = "1";
                 }
                 else
                 {
-                    conSole2 = "0";
+                    shuangXuanZhengQue = "0";
                 }
                 #endregion
 
                 String sql = "";
                 if (ckbZhuanTi.Checked)
                 {
-                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : "null") + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "' and u_ID=" + DtUser.Rows[0]["u_ID"].ToString() ;
+                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + yuCeZhengQue + ",ztzyj='" + (rdoZYJ.Checked ? "1" : "0") + "',ztkcrp='" + (ckbztkcrp.Checked ? "1" : "0") + "',ztspxs='" + (ckbztspxs.Checked ? rdoShi.Checked.ToString() : "null") + "',ztzybytj='" + (ckbztzybytj.Checked ? cboZYBYTJ.Text.Replace("'", "''") : "null") + "',zttpbytj='" + (ckbzttpbytj.Checked ? cboTPBYTJ.Text.Replace("'", "''") : "null") + "',ztppyj='" + (ckbztppyj.Checked ? "1" : "0") + "',ztqqdh='" + (ztqqdh.Checked ? "1" : "0") + "',ztzydz='" + (ckbztzydz.Checked ? "1" : "0") + "',ztsxjl='" + cboZiDingYi.Text.Trim().Replace("'", "''") + "',remark1='" + cboChangGui.Text.Trim().Replace("'", "''") + "',remark4='" + shuangXuanZhengQue + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "' and u_ID=" + DtUser.Rows[0]["u_ID"].ToString() ;
                 }
                 else
                 {
-                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + console + ",remark4='" + conSole2 + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'  and u_ID=" + DtUser.Rows[0]["u_ID"].ToString() ;
+                    sql = "Update fupanbiao SET fupan='" + txtFuPan.Text.Trim().Replace("'", "''") + "',fupantime='" + DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "',shijijieguo='" + txtShiJiJieGuo.Text.Trim().Replace("'", "''") + "',bifen='" + lblBiFen.Text.Replace("'", "''") + "',fupanstate=" + yuCeZhengQue + ",remark4='" + shuangXuanZhengQue + "' Where eventID = '" + lbleventID.Text.Replace("'", "''") + "'  and u_ID=" + DtUser.Rows[0]["u_ID"].ToString() ;
                 }
                 #endregion
                 try
@@ -582,9 +582,9 @@ namespace FenXiBiao
         /// </summary>
         private void printDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Bitmap pt = new Bitmap(tlop.Width, tlop.Height);
-            tlop.DrawToBitmap(pt, new Rectangle(0, 0, pt.Width, pt.Height));
-            e.Graphics.DrawImage(pt, 0, 0, pt.Width, pt.Height); //加载图片
+            Bitmap bitmap = new Bitmap(tlop.Width, tlop.Height);
+            tlop.DrawToBitmap(bitmap, new Rectangle(0, 0, bitmap.Width, bitmap.Height));
+            e.Graphics.DrawImage(bitmap, 0, 0, bitmap.Width, bitmap.Height); //加载图片
         }
 
         #endregion

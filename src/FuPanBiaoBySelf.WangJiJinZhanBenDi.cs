@@ -31,7 +31,7 @@ namespace FenXiBiao
             // Line breaks are removed first so the patterns above, which never cross "\r\n", can
             // match arrays written over several lines.
             string strgets = FuPanBiao.GetHtml(url, System.Text.Encoding.UTF8).Replace("\r\n", "");
-            string sessageid = this.lbleventID.Text;
+            string scheduleID = this.lbleventID.Text;
             string sqlmsg = "";
             string sqlmsgjzz = "";
             string sqlmsgjzk = "";
@@ -71,11 +71,11 @@ namespace FenXiBiao
                     {
                         // Fields 0, 2, 3, 10 and 11 go through SqlLiteral because they may arrive
                         // quoted or as bare numbers; the rest are always stored as quoted text.
-                        string sqlwangji = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(sessageid) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
+                        string sqlwangji = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(scheduleID) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
                         try
                         {
-                            int jjsql = dbm.ExecuteADU(sqlwangji);
-                            if (jjsql > 0)
+                            int result = dbm.ExecuteADU(sqlwangji);
+                            if (result > 0)
                             {
                                 // The message is set if any single row inserts, so "成功" means at
                                 // least one row, not all of them.
@@ -110,11 +110,11 @@ namespace FenXiBiao
                         string paimingke = m12.Groups["paiming"].Value;
                         string duike = m12.Groups["qiudui"].Value;
                         string hongpaike = m12.Groups["hpke"].Value;
-                        string sqljzz = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(sessageid) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
+                        string sqljzz = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(scheduleID) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
                         try
                         {
-                            int jjsql = dbm.ExecuteADU(sqljzz);
-                            if (jjsql > 0)
+                            int result = dbm.ExecuteADU(sqljzz);
+                            if (result > 0)
                             {
                                 sqlmsgjzz = "主队近战加载成功！";
                             }
@@ -145,11 +145,11 @@ namespace FenXiBiao
                         string paimingke = m12.Groups["paiming"].Value;
                         string duike = m12.Groups["qiudui"].Value;
                         string hongpaike = m12.Groups["hpke"].Value;
-                        string sqljzk = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(sessageid) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
+                        string sqljzk = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(scheduleID) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
                         try
                         {
-                            int jjsql = dbm.ExecuteADU(sqljzk);
-                            if (jjsql > 0)
+                            int result = dbm.ExecuteADU(sqljzk);
+                            if (result > 0)
                             {
                                 sqlmsgjzk = "客队近战加载成功！";
                             }
@@ -180,11 +180,11 @@ namespace FenXiBiao
                         string paimingke = m12.Groups["paiming"].Value;
                         string duike = m12.Groups["qiudui"].Value;
                         string hongpaike = m12.Groups["hpke"].Value;
-                        string sqljzzz = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(sessageid) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
+                        string sqljzzz = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(scheduleID) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
                         try
                         {
-                            int jjsql = dbm.ExecuteADU(sqljzzz);
-                            if (jjsql > 0)
+                            int result = dbm.ExecuteADU(sqljzzz);
+                            if (result > 0)
                             {
                                 sqlmsgjzzz = "主队主场近战加载成功！";
                             }
@@ -215,11 +215,11 @@ namespace FenXiBiao
                         string paimingke = m12.Groups["paiming"].Value;
                         string duike = m12.Groups["qiudui"].Value;
                         string hongpaike = m12.Groups["hpke"].Value;
-                        string sqljzkk = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(sessageid) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
+                        string sqljzkk = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid) values(" + SqlText(scheduleID) + "," + SqlLiteral(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlText(attrs[4]) + "," + SqlText(paimingzhu) + "," + SqlText(duizhu) + "," + SqlText(hongpaizhu) + "," + SqlText(attrs[6]) + "," + SqlText(paimingke) + "," + SqlText(duike) + "," + SqlText(hongpaike) + "," + SqlText(attrs[8]) + "," + SqlText(attrs[9]) + "," + SqlLiteral(attrs[10]) + "," + SqlLiteral(attrs[11]) + "," + SqlText(attrs[12]) + "," + SqlText(attrs[13]) + "," + SqlText(attrs[14]) + "," + SqlText(attrs[15]) + ")";
                         try
                         {
-                            int jjsql = dbm.ExecuteADU(sqljzkk);
-                            if (jjsql > 0)
+                            int result = dbm.ExecuteADU(sqljzkk);
+                            if (result > 0)
                             {
                                 sqlmsgjzkk = "客队客场近战加载成功！";
                             }
@@ -246,11 +246,11 @@ namespace FenXiBiao
                         string sqloupei = "";
                         if (attrs.Length > 1 && attrs[1] == "115")
                         {
-                            sqloupei = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(" + SqlText(sessageid) + "," + SqlText(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlLiteral(attrs[4]) + "," + SqlLiteral(attrs[5]) + "," + SqlLiteral(attrs[6]) + "," + SqlLiteral(attrs[7]) + "," + SqlText(attrs[8]) + ")";
+                            sqloupei = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(" + SqlText(scheduleID) + "," + SqlText(attrs[0]) + "," + SqlText(attrs[1]) + "," + SqlLiteral(attrs[2]) + "," + SqlLiteral(attrs[3]) + "," + SqlLiteral(attrs[4]) + "," + SqlLiteral(attrs[5]) + "," + SqlLiteral(attrs[6]) + "," + SqlLiteral(attrs[7]) + "," + SqlText(attrs[8]) + ")";
                             try
                             {
-                                int jjsql = dbm.ExecuteADU(sqloupei);
-                                if (jjsql > 0)
+                                int result = dbm.ExecuteADU(sqloupei);
+                                if (result > 0)
                                 {
                                     sqlmsgOu = "欧赔加载成功！";
                                 }
@@ -318,9 +318,9 @@ namespace FenXiBiao
                     this.palProcessStateJiBenMian.Visible = true;
                     // Loading runs on a separate STA thread so the form stays responsive; progress
                     // returns through SetTextMessage, which marshals onto the UI thread.
-                    Thread _Thread = new Thread(new ThreadStart(JiaZaiJiBenMian));
-                    _Thread.SetApartmentState(ApartmentState.STA);
-                    _Thread.Start();
+                    Thread thread = new Thread(new ThreadStart(JiaZaiJiBenMian));
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.Start();
                 }
                 else if (this.btnJiaZai.Text == "查询数据")
                 {
@@ -333,9 +333,9 @@ namespace FenXiBiao
                 if (this.btnJiaZai.Text == "载入基本面")
                 {
                     this.palProcessStateJiBenMian.Visible = true;
-                    Thread _Thread = new Thread(new ThreadStart(JiaZaiJiBenMianOnline));
-                    _Thread.SetApartmentState(ApartmentState.STA);
-                    _Thread.Start();
+                    Thread thread = new Thread(new ThreadStart(JiaZaiJiBenMianOnline));
+                    thread.SetApartmentState(ApartmentState.STA);
+                    thread.Start();
                 }
                 else if (this.btnJiaZai.Text == "查询数据")
                 {
@@ -362,11 +362,11 @@ namespace FenXiBiao
                 if (vinfo.Contains("加载"))
                 {
                     this.txtProcessStateJiBenMian.Text = vinfo;
-                    this.progressBarJiBenMian.Value = Convert.ToInt32(ipos);
+                    this.progressBarJiBenMian.Value = ipos;
                 }
                 if (vinfo.Contains("赔率"))
                 {
-                    this.progressBarPeiLv.Value = Convert.ToInt32(ipos);
+                    this.progressBarPeiLv.Value = ipos;
                     this.txtProcessStatePeiLv.Text = vinfo;
                 }
                 // The exact marker strings signal that a loader has finished: the matching panel
