@@ -20,24 +20,24 @@ namespace FenXiBiao
         private void JiaZaiOuPei()
         {
             DBManagerAccess dBManager = new DBManagerAccess();
-            string str = "http://1x2.nowscore.com/" + EventID + ".js";
-            string HTML = FuPanBiao.GetHtml(str, Encoding.UTF8);
-            string str2 = "";
+            string url = "http://1x2.nowscore.com/" + EventID + ".js";
+            string html = FuPanBiao.GetHtml(url, Encoding.UTF8);
+            string game = "";
             string odddetail = "";
-            string strscheduleID = "";
+            string pids = "";
             // The group stops at the first '"); ' after "game=Array(" and cannot cross an '@', so
-            // a payload that contains '@' leaves str2 empty and skips the whole import.
-            Regex regex = new Regex("game=Array\\(\"(?<oupei>[^@]*?)\"\\);");
-            Regex regex1 = new Regex("gameDetail=Array\\(\"(?<odddetail>[^@]*?)\"\\);");
-            if (regex.IsMatch(HTML))
+            // a payload that contains '@' leaves game empty and skips the whole import.
+            Regex gameRegex = new Regex("game=Array\\(\"(?<oupei>[^@]*?)\"\\);");
+            Regex gameDetailRegex = new Regex("gameDetail=Array\\(\"(?<odddetail>[^@]*?)\"\\);");
+            if (gameRegex.IsMatch(html))
             {
-                str2 = regex.Match(HTML).Groups["oupei"].Value;
+                game = gameRegex.Match(html).Groups["oupei"].Value;
             }
-            if (regex1.IsMatch(HTML))
+            if (gameDetailRegex.IsMatch(html))
             {
-                odddetail = regex1.Match(HTML).Groups["odddetail"].Value;
+                odddetail = gameDetailRegex.Match(html).Groups["odddetail"].Value;
             }
-            if (str2 != "")
+            if (game != "")
             {
                 int z = 0;
                 try
@@ -46,16 +46,16 @@ namespace FenXiBiao
                     // The split runs over the game array alone. Every piece must have at least 22
                     // '|' fields, up to index 21. A shorter piece throws IndexOutOfRange, which the
                     // outer catch swallows, ending the import with the rows written so far.
-                    string[] liveArray = Regex.Split(str2, "\",\"", RegexOptions.IgnoreCase);
+                    string[] games = Regex.Split(game, "\",\"", RegexOptions.IgnoreCase);
                     // Old rows for this match are deleted from both tables first, so a rerun
                     // replaces the odds instead of adding duplicates. A failed delete is ignored
                     // and the inserts still run.
-                    String sql_Scheduleid = "delete from oupei where ScheduleID = '" + EscapeSqlText(EventID) + "'";
-                    String sql_Scheduleid2 = "delete from odd_detail where ScheduleID = '" + EscapeSqlText(EventID) + "'";
+                    String sqlDeleteOuPei = "delete from oupei where ScheduleID = '" + EscapeSqlText(EventID) + "'";
+                    String sqlDeleteOddDetail = "delete from odd_detail where ScheduleID = '" + EscapeSqlText(EventID) + "'";
                     try
                     {
-                        dBManager.ExecuteADU(sql_Scheduleid);
-                        dBManager.ExecuteADU(sql_Scheduleid2);
+                        dBManager.ExecuteADU(sqlDeleteOuPei);
+                        dBManager.ExecuteADU(sqlDeleteOddDetail);
 
 
                     }
@@ -63,7 +63,7 @@ namespace FenXiBiao
                     {
                     }
                     int y = 0;
-                    foreach (var sid in liveArray)
+                    foreach (var sid in games)
                     {
                         string[] oupeidetail = sid.Split('|');
                         // Only these six bookmaker names, compared case-sensitively against field
@@ -72,12 +72,12 @@ namespace FenXiBiao
                             oupeidetail[2] == "Bet 365" ||
                             oupeidetail[2] == "SNAI" || oupeidetail[2] == "bwin" || oupeidetail[2] == "Bet3000")
                         {
-                            // strscheduleID collects the bookmaker PIDs as ",pid1,pid2". A PID is
+                            // pids collects the bookmaker PIDs as ",pid1,pid2". A PID is
                             // looked up with its commas, and the same string later decides which
                             // change-history rows are kept.
-                            if (!(strscheduleID + ",").Contains("," + oupeidetail[1] + ","))
+                            if (!(pids + ",").Contains("," + oupeidetail[1] + ","))
                             {
-                                strscheduleID += "," + oupeidetail[1];
+                                pids += "," + oupeidetail[1];
                             }
                             // Column order must match the field indexes. Field 21 goes to
                             // company_name, 3 to 16 are the opening and closing odds, rates and
@@ -103,14 +103,14 @@ namespace FenXiBiao
                                     + EscapeSqlText(oupeidetail[16]) + "','"
                                     + EscapeSqlText(oupeidetail[20]) + "','"
                                     + EscapeSqlText(oupeidetail[2]) + "')";
-                            string str4 = "";
-                            string str5 = "";
+                            string sqlWeiLian = "";
+                            string sqlLiBo = "";
                             // Only William Hill and Ladbrokes are copied onto the match row in
                             // league, as the wl_ and lb_ columns. Fields 3 to 5 and 9 are opening,
                             // and 10 to 12 and 16 are closing.
                             if (oupeidetail[2] == "William Hill")
                             {
-                                str4 = "Update league SET wl_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',wl_ping='" + EscapeSqlText(oupeidetail[4]) +
+                                sqlWeiLian = "Update league SET wl_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',wl_ping='" + EscapeSqlText(oupeidetail[4]) +
                                        "',wl_fu='" + EscapeSqlText(oupeidetail[5]) + "',wl_fanhuan='" + EscapeSqlText(oupeidetail[9]) +
                                        "',wl_end_sheng='" + EscapeSqlText(oupeidetail[10]) + "',wl_end_ping='" + EscapeSqlText(oupeidetail[11]) +
                                        "',wl_end_fu='" + EscapeSqlText(oupeidetail[12]) + "',wl_end_fanhuan='" + EscapeSqlText(oupeidetail[16]) +
@@ -118,7 +118,7 @@ namespace FenXiBiao
                             }
                             if (oupeidetail[2] == "Ladbrokes")
                             {
-                                str5 = "Update league SET lb_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',lb_ping='" + EscapeSqlText(oupeidetail[4]) +
+                                sqlLiBo = "Update league SET lb_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',lb_ping='" + EscapeSqlText(oupeidetail[4]) +
                                        "',lb_fu='" + EscapeSqlText(oupeidetail[5]) + "',lb_fanhuan='" + EscapeSqlText(oupeidetail[9]) +
                                        "',lb_end_sheng='" + EscapeSqlText(oupeidetail[10]) + "',lb_end_ping='" + EscapeSqlText(oupeidetail[11]) +
                                        "',lb_end_fu='" + EscapeSqlText(oupeidetail[12]) + "',lb_end_fanhuan='" + EscapeSqlText(oupeidetail[16]) +
@@ -127,21 +127,21 @@ namespace FenXiBiao
                             // The league update runs before the oupei insert and fails on its own.
                             // An error in either is swallowed, so one can succeed without the
                             // other.
-                            if (str4 != "")
+                            if (sqlWeiLian != "")
                             {
                                 try
                                 {
-                                    dBManager.ExecuteADU(str4);
+                                    dBManager.ExecuteADU(sqlWeiLian);
                                 }
                                 catch (Exception)
                                 {
                                 }
                             }
-                            if (str5 != "")
+                            if (sqlLiBo != "")
                             {
                                 try
                                 {
-                                    dBManager.ExecuteADU(str5);
+                                    dBManager.ExecuteADU(sqlLiBo);
                                 }
                                 catch (Exception)
                                 {
@@ -157,7 +157,7 @@ namespace FenXiBiao
                                     // Integer percent of the whole split, e.g. y=3 of 40 pieces
                                     // gives 7. Because y only counts matched bookmakers, the bar
                                     // never reaches 100 here.
-                                    SetTextMessage(100 * y / liveArray.Length, "更新赔率：" + y + " --成功\r\n");
+                                    SetTextMessage(100 * y / games.Length, "更新赔率：" + y + " --成功\r\n");
                                 }
 
                             }
@@ -170,15 +170,15 @@ namespace FenXiBiao
                     }
                     // The change history is one quoted entry per bookmaker. An entry begins
                     // "pid^", and its ';'-separated records are "odds|odds|odds|time".
-                    string[] oupeidetailArray = Regex.Split(odddetail, "\",\"", RegexOptions.IgnoreCase);
+                    string[] gameDetails = Regex.Split(odddetail, "\",\"", RegexOptions.IgnoreCase);
                     // With no matched bookmaker there is nothing to filter by, so the history is
                     // not stored at all.
-                    if (strscheduleID != "")
+                    if (pids != "")
                     {
 
                         int d = 0;
 
-                        foreach (var sid in oupeidetailArray)
+                        foreach (var sid in gameDetails)
                         {
                             string chuPan = "";
                             if (sid.Contains("^"))
@@ -187,29 +187,29 @@ namespace FenXiBiao
                                 // chuPan stays empty for an entry without '^'.
                                 chuPan = sid.Split('^')[0];
                             }
-                            string[] dts = sid.Split(';');
-                            string[] id = null;
+                            string[] records = sid.Split(';');
+                            string[] previous = null;
                             string sheng = "";
                             string ping = "";
                             string fu = "";
 
-                            // Records are walked from last to first. id carries the previous
+                            // Records are walked from last to first. previous carries the previous
                             // record into OddDetail, which fills the up/down marks for sheng, ping
                             // and fu, so reversing the loop changes those marks.
-                            for (int i = dts.Length - 1; i >= 0; i--)
+                            for (int i = records.Length - 1; i >= 0; i--)
                             {
 
-                                string[] ds = dts[i].Split('|');
+                                string[] record = records[i].Split('|');
 
-                                // The first record keeps its "pid^" prefix in ds[0], so its home
+                                // The first record keeps its "pid^" prefix in record[0], so its home
                                 // odds are the part after '^'.
-                                if (ds[0].Contains("^"))
+                                if (record[0].Contains("^"))
                                 {
-                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
+                                    if ((pids + ",").Contains("," + chuPan + ","))
                                     {
                                         // OddDetail runs before the insert because the insert uses
                                         // the sheng, ping and fu it sets.
-                                        id = OddDetail(dts, id, i, ds, out sheng, out ping, out fu);
+                                        previous = OddDetail(records, previous, i, record, out sheng, out ping, out fu);
                                         try
                                         {
                                             // date_bian keeps the first 11 characters of the time
@@ -218,10 +218,10 @@ namespace FenXiBiao
                                             string sqloupeidetail = "insert into odd_detail(ScheduleID,PID,sheng,ping,fu,date_bian,upordown_sheng,upordown_ping,upordown_fu) values('"
                                                                     + EscapeSqlText(EventID) + "','"
                                                                     + EscapeSqlText(chuPan) + "','"
-                                                                    + EscapeSqlText(ds[0].Split('^')[1]) + "','"
-                                                                    + EscapeSqlText(ds[1]) + "','"
-                                                                    + EscapeSqlText(ds[2]) + "','"
-                                                                    + EscapeSqlText(ds[3].Substring(0, 11)) + "','"
+                                                                    + EscapeSqlText(record[0].Split('^')[1]) + "','"
+                                                                    + EscapeSqlText(record[1]) + "','"
+                                                                    + EscapeSqlText(record[2]) + "','"
+                                                                    + EscapeSqlText(record[3].Substring(0, 11)) + "','"
                                                                     + EscapeSqlText(sheng) + "','"
                                                                     + EscapeSqlText(ping) + "','"
                                                                     + EscapeSqlText(fu) + "')";
@@ -237,20 +237,20 @@ namespace FenXiBiao
                                 else
                                 {
 
-                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
+                                    if ((pids + ",").Contains("," + chuPan + ","))
                                     {
 
 
-                                        id = OddDetail(dts, id, i, ds, out sheng, out ping, out fu);
+                                        previous = OddDetail(records, previous, i, record, out sheng, out ping, out fu);
                                         try
                                         {
                                             string sqloupeidetail = "insert into odd_detail(ScheduleID,PID,sheng,ping,fu,date_bian,upordown_sheng,upordown_ping,upordown_fu) values('"
                                                                     + EscapeSqlText(EventID) + "','"
                                                                     + EscapeSqlText(chuPan) + "','"
-                                                                    + EscapeSqlText(ds[0]) + "','"
-                                                                    + EscapeSqlText(ds[1]) + "','"
-                                                                    + EscapeSqlText(ds[2]) + "','"
-                                                                    + EscapeSqlText(ds[3].Substring(0, 11)) + "','"
+                                                                    + EscapeSqlText(record[0]) + "','"
+                                                                    + EscapeSqlText(record[1]) + "','"
+                                                                    + EscapeSqlText(record[2]) + "','"
+                                                                    + EscapeSqlText(record[3].Substring(0, 11)) + "','"
                                                                     + EscapeSqlText(sheng) + "','"
                                                                     + EscapeSqlText(ping) + "','"
                                                                     + EscapeSqlText(fu) + "')";
@@ -261,7 +261,7 @@ namespace FenXiBiao
                                                 // Percent by entry index over all history entries,
                                                 // e.g. d=5 of 20 gives 25. Only the records without
                                                 // a prefix report progress.
-                                                SetTextMessage(100 * d / oupeidetailArray.Length, "更新变赔赔率：" + d + " --成功\r\n");
+                                                SetTextMessage(100 * d / gameDetails.Length, "更新变赔赔率：" + d + " --成功\r\n");
                                             }
 
                                         }
@@ -297,22 +297,22 @@ namespace FenXiBiao
             // Same import as JiaZaiOuPei, but against the online database, whose ExecuteADU
             // returns bool instead of a row count.
             DBManager dBManager = new DBManager();
-            string str = "http://1x2.nowscore.com/" + EventID + ".js";
-            string HTML = FuPanBiao.GetHtml(str, Encoding.UTF8);
-            string str2 = "";
+            string url = "http://1x2.nowscore.com/" + EventID + ".js";
+            string html = FuPanBiao.GetHtml(url, Encoding.UTF8);
+            string game = "";
             string odddetail = "";
-            string strscheduleID = "";
-            Regex regex = new Regex("game=Array\\(\"(?<oupei>[^@]*?)\"\\);");
-            Regex regex1 = new Regex("gameDetail=Array\\(\"(?<odddetail>[^@]*?)\"\\);");
-            if (regex.IsMatch(HTML))
+            string pids = "";
+            Regex gameRegex = new Regex("game=Array\\(\"(?<oupei>[^@]*?)\"\\);");
+            Regex gameDetailRegex = new Regex("gameDetail=Array\\(\"(?<odddetail>[^@]*?)\"\\);");
+            if (gameRegex.IsMatch(html))
             {
-                str2 = regex.Match(HTML).Groups["oupei"].Value;
+                game = gameRegex.Match(html).Groups["oupei"].Value;
             }
-            if (regex1.IsMatch(HTML))
+            if (gameDetailRegex.IsMatch(html))
             {
-                odddetail = regex1.Match(HTML).Groups["odddetail"].Value;
+                odddetail = gameDetailRegex.Match(html).Groups["odddetail"].Value;
             }
-            if (str2 != "")
+            if (game != "")
             {
                 bool bo = false;
                 try
@@ -320,15 +320,15 @@ namespace FenXiBiao
 
                     // Same layout rule as the local import. A piece with fewer than 22 fields ends
                     // the loop through the outer catch.
-                    string[] liveArray = Regex.Split(str2, "\",\"", RegexOptions.IgnoreCase);
+                    string[] games = Regex.Split(game, "\",\"", RegexOptions.IgnoreCase);
                     // Clears this match's rows in both tables so a repeat run does not duplicate
                     // them. Delete errors are ignored.
-                    String sql_Scheduleid = "delete from oupei where ScheduleID = '" + EscapeSqlText(EventID) + "'";
-                    String sql_Scheduleid2 = "delete from odd_detail where ScheduleID = '" + EscapeSqlText(EventID) + "'";
+                    String sqlDeleteOuPei = "delete from oupei where ScheduleID = '" + EscapeSqlText(EventID) + "'";
+                    String sqlDeleteOddDetail = "delete from odd_detail where ScheduleID = '" + EscapeSqlText(EventID) + "'";
                     try
                     {
-                        dBManager.ExecuteADU(sql_Scheduleid);
-                        dBManager.ExecuteADU(sql_Scheduleid2);
+                        dBManager.ExecuteADU(sqlDeleteOuPei);
+                        dBManager.ExecuteADU(sqlDeleteOddDetail);
 
 
                     }
@@ -336,7 +336,7 @@ namespace FenXiBiao
                     {
                     }
                     int y = 0;
-                    foreach (var sid in liveArray)
+                    foreach (var sid in games)
                     {
                         string[] oupeidetail = sid.Split('|');
                         // Six bookmakers kept, matched case-sensitively on field 2.
@@ -346,9 +346,9 @@ namespace FenXiBiao
                         {
                             // Substring test against ",pid1,pid2"; this list later filters the
                             // change history.
-                            if (!(strscheduleID + ",").Contains("," + oupeidetail[1] + ","))
+                            if (!(pids + ",").Contains("," + oupeidetail[1] + ","))
                             {
-                                strscheduleID += "," + oupeidetail[1];
+                                pids += "," + oupeidetail[1];
                             }
                             // Same column-to-field mapping as the local insert: 21 is
                             // company_name, 20 is league_date, and 2 is name_nicheng.
@@ -372,13 +372,13 @@ namespace FenXiBiao
                                     + EscapeSqlText(oupeidetail[16]) + "','"
                                     + EscapeSqlText(oupeidetail[20]) + "','"
                                     + EscapeSqlText(oupeidetail[2]) + "')";
-                            string str4 = "";
-                            string str5 = "";
+                            string sqlWeiLian = "";
+                            string sqlLiBo = "";
                             // Only William Hill and Ladbrokes reach the league row, as wl_ and lb_
                             // opening and closing odds and payout.
                             if (oupeidetail[2] == "William Hill")
                             {
-                                str4 = "Update league SET wl_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',wl_ping='" + EscapeSqlText(oupeidetail[4]) +
+                                sqlWeiLian = "Update league SET wl_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',wl_ping='" + EscapeSqlText(oupeidetail[4]) +
                                        "',wl_fu='" + EscapeSqlText(oupeidetail[5]) + "',wl_fanhuan='" + EscapeSqlText(oupeidetail[9]) +
                                        "',wl_end_sheng='" + EscapeSqlText(oupeidetail[10]) + "',wl_end_ping='" + EscapeSqlText(oupeidetail[11]) +
                                        "',wl_end_fu='" + EscapeSqlText(oupeidetail[12]) + "',wl_end_fanhuan='" + EscapeSqlText(oupeidetail[16]) +
@@ -386,7 +386,7 @@ namespace FenXiBiao
                             }
                             if (oupeidetail[2] == "Ladbrokes")
                             {
-                                str5 = "Update league SET lb_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',lb_ping='" + EscapeSqlText(oupeidetail[4]) +
+                                sqlLiBo = "Update league SET lb_sheng ='" + EscapeSqlText(oupeidetail[3]) + "',lb_ping='" + EscapeSqlText(oupeidetail[4]) +
                                        "',lb_fu='" + EscapeSqlText(oupeidetail[5]) + "',lb_fanhuan='" + EscapeSqlText(oupeidetail[9]) +
                                        "',lb_end_sheng='" + EscapeSqlText(oupeidetail[10]) + "',lb_end_ping='" + EscapeSqlText(oupeidetail[11]) +
                                        "',lb_end_fu='" + EscapeSqlText(oupeidetail[12]) + "',lb_end_fanhuan='" + EscapeSqlText(oupeidetail[16]) +
@@ -394,21 +394,21 @@ namespace FenXiBiao
                             }
                             // Update and insert are tried separately, so a failure of one does not
                             // stop the other.
-                            if (str4 != "")
+                            if (sqlWeiLian != "")
                             {
                                 try
                                 {
-                                    dBManager.ExecuteADU(str4);
+                                    dBManager.ExecuteADU(sqlWeiLian);
                                 }
                                 catch (Exception)
                                 {
                                 }
                             }
-                            if (str5 != "")
+                            if (sqlLiBo != "")
                             {
                                 try
                                 {
-                                    dBManager.ExecuteADU(str5);
+                                    dBManager.ExecuteADU(sqlLiBo);
                                 }
                                 catch (Exception)
                                 {
@@ -417,12 +417,12 @@ namespace FenXiBiao
                             try
                             {
                                 bo = dBManager.ExecuteADU(sqloupei);
-                                if (bo == true)
+                                if (bo)
                                 {
                                     Thread.Sleep(10);
                                     // Integer percent over the whole split. y counts matched
                                     // bookmakers only.
-                                    SetTextMessage(100 * y / liveArray.Length, "更新赔率：" + y + " --成功\r\n");
+                                    SetTextMessage(100 * y / games.Length, "更新赔率：" + y + " --成功\r\n");
                                 }
                             }
                             catch (Exception)
@@ -432,13 +432,13 @@ namespace FenXiBiao
                         }
                     }
                     // Entries are "pid^" followed by ';'-separated "odds|odds|odds|time" records.
-                    string[] oupeidetailArray = Regex.Split(odddetail, "\",\"", RegexOptions.IgnoreCase);
-                    if (strscheduleID != "")
+                    string[] gameDetails = Regex.Split(odddetail, "\",\"", RegexOptions.IgnoreCase);
+                    if (pids != "")
                     {
 
                         int d = 0;
 
-                        foreach (var sid in oupeidetailArray)
+                        foreach (var sid in gameDetails)
                         {
                             string chuPan = "";
                             if (sid.Contains("^"))
@@ -446,34 +446,34 @@ namespace FenXiBiao
                                 // Only an entry's first record has the "pid^" prefix.
                                 chuPan = sid.Split('^')[0];
                             }
-                            string[] dts = sid.Split(';');
-                            string[] id = null;
+                            string[] records = sid.Split(';');
+                            string[] previous = null;
                             string sheng = "";
                             string ping = "";
                             string fu = "";
 
-                            // Reverse walk. id passes the previous record to OddDetail, so the
+                            // Reverse walk. previous passes the previous record to OddDetail, so the
                             // order decides the up/down marks.
-                            for (int i = dts.Length - 1; i >= 0; i--)
+                            for (int i = records.Length - 1; i >= 0; i--)
                             {
 
-                                string[] ds = dts[i].Split('|');
+                                string[] record = records[i].Split('|');
 
                                 // The prefixed record holds its home odds after the '^'.
-                                if (ds[0].Contains("^"))
+                                if (record[0].Contains("^"))
                                 {
-                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
+                                    if ((pids + ",").Contains("," + chuPan + ","))
                                     {
-                                        id = OddDetail(dts, id, i, ds, out sheng, out ping, out fu);
+                                        previous = OddDetail(records, previous, i, record, out sheng, out ping, out fu);
                                         try
                                         {
                                             string sqloupeidetail = "insert into odd_detail(ScheduleID,PID,sheng,ping,fu,date_bian,upordown_sheng,upordown_ping,upordown_fu) values('"
                                                                     + EscapeSqlText(EventID) + "','"
                                                                     + EscapeSqlText(chuPan) + "','"
-                                                                    + EscapeSqlText(ds[0].Split('^')[1]) + "','"
-                                                                    + EscapeSqlText(ds[1]) + "','"
-                                                                    + EscapeSqlText(ds[2]) + "','"
-                                                                    + EscapeSqlText(ds[3].Substring(0, 11)) + "','"
+                                                                    + EscapeSqlText(record[0].Split('^')[1]) + "','"
+                                                                    + EscapeSqlText(record[1]) + "','"
+                                                                    + EscapeSqlText(record[2]) + "','"
+                                                                    + EscapeSqlText(record[3].Substring(0, 11)) + "','"
                                                                     + EscapeSqlText(sheng) + "','"
                                                                     + EscapeSqlText(ping) + "','"
                                                                     + EscapeSqlText(fu) + "')";
@@ -486,27 +486,27 @@ namespace FenXiBiao
                                 }
                                 else
                                 {
-                                    if ((strscheduleID + ",").Contains("," + chuPan + ","))
+                                    if ((pids + ",").Contains("," + chuPan + ","))
                                     {
-                                        id = OddDetail(dts, id, i, ds, out sheng, out ping, out fu);
+                                        previous = OddDetail(records, previous, i, record, out sheng, out ping, out fu);
                                         try
                                         {
                                             string sqloupeidetail = "insert into odd_detail(ScheduleID,PID,sheng,ping,fu,date_bian,upordown_sheng,upordown_ping,upordown_fu) values('"
                                                                     + EscapeSqlText(EventID) + "','"
                                                                     + EscapeSqlText(chuPan) + "','"
-                                                                    + EscapeSqlText(ds[0]) + "','"
-                                                                    + EscapeSqlText(ds[1]) + "','"
-                                                                    + EscapeSqlText(ds[2]) + "','"
-                                                                    + EscapeSqlText(ds[3].Substring(0, 11)) + "','"
+                                                                    + EscapeSqlText(record[0]) + "','"
+                                                                    + EscapeSqlText(record[1]) + "','"
+                                                                    + EscapeSqlText(record[2]) + "','"
+                                                                    + EscapeSqlText(record[3].Substring(0, 11)) + "','"
                                                                     + EscapeSqlText(sheng) + "','"
                                                                     + EscapeSqlText(ping) + "','"
                                                                     + EscapeSqlText(fu) + "')";
                                             bo = dBManager.ExecuteADU(sqloupeidetail);
-                                            if (bo == true)
+                                            if (bo)
                                             {
                                                 Thread.Sleep(10);
                                                 // Percent by entry index over all history entries.
-                                                SetTextMessage(100 * d / oupeidetailArray.Length, "更新变赔赔率：" + d + " --成功\r\n");
+                                                SetTextMessage(100 * d / gameDetails.Length, "更新变赔赔率：" + d + " --成功\r\n");
                                             }
                                         }
                                         catch (Exception)
@@ -554,12 +554,9 @@ namespace FenXiBiao
         /// Returns the "league" group of the first match split on commas. With no match the group
         /// value is empty and the result is one empty string, never an empty array.
         /// </summary>
-        private static string[] GetsArray(string html, Regex reg_charset)
+        private static string[] GetsArray(string html, Regex regex)
         {
-            string charset = reg_charset.Match(html).Groups["league"].Value;
-            string[] liveArray;
-            liveArray = charset.Split(',');
-            return liveArray;
+            return regex.Match(html).Groups["league"].Value.Split(',');
         }
 
     }

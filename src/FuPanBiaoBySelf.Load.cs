@@ -120,10 +120,6 @@ namespace FenXiBiao
         }
         #endregion
 
-        bool flagGSC = true;
-
-        DataSet dset = new DataSet();
-
         private void FuPanBiaoBySelf_Load(object sender, EventArgs e)
         {
            FuPanBiaoParm fuPanBiaoParm = new FuPanBiaoParm();
@@ -148,7 +144,7 @@ namespace FenXiBiao
                     this.cboWLKaiPanSiLu.DataSource = this.Kpname.Tables[0];
                     this.cboWLKaiPanSiLu.ValueMember = "描述";
                     this.cboWLKaiPanSiLu.DisplayMember = "名称";
-                    // The Liboo combo binds to a copy of the table, so its selection does not move
+                    // The Ladbrokes combo binds to a copy of the table, so its selection does not move
                     // with the William Hill combo's.
                     this.cboLBKaiPanSiLu.DataSource = this.Kpname.Tables[0].Copy();
                     this.cboLBKaiPanSiLu.ValueMember = "描述";
@@ -286,14 +282,14 @@ namespace FenXiBiao
         private void QueryIsJiBenMian(string eventID)
         {
 
-           DBManager dbhelper = new DBManager();
+           DBManager db = new DBManager();
            DataSet ds = new DataSet();
             try
             {
                 // A null id is treated as empty, and single quotes are doubled so the id stays
                 // inside the SQL string literal.
                 string strsql = @"select count(*) as counts from jinzhanzhu where ScheduleID='" + (eventID ?? "").Replace("'", "''") + "'";
-                ds = dbhelper.ExecuteSelect(strsql);
+                ds = db.ExecuteSelect(strsql);
                 // count(*) always returns exactly one row. Zero means there is no base data to
                 // query yet, so the button offers to load it.
                 if (ds.Tables[0].Rows[0][0].ToString() == "0")
@@ -329,8 +325,8 @@ namespace FenXiBiao
             for (int j = 0; j < col; j++)
             {
                 // Columns are split the same way as rows.
-                ColumnStyle rowstyle = new ColumnStyle(SizeType.Percent, 100F);
-                layoutPanel.ColumnStyles.Add(rowstyle);
+                ColumnStyle columnStyle = new ColumnStyle(SizeType.Percent, 100F);
+                layoutPanel.ColumnStyles.Add(columnStyle);
             }
         }
         /// <summary>

@@ -26,8 +26,8 @@ namespace FenXiBiao
             // A single DBManager instance serves both the main odds query and every per-bookmaker
             // history query made through QueryOddDetail.
             DBManager db = new DBManager();
-            DataSet p = new DataSet();
-            DataSet q = new DataSet();
+            DataSet dsOupei = new DataSet();
+            DataSet dsOddDetail = new DataSet();
 
 
             string oddDetailLB = "";
@@ -40,29 +40,29 @@ namespace FenXiBiao
             {
                 // The match ID is taken from the label, with each single quote doubled so the text
                 // stays one SQL string literal, e.g. ab'c becomes 'ab''c'.
-                string str = "select * from oupei where ScheduleID='" + this.lbleventID.Text.Replace("'", "''") + "'";
-                p = db.ExecuteSelect(str);
+                string sql = "select * from oupei where ScheduleID='" + this.lbleventID.Text.Replace("'", "''") + "'";
+                dsOupei = db.ExecuteSelect(sql);
                 // Reading Rows[0] throws when the match has no odds rows; the outer catch takes
                 // that exception, so every sheet field keeps its default.
-                if (p.Tables[0].Rows[0][0].ToString() != "")
+                if (dsOupei.Tables[0].Rows[0][0].ToString() != "")
                 {
 
 
                     // Rows are matched to bookmakers by a substring test on column 3. If two rows
                     // match the same bookmaker, the later row overwrites the earlier row's values.
-                    for (int i = 0; i < p.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < dsOupei.Tables[0].Rows.Count; i++)
                     {
 
                         // The else-if chain is order dependent: a name matching several tests goes
                         // only to the first branch. A name that matches none of the tests is
                         // ignored.
-                        if (p.Tables[0].Rows[i][3].ToString().Contains("威廉"))
+                        if (dsOupei.Tables[0].Rows[i][3].ToString().Contains("威廉"))
                         {
                             // The history lookup has its own catch, so a failed lookup leaves only
                             // this bookmaker's tooltip empty, and the odds below are still filled.
                             try
                             {
-                                oddDetailWL = QueryOddDetail(db, p, ref q, i);
+                                oddDetailWL = QueryOddDetail(db, dsOupei, ref dsOddDetail, i);
                                 fuPanBiaoParm.DisplayOddDetailWL = oddDetailWL;
                             }
                             catch (Exception ex)
@@ -72,108 +72,108 @@ namespace FenXiBiao
                             // Columns 4 to 6 hold the opening win, draw and loss odds, and column
                             // 10 holds the opening payout rate. Only column 4 is tested for blank,
                             // so a blank column 5 or 6 throws a FormatException here.
-                            if (p.Tables[0].Rows[i][4].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][4].ToString().Trim() != "")
                             {
                                 // Each odd is parsed with the current culture and reformatted to
                                 // two decimals, then joined with spaces. For example, 2.1, 3.25
                                 // and 3.4 become "2.10 3.25 3.40".
-                                fuPanBiaoParm.TxtWeiLian = Convert.ToDouble(p.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtWeiLian = Convert.ToDouble(dsOupei.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
 
                                 // The payout rate is copied as trimmed text and is not
                                 // reformatted, unlike the odds.
-                                fuPanBiaoParm.TxtWLFanHuiLv = p.Tables[0].Rows[i][10].ToString().Trim();
+                                fuPanBiaoParm.TxtWLFanHuiLv = dsOupei.Tables[0].Rows[i][10].ToString().Trim();
                             }
                             // Columns 11 to 13 hold the current odds and column 17 the current
                             // payout rate. Only column 11 is tested for blank, the same rule as
                             // the opening group.
-                            if (p.Tables[0].Rows[i][11].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][11].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtWeiLianXianPei =  Convert.ToDouble(p.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtWeiLianXianPei =  Convert.ToDouble(dsOupei.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
 
-                                fuPanBiaoParm.TxtWLFanHuiLvXP = p.Tables[0].Rows[i][17].ToString().Trim();
+                                fuPanBiaoParm.TxtWLFanHuiLvXP = dsOupei.Tables[0].Rows[i][17].ToString().Trim();
 
                             }
                         }
-                        else if (p.Tables[0].Rows[i][3].ToString().Trim().Contains("立博"))
+                        else if (dsOupei.Tables[0].Rows[i][3].ToString().Trim().Contains("立博"))
                         {
                             try
                             {
-                                oddDetailLB = QueryOddDetail(db, p, ref q, i);
+                                oddDetailLB = QueryOddDetail(db, dsOupei, ref dsOddDetail, i);
                                 fuPanBiaoParm.DisplayOddDetailLB = oddDetailLB;
                             }
                             catch (Exception ex)
                             {
                                 ;
                             }
-                            if (p.Tables[0].Rows[i][4].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][4].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtLiBo = Convert.ToDouble(p.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtLiBo = Convert.ToDouble(dsOupei.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
 
-                                fuPanBiaoParm.TxtLBFanHuiLv = p.Tables[0].Rows[i][10].ToString().Trim();
+                                fuPanBiaoParm.TxtLBFanHuiLv = dsOupei.Tables[0].Rows[i][10].ToString().Trim();
 
                             }
-                            if (p.Tables[0].Rows[i][11].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][11].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtLiBoXianPei = Convert.ToDouble(p.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtLiBoXianPei = Convert.ToDouble(dsOupei.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
 
-                                fuPanBiaoParm.TxtLBFanHuiLvXP = p.Tables[0].Rows[i][17].ToString().Trim();
+                                fuPanBiaoParm.TxtLBFanHuiLvXP = dsOupei.Tables[0].Rows[i][17].ToString().Trim();
 
                             }
                         }
-                        else if (p.Tables[0].Rows[i][3].ToString().Trim().Contains("SNAI"))
+                        else if (dsOupei.Tables[0].Rows[i][3].ToString().Trim().Contains("SNAI"))
                         {
                             try
                             {
-                                oddDetailSNAI = QueryOddDetail(db, p, ref q, i);
+                                oddDetailSNAI = QueryOddDetail(db, dsOupei, ref dsOddDetail, i);
                                 fuPanBiaoParm.DisplayOddDetailSNAI = oddDetailSNAI;
                             }
                             catch (Exception ex)
                             {
                                 ;
                             }
-                            if (p.Tables[0].Rows[i][4].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][4].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtSNAI = Convert.ToDouble(p.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtSNAIFHL = p.Tables[0].Rows[i][10].ToString().Trim();
+                                fuPanBiaoParm.TxtSNAI = Convert.ToDouble(dsOupei.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtSNAIFHL = dsOupei.Tables[0].Rows[i][10].ToString().Trim();
                             }
-                            if (p.Tables[0].Rows[i][11].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][11].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtSNAIXP = Convert.ToDouble(p.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtSNAIXPFHL = p.Tables[0].Rows[i][17].ToString().Trim();
+                                fuPanBiaoParm.TxtSNAIXP = Convert.ToDouble(dsOupei.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtSNAIXPFHL = dsOupei.Tables[0].Rows[i][17].ToString().Trim();
 
 
                             }
 
                         }
-                        else if (p.Tables[0].Rows[i][3].ToString().Trim().Contains("bwin"))
+                        else if (dsOupei.Tables[0].Rows[i][3].ToString().Trim().Contains("bwin"))
                         {
                             try
                             {
-                                oddDetailbwin = QueryOddDetail(db, p, ref q, i);
+                                oddDetailbwin = QueryOddDetail(db, dsOupei, ref dsOddDetail, i);
                                 fuPanBiaoParm.DisplayOddDetailbwin = oddDetailbwin;
                             }
                             catch (Exception ex)
                             {
                                 ;
                             }
-                            if (p.Tables[0].Rows[i][4].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][4].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtBwin = Convert.ToDouble(p.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtBwinFHL = p.Tables[0].Rows[i][10].ToString().Trim();
+                                fuPanBiaoParm.TxtBwin = Convert.ToDouble(dsOupei.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtBwinFHL = dsOupei.Tables[0].Rows[i][10].ToString().Trim();
                             }
-                            if (p.Tables[0].Rows[i][11].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][11].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtBwinXP = Convert.ToDouble(p.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtBwinXPFHL = p.Tables[0].Rows[i][17].ToString().Trim();
+                                fuPanBiaoParm.TxtBwinXP = Convert.ToDouble(dsOupei.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtBwinXPFHL = dsOupei.Tables[0].Rows[i][17].ToString().Trim();
 
                             }
 
                         }
-                        else if (p.Tables[0].Rows[i][3].ToString().Trim().Contains("365"))
+                        else if (dsOupei.Tables[0].Rows[i][3].ToString().Trim().Contains("365"))
                         {
                             try
                             {
-                                oddDetail365 = QueryOddDetail(db, p, ref q, i);
+                                oddDetail365 = QueryOddDetail(db, dsOupei, ref dsOddDetail, i);
                                 fuPanBiaoParm.DisplayOddDetail365 = oddDetail365;
                             }
 
@@ -182,43 +182,43 @@ namespace FenXiBiao
                                 ;
                             }
 
-                            if (p.Tables[0].Rows[i][4].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][4].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtBet365 = Convert.ToDouble(p.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtBet365FHL = p.Tables[0].Rows[i][10].ToString().Trim();
+                                fuPanBiaoParm.TxtBet365 = Convert.ToDouble(dsOupei.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtBet365FHL = dsOupei.Tables[0].Rows[i][10].ToString().Trim();
 
                             }
-                            if (p.Tables[0].Rows[i][11].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][11].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtBet365XP = Convert.ToDouble(p.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtBet365XPFHL = p.Tables[0].Rows[i][17].ToString().Trim();
+                                fuPanBiaoParm.TxtBet365XP = Convert.ToDouble(dsOupei.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtBet365XPFHL = dsOupei.Tables[0].Rows[i][17].ToString().Trim();
 
 
                             }
 
                         }
-                        else if (p.Tables[0].Rows[i][3].ToString().Trim().Contains("3000"))
+                        else if (dsOupei.Tables[0].Rows[i][3].ToString().Trim().Contains("3000"))
                         {
                             try
                             {
-                                oddDetail3000 = QueryOddDetail(db, p, ref q, i);
+                                oddDetail3000 = QueryOddDetail(db, dsOupei, ref dsOddDetail, i);
                                 fuPanBiaoParm.DisplayOddDetail3000 = oddDetail3000;
                             }
                             catch (Exception ex)
                             {
                                 ;
                             }
-                            if (p.Tables[0].Rows[i][4].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][4].ToString().Trim() != "")
                             {
-                                fuPanBiaoParm.TxtBet3000 = Convert.ToDouble(p.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtBet3000FHL = p.Tables[0].Rows[i][10].ToString().Trim();
+                                fuPanBiaoParm.TxtBet3000 = Convert.ToDouble(dsOupei.Tables[0].Rows[i][4].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][5].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][6].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtBet3000FHL = dsOupei.Tables[0].Rows[i][10].ToString().Trim();
 
                             }
-                            if (p.Tables[0].Rows[i][11].ToString().Trim() != "")
+                            if (dsOupei.Tables[0].Rows[i][11].ToString().Trim() != "")
                             {
 
-                                fuPanBiaoParm.TxtBet3000XP = Convert.ToDouble(p.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(p.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
-                                fuPanBiaoParm.TxtBet3000XPFHL = p.Tables[0].Rows[i][17].ToString().Trim();
+                                fuPanBiaoParm.TxtBet3000XP = Convert.ToDouble(dsOupei.Tables[0].Rows[i][11].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][12].ToString().Trim()).ToString("F2") + " " + Convert.ToDouble(dsOupei.Tables[0].Rows[i][13].ToString().Trim()).ToString("F2");
+                                fuPanBiaoParm.TxtBet3000XPFHL = dsOupei.Tables[0].Rows[i][17].ToString().Trim();
                        
 
 
@@ -258,12 +258,9 @@ namespace FenXiBiao
         private void bwLoadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
 
-            // This new instance is replaced at once by e.Result.
-            FuPanBiaoParm fuPanBiaoParm = new FuPanBiaoParm();
-
             // When the worker threw, reading e.Result throws a TargetInvocationException. When the
             // worker returned null, the first member access below throws a NullReferenceException.
-            fuPanBiaoParm = (FuPanBiaoParm)e.Result;
+            FuPanBiaoParm fuPanBiaoParm = (FuPanBiaoParm)e.Result;
 
             #region
             // A single ToolTip component carries the odds history for all six bookmaker boxes. A
@@ -286,7 +283,7 @@ namespace FenXiBiao
             txtBet3000.Text = fuPanBiaoParm.TxtBet3000;
 
             txtWeiLianXianPei.Text = fuPanBiaoParm.TxtWeiLianXianPei;
-            txtLiBoXianPei.Text = fuPanBiaoParm.TxtLiBoXianPei; ;
+            txtLiBoXianPei.Text = fuPanBiaoParm.TxtLiBoXianPei;
             txtSNAIXP.Text = fuPanBiaoParm.TxtSNAIXP;
 
             txtBwinXP.Text = fuPanBiaoParm.TxtBwinXP;

@@ -241,25 +241,25 @@ namespace FenXiBiao
         private void lblPL_Click(object sender, EventArgs e)
         {
             this.palProcessStatePeiLv.Visible = true;
-            Thread _Thread = new Thread(DtUser == null ? new ThreadStart(JiaZaiOuPei) : new ThreadStart(JiaZaiOuPeiOnline));
-            _Thread.SetApartmentState(ApartmentState.STA);
-            _Thread.Start();
+            Thread thread = new Thread(DtUser == null ? new ThreadStart(JiaZaiOuPei) : new ThreadStart(JiaZaiOuPeiOnline));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
         }
 
         /// <summary>
         /// 赔率变化：本条记录（胜|平|负|时间，首条带“pid^”前缀，比较前去掉）与上一条较早的记录比较，
         /// 升为“拉”，降为“降”，不变或没有上一条为空；返回本条供下一条比较
         /// </summary>
-        private static string[] OddDetail(string[] dts, string[] id, int i, string[] ds, out string sheng, out string ping, out string fu)
+        private static string[] OddDetail(string[] records, string[] previous, int i, string[] record, out string sheng, out string ping, out string fu)
         {
-            string[] now = (string[])ds.Clone();
+            string[] now = (string[])record.Clone();
             if (now[0].Contains("^"))
             {
                 now[0] = now[0].Split('^')[1];
             }
-            sheng = OddMark(id, now, 0);
-            ping = OddMark(id, now, 1);
-            fu = OddMark(id, now, 2);
+            sheng = OddMark(previous, now, 0);
+            ping = OddMark(previous, now, 1);
+            fu = OddMark(previous, now, 2);
             return now;
         }
 
