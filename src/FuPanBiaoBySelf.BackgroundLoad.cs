@@ -2,8 +2,6 @@ using System;
 using DevComponents.DotNetBar;
 using System.Windows.Forms;
 using System.Data;
-using System.Data.SqlClient;
-using System.Linq;
 using System.ComponentModel;
 
 namespace FenXiBiao

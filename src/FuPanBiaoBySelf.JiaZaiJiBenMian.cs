@@ -1,11 +1,5 @@
 using System;
-using System.Windows.Forms;
 using System.Threading;
-using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Linq;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 using System.Text.RegularExpressions;
 
 namespace FenXiBiao

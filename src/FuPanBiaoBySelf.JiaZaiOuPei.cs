@@ -1,12 +1,8 @@
 using DevComponents.DotNetBar;
 using System;
-using System.Linq;
-using System.Net.Sockets;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
-using System.Windows.Forms;
-using MessageBox = System.Windows.Forms.MessageBox;
 
 
 namespace FenXiBiao

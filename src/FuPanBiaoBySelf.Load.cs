@@ -1,9 +1,6 @@
 using System;
 using System.Data;
-using System.Drawing.Printing;
 using System.Windows.Forms;
-using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 namespace FenXiBiao
 {
     public partial class FuPanBiaoBySelf : DevComponents.DotNetBar.OfficeForm

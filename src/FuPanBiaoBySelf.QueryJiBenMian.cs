@@ -1,10 +1,5 @@
 using System;
-using System.Drawing.Drawing2D;
-using System.Drawing.Design;
-using System.Windows.Forms;
 using System.Data;
-using System.Timers;
-using System.Net.NetworkInformation;
 using DevComponents.DotNetBar;
 namespace FenXiBiao
 {

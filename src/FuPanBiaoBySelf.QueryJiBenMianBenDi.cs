@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using System.Drawing;
 using DevComponents.DotNetBar;
-using System.Net.NetworkInformation;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 
 namespace FenXiBiao

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
 namespace FenXiBiao
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
-
-using DevComponents.DotNetBar;
 
 namespace FenXiBiao
 {

@@ -1,8 +1,6 @@
 using System;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Text.RegularExpressions;
-using System.Data.OleDb;
 
 namespace FenXiBiao
 {

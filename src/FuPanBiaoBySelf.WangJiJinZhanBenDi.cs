@@ -1,9 +1,5 @@
 using System;
-using DevComponents.DotNetBar;
-using System.Windows.Forms;
-using System.Drawing.Printing;
 using System.Threading;
-using System.Web;
 using System.Text.RegularExpressions;
 
 

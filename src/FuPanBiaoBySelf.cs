@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Runtime.InteropServices;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
 namespace FenXiBiao
 {
