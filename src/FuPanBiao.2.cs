@@ -2062,7 +2062,7 @@ namespace FenXiBiao
             this.Name = "FuPanBiao";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "查看表";
-            this.Activated += new System.EventHandler(this.FuPanBiaoBySelf_Activated);
+            this.Activated += new System.EventHandler(this.FuPanBiao_Activated);
             this.Closed += new System.EventHandler(this.MyFormClosed);
             this.Load += new System.EventHandler(this.FuPanBiao_Load);
             this.tlop.ResumeLayout(false);

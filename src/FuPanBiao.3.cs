@@ -12,51 +12,51 @@ namespace FenXiBiao
         //查询业务封装―query()   ――结果面板
         private void QueryNow()
         {
-            DBManager work = new DBManager();
-            DataSet tempDS = new DataSet();
+            DBManager db = new DBManager();
+            DataSet ds = new DataSet();
 
             try
             {
                 string str = "select * from fupanbiao where eventID='" + lbleventID.Text.Replace("'", "''") + "'   and u_ID=" + DtUser.Rows[0]["u_ID"].ToString();
-                tempDS = work.ExecuteSelect(str);
-                if (tempDS.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
+                ds = db.ExecuteSelect(str);
+                if (ds.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
                 {
-                    cboJiBenShiLi.Text = tempDS.Tables[0].Rows[0][9].ToString();
-                    cboJiBenShiLiKeDui.Text = tempDS.Tables[0].Rows[0][10].ToString();
-                    txtLiShiDuiZhen.Text = tempDS.Tables[0].Rows[0][11].ToString();
-                    txtShangLunDuiZhen.Text = tempDS.Tables[0].Rows[0][12].ToString();
-                    txtJinLiuChang.Text = tempDS.Tables[0].Rows[0][13].ToString();
-                    txtJinLiuChangKeDui.Text = tempDS.Tables[0].Rows[0][14].ToString();
-                    txtShangYiChang.Text = tempDS.Tables[0].Rows[0][15].ToString();
-                    txtShangYiChangKeDui.Text = tempDS.Tables[0].Rows[0][16].ToString();
-                    txtPaiMing.Text = tempDS.Tables[0].Rows[0][17].ToString();
-                    txtPaiMingKeDui.Text = tempDS.Tables[0].Rows[0][18].ToString();
-                    txtRenQiKeTiaoJieXing.Text = tempDS.Tables[0].Rows[0][19].ToString();
-                    txtJingSuanJieGuo.Text = tempDS.Tables[0].Rows[0][20].ToString();
-                    cboRenQiFenBu.Text = tempDS.Tables[0].Rows[0][21].ToString();
-                    cboFenBuGeJu.Text = tempDS.Tables[0].Rows[0][22].ToString();
-                    txtWeiLian.Text = tempDS.Tables[0].Rows[0][23].ToString();
-                    txtWeiLianXianPei.Text = tempDS.Tables[0].Rows[0][24].ToString();
-                    txtLiBo.Text = tempDS.Tables[0].Rows[0][25].ToString();
-                    txtLiBoXianPei.Text = tempDS.Tables[0].Rows[0][26].ToString();
-                    txtPeiLvFenXi.Text = tempDS.Tables[0].Rows[0][27].ToString();
-                    txtYuCeJieGuo.Text = tempDS.Tables[0].Rows[0][28].ToString();
-                    txtYuCeJieGuoShuangXuan.Text = tempDS.Tables[0].Rows[0][53].ToString();
-                    txtShiJiJieGuo.Text = tempDS.Tables[0].Rows[0][29].ToString();
-                    txtFuPan.Text = tempDS.Tables[0].Rows[0][30].ToString();
-                    txtZhuShengJingSuan.Text = tempDS.Tables[0].Rows[0][31].ToString();
-                    cboWLKaiPanSiLu.Text = tempDS.Tables[0].Rows[0][32].ToString();
-                    cboLBKaiPanSiLu.Text = tempDS.Tables[0].Rows[0][33].ToString();
-                    txtYuCeTime.Text = tempDS.Tables[0].Rows[0][34].ToString();
-                    txtFuPanTime.Text = tempDS.Tables[0].Rows[0][35].ToString();
-                    cboQuJianDZ.Text = tempDS.Tables[0].Rows[0][36].ToString();
+                    cboJiBenShiLi.Text = ds.Tables[0].Rows[0][9].ToString();
+                    cboJiBenShiLiKeDui.Text = ds.Tables[0].Rows[0][10].ToString();
+                    txtLiShiDuiZhen.Text = ds.Tables[0].Rows[0][11].ToString();
+                    txtShangLunDuiZhen.Text = ds.Tables[0].Rows[0][12].ToString();
+                    txtJinLiuChang.Text = ds.Tables[0].Rows[0][13].ToString();
+                    txtJinLiuChangKeDui.Text = ds.Tables[0].Rows[0][14].ToString();
+                    txtShangYiChang.Text = ds.Tables[0].Rows[0][15].ToString();
+                    txtShangYiChangKeDui.Text = ds.Tables[0].Rows[0][16].ToString();
+                    txtPaiMing.Text = ds.Tables[0].Rows[0][17].ToString();
+                    txtPaiMingKeDui.Text = ds.Tables[0].Rows[0][18].ToString();
+                    txtRenQiKeTiaoJieXing.Text = ds.Tables[0].Rows[0][19].ToString();
+                    txtJingSuanJieGuo.Text = ds.Tables[0].Rows[0][20].ToString();
+                    cboRenQiFenBu.Text = ds.Tables[0].Rows[0][21].ToString();
+                    cboFenBuGeJu.Text = ds.Tables[0].Rows[0][22].ToString();
+                    txtWeiLian.Text = ds.Tables[0].Rows[0][23].ToString();
+                    txtWeiLianXianPei.Text = ds.Tables[0].Rows[0][24].ToString();
+                    txtLiBo.Text = ds.Tables[0].Rows[0][25].ToString();
+                    txtLiBoXianPei.Text = ds.Tables[0].Rows[0][26].ToString();
+                    txtPeiLvFenXi.Text = ds.Tables[0].Rows[0][27].ToString();
+                    txtYuCeJieGuo.Text = ds.Tables[0].Rows[0][28].ToString();
+                    txtYuCeJieGuoShuangXuan.Text = ds.Tables[0].Rows[0][53].ToString();
+                    txtShiJiJieGuo.Text = ds.Tables[0].Rows[0][29].ToString();
+                    txtFuPan.Text = ds.Tables[0].Rows[0][30].ToString();
+                    txtZhuShengJingSuan.Text = ds.Tables[0].Rows[0][31].ToString();
+                    cboWLKaiPanSiLu.Text = ds.Tables[0].Rows[0][32].ToString();
+                    cboLBKaiPanSiLu.Text = ds.Tables[0].Rows[0][33].ToString();
+                    txtYuCeTime.Text = ds.Tables[0].Rows[0][34].ToString();
+                    txtFuPanTime.Text = ds.Tables[0].Rows[0][35].ToString();
+                    cboQuJianDZ.Text = ds.Tables[0].Rows[0][36].ToString();
 
-                    txtWLFanHuiLv.Text = tempDS.Tables[0].Rows[0][38].ToString();
-                    txtWLFanHuiLvXP.Text = tempDS.Tables[0].Rows[0][39].ToString();
-                    txtLBFanHuiLv.Text = tempDS.Tables[0].Rows[0][40].ToString();
-                    txtLBFanHuiLvXP.Text = tempDS.Tables[0].Rows[0][41].ToString();
-                    txtZhuanTiCG.Text = tempDS.Tables[0].Rows[0][51].ToString();
-                    txtZhuanTiZDY.Text = tempDS.Tables[0].Rows[0][50].ToString();
+                    txtWLFanHuiLv.Text = ds.Tables[0].Rows[0][38].ToString();
+                    txtWLFanHuiLvXP.Text = ds.Tables[0].Rows[0][39].ToString();
+                    txtLBFanHuiLv.Text = ds.Tables[0].Rows[0][40].ToString();
+                    txtLBFanHuiLvXP.Text = ds.Tables[0].Rows[0][41].ToString();
+                    txtZhuanTiCG.Text = ds.Tables[0].Rows[0][51].ToString();
+                    txtZhuanTiZDY.Text = ds.Tables[0].Rows[0][50].ToString();
                 }
                 else
                 {
@@ -116,28 +116,27 @@ namespace FenXiBiao
         private void btnShaiXuan_Click(object sender, EventArgs e)
         {
             ClsText();
-            DBManagerAccess DBManager = new DBManagerAccess();
-            DataSet Ds = new DataSet();
-            DataSet Ds1 = new DataSet();
-            DataSet Ds2 = new DataSet();
+            DBManagerAccess dbAccess = new DBManagerAccess();
+            DataSet dsLianSai = new DataSet();
+            DataSet dsLun = new DataSet();
             
             if (btnShaiXuan.Text == "恢复查询")
             {
                 EnabledFalseOrTrue(true,false);
                 btnShaiXuan.Text = "复盘筛选";  
-                Ds = DBManager.ReturnDataSet("Select liansaiming from liansai where liansaiming='英超' or liansaiming='意甲' or liansaiming='法甲'  or liansaiming='西甲'  or liansaiming='德甲' group by liansaiming ");
-                Ds1= DBManager.ReturnDataSet("Select lun from lun");
+                dsLianSai = dbAccess.ReturnDataSet("Select liansaiming from liansai where liansaiming='英超' or liansaiming='意甲' or liansaiming='法甲'  or liansaiming='西甲'  or liansaiming='德甲' group by liansaiming ");
+                dsLun= dbAccess.ReturnDataSet("Select lun from lun");
                 try
                 {
-                    if (Ds.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
+                    if (dsLianSai.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
                     {
-                        cboLianSai.DataSource = Ds.Tables[0];
+                        cboLianSai.DataSource = dsLianSai.Tables[0];
                         cboLianSai.DisplayMember = "liansaiming";
                     }
 
-                    if (Ds1.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
+                    if (dsLun.Tables[0].Rows[0][0].ToString() != "")//数据表不为空
                     {
-                        cboLun.DataSource = Ds1.Tables[0];
+                        cboLun.DataSource = dsLun.Tables[0];
                         cboLun.DisplayMember = "lun";
                     }
                 }
@@ -150,10 +149,10 @@ namespace FenXiBiao
             {
                 EnabledFalseOrTrue(false,false);
                 btnShaiXuan.Text = "恢复查询";
-                Ds = DBManager.ReturnDataSet("Select liansai from fupanbiao where yucejieguo<>shijijieguo and fupan='' group by liansai");
+                dsLianSai = dbAccess.ReturnDataSet("Select liansai from fupanbiao where yucejieguo<>shijijieguo and fupan='' group by liansai");
                 try
                 {
-                    cboLianSai.DataSource = Ds.Tables[0];
+                    cboLianSai.DataSource = dsLianSai.Tables[0];
                     cboLianSai.DisplayMember = "liansai";
                 }
                 catch (Exception)
@@ -166,39 +165,39 @@ namespace FenXiBiao
         
         #region
 
-        private void EnabledFalseOrTrue(bool Enabled,bool all)
+        private void EnabledFalseOrTrue(bool enabled,bool all)
         {
             if (all)
             {
-                txtFuPan.Enabled = Enabled;
-                btnShaiXuan.Enabled = Enabled;
+                txtFuPan.Enabled = enabled;
+                btnShaiXuan.Enabled = enabled;
             }
-            cboJiBenShiLi.Enabled = Enabled;
-            cboJiBenShiLiKeDui.Enabled = Enabled;
-            txtLiShiDuiZhen.Enabled = Enabled;
-            txtShangLunDuiZhen.Enabled = Enabled;
-            txtJinLiuChang.Enabled = Enabled;
-            txtJinLiuChangKeDui.Enabled = Enabled;
-            txtShangYiChang.Enabled = Enabled;
-            txtShangYiChangKeDui.Enabled = Enabled;
-            txtPaiMing.Enabled = Enabled;
-            txtPaiMingKeDui.Enabled = Enabled;
-            txtRenQiKeTiaoJieXing.Enabled = Enabled;
-            txtJingSuanJieGuo.Enabled = Enabled;
-            cboRenQiFenBu.Enabled = Enabled;
-            cboFenBuGeJu.Enabled = Enabled;
-            txtWeiLian.Enabled = Enabled;
-            txtWeiLianXianPei.Enabled = Enabled;
-            txtLiBo.Enabled = Enabled;
-            txtLiBoXianPei.Enabled = Enabled;
-            txtPeiLvFenXi.Enabled = Enabled;
-            txtYuCeJieGuo.Enabled = Enabled;
-            txtZhuShengJingSuan.Enabled = Enabled;
-            cboWLKaiPanSiLu.Enabled = Enabled;
-            cboLBKaiPanSiLu.Enabled = Enabled;
-            txtYuCeTime.Enabled = Enabled;
-            txtFuPanTime.Enabled = Enabled;
-            cboQuJianDZ.Enabled = Enabled;
+            cboJiBenShiLi.Enabled = enabled;
+            cboJiBenShiLiKeDui.Enabled = enabled;
+            txtLiShiDuiZhen.Enabled = enabled;
+            txtShangLunDuiZhen.Enabled = enabled;
+            txtJinLiuChang.Enabled = enabled;
+            txtJinLiuChangKeDui.Enabled = enabled;
+            txtShangYiChang.Enabled = enabled;
+            txtShangYiChangKeDui.Enabled = enabled;
+            txtPaiMing.Enabled = enabled;
+            txtPaiMingKeDui.Enabled = enabled;
+            txtRenQiKeTiaoJieXing.Enabled = enabled;
+            txtJingSuanJieGuo.Enabled = enabled;
+            cboRenQiFenBu.Enabled = enabled;
+            cboFenBuGeJu.Enabled = enabled;
+            txtWeiLian.Enabled = enabled;
+            txtWeiLianXianPei.Enabled = enabled;
+            txtLiBo.Enabled = enabled;
+            txtLiBoXianPei.Enabled = enabled;
+            txtPeiLvFenXi.Enabled = enabled;
+            txtYuCeJieGuo.Enabled = enabled;
+            txtZhuShengJingSuan.Enabled = enabled;
+            cboWLKaiPanSiLu.Enabled = enabled;
+            cboLBKaiPanSiLu.Enabled = enabled;
+            txtYuCeTime.Enabled = enabled;
+            txtFuPanTime.Enabled = enabled;
+            cboQuJianDZ.Enabled = enabled;
         }
 
         #endregion
@@ -211,19 +210,19 @@ namespace FenXiBiao
         //更新――保存界面
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            DBManager work = new DBManager();
-            int[] chars;
+            DBManager db = new DBManager();
+            int[] goals;
 
             #region 比分转换
             if (lblBiFen.Text != "" && lblBiFen.Text != "腰斩")
             {
-                chars = Array.ConvertAll(lblBiFen.Text.Split('-', ':'), int.Parse);
+                goals = Array.ConvertAll(lblBiFen.Text.Split('-', ':'), int.Parse);
 
-                if (chars[0] > chars[1])
+                if (goals[0] > goals[1])
                 {
                     txtShiJiJieGuo.Text = "3";
                 }
-                else if (chars[0] == chars[1])
+                else if (goals[0] == goals[1])
                 {
                     txtShiJiJieGuo.Text = "1";
                 }
@@ -236,13 +235,12 @@ namespace FenXiBiao
 
             #region   更新
 
-            string str1;
-            str1 = "";
+            string str1 = "";
 
             try
             {
-                bool t1 = work.ExecuteADU(str1);
-                if (t1)
+                bool saved = db.ExecuteADU(str1);
+                if (saved)
                 {
                     QueryNow();
                     DevComponents.DotNetBar.MessageBoxEx.Show("复盘修改成功!");
@@ -262,13 +260,13 @@ namespace FenXiBiao
         private void txtShangYiChang_TextChanged(object sender, EventArgs e)
         {
             string s = txtShangYiChang.Text;
-            string[] t3 = s.Split(' ');
+            string[] parts = s.Split(' ');
             txtShangYiChang.ResetForeColor();
             try
             {
-            if(Regex.IsMatch(t3[0],@"\d:\d")&&t3[1].Trim()==cboMingCheng.Text)
+            if(Regex.IsMatch(parts[0],@"\d:\d")&&parts[1].Trim()==cboMingCheng.Text)
             {
-            if (Convert.ToInt16(t3[0].Split(':')[0]) > Convert.ToInt16(t3[0].Split(':')[1]))
+            if (Convert.ToInt16(parts[0].Split(':')[0]) > Convert.ToInt16(parts[0].Split(':')[1]))
             {
                 txtShangYiChang.ForeColor = Color.Blue;
             }
@@ -366,12 +364,12 @@ namespace FenXiBiao
         }
         private void txtWLFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            FanHuiLv.HuanSuan(txtWeiLian, txtWLFanHuiLv, lblWL, lblWLFHL, ref wlflh);
+            FanHuiLv.HuanSuan(txtWeiLian, txtWLFanHuiLv, lblWL, lblWLFHL, ref wlfhl);
         }
 
         private void txtWLFanHuiLvXP_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            FanHuiLv.HuanSuan(txtWeiLianXianPei, txtWLFanHuiLvXP, lblWLXP, lblWLXPFHL, ref wlxpflh);
+            FanHuiLv.HuanSuan(txtWeiLianXianPei, txtWLFanHuiLvXP, lblWLXP, lblWLXPFHL, ref wlxpfhl);
         }
 
         private void txtLBFanHuiLv_MouseDoubleClick(object sender, MouseEventArgs e)
@@ -386,7 +384,7 @@ namespace FenXiBiao
 
         private void txtWeiLian_TextChanged(object sender, EventArgs e)
         {
-            if (!wlflh)
+            if (!wlfhl)
             {
                 lblWL.Text = txtWeiLian.Text;
             }
@@ -394,7 +392,7 @@ namespace FenXiBiao
 
         private void txtWLFanHuiLv_TextChanged(object sender, EventArgs e)
         {
-            if (!wlflh)
+            if (!wlfhl)
             {
                 lblWLFHL.Text = txtWLFanHuiLv.Text;
             }
@@ -402,7 +400,7 @@ namespace FenXiBiao
 
         private void txtWeiLianXianPei_TextChanged(object sender, EventArgs e)
         {
-            if (!wlxpflh)
+            if (!wlxpfhl)
             {
                 lblWLXP.Text = txtWeiLianXianPei.Text;
             }
@@ -410,7 +408,7 @@ namespace FenXiBiao
 
         private void txtWLFanHuiLvXP_TextChanged(object sender, EventArgs e)
         {
-            if (!wlxpflh)
+            if (!wlxpfhl)
             {
                 lblWLXPFHL.Text = txtWLFanHuiLvXP.Text;
             }
@@ -512,28 +510,28 @@ namespace FenXiBiao
         //抓取百家赔率
         private void DoBaiJia()
         {
-            DBManager workgrub = new DBManager();
+            DBManager db = new DBManager();
             string url = "http://1x2.nowscore.com/" + EventID + ".js";
-            string sqlEventID = Convert.ToString(EventID).Replace("'", "''");
+            string sqlEventID = EventID.Replace("'", "''");
             string str = GetHtml(url, Encoding.UTF8);
             if (str != "")
             {
                 try
                 {
-                    string[] portionPaoFan = System.Text.RegularExpressions.Regex.Split(str, "\",\"", RegexOptions.IgnoreCase);
+                    string[] games = Regex.Split(str, "\",\"", RegexOptions.IgnoreCase);
                     //先删
                     string wlUpdate, lbUpdate;
                     string shiBai = "";
 
-                    string str_0 = "delete from oupei where ScheduleID = '" + sqlEventID + "'";
+                    string sqlDelete = "delete from oupei where ScheduleID = '" + sqlEventID + "'";
                     try
                     {
-                        workgrub.ExecuteADU(str_0);
+                        db.ExecuteADU(sqlDelete);
                     }
                     catch (Exception)
                     {
                     }
-                    foreach (string x in portionPaoFan)
+                    foreach (string x in games)
                     {
                         string[] items = x.Split('|');
                         for (int n = 0; n < items.Length; n++)
@@ -560,7 +558,7 @@ namespace FenXiBiao
                             {
                                 try
                                 {
-                                    workgrub.ExecuteADU(wlUpdate);
+                                    db.ExecuteADU(wlUpdate);
                                 }
                                 catch (Exception)
                                 {
@@ -570,16 +568,15 @@ namespace FenXiBiao
                             {
                                 try
                                 {
-                                    workgrub.ExecuteADU(lbUpdate);
+                                    db.ExecuteADU(lbUpdate);
                                 }
                                 catch (Exception)
                                 {
                                 }
                             }
-                            bool t;
                             try
                             {
-                                t = workgrub.ExecuteADU(insertSql);
+                                db.ExecuteADU(insertSql);
                             }
                             catch (Exception ex)
                             {
@@ -603,7 +600,7 @@ namespace FenXiBiao
                     +  "')";
                 try
                 {
-                    bool t = workgrub.ExecuteADU(insertSql);
+                    bool t = db.ExecuteADU(insertSql);
                     if (t)
                     {
                         DevComponents.DotNetBar.MessageBoxEx.Show("无赔率信息抓取，空白填充！");

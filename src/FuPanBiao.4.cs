@@ -1,8 +1,6 @@
 using DevComponents.DotNetBar;
 using System;
-using System.Data.OleDb;
 using System.Text.RegularExpressions;
-using System.Windows.Forms;
 
 namespace FenXiBiao
 {
@@ -29,179 +27,179 @@ namespace FenXiBiao
             string rsJinZhanZhuZhu = "";
             string rsJinZhanKeKe = "";
             string rsOuPei = "";
-            string rsShiBai = "";
+            string shiBai = "";
             //往绩排名
             if (rWangJi.IsMatch(strHtmlAnalysisCN))
             {
-                string rs = rWangJi.Match(strHtmlAnalysisCN).Groups["wangji"].Value;
-                MatchCollection sd = Regex.Matches(rs, @"\[(?<wangji>[^[]*)\]", RegexOptions.IgnoreCase);
-                foreach (Match sa in sd)
+                string shuju = rWangJi.Match(strHtmlAnalysisCN).Groups["wangji"].Value;
+                MatchCollection mc = Regex.Matches(shuju, @"\[(?<wangji>[^[]*)\]", RegexOptions.IgnoreCase);
+                foreach (Match m in mc)
                 {
-                    string strData = sa.Groups["wangji"].Value;
-                    string[] strDatas = strData.Split(new Char[] { ',' });
+                    string row = m.Groups["wangji"].Value;
+                    string[] fields = row.Split(',');
                     Regex qrWangJi = new Regex("<span title=\"[^<]*排名[:|：](?<paiming>[^>]*)\">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(<span class=hp>(?<hpke>[^<]*)</span>)?<");
-                    Match jgWangJiZhu = qrWangJi.Match(strDatas[5]);
-                    Match jgWangJiKe = qrWangJi.Match(strDatas[7]);
+                    Match jgWangJiZhu = qrWangJi.Match(fields[5]);
+                    Match jgWangJiKe = qrWangJi.Match(fields[7]);
 
-                    string zhudiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
-                    string zhudiHongPai = jgWangJiZhu.Groups["hpzhu"].Value;
-                    string zhudiName = jgWangJiZhu.Groups["qiudui"].Value;
+                    string zhuduiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
+                    string zhuduiHongPai = jgWangJiZhu.Groups["hpzhu"].Value;
+                    string zhuduiName = jgWangJiZhu.Groups["qiudui"].Value;
                     string keduiPaiMing = jgWangJiKe.Groups["paiming"].Value;
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存往绩数据
-                    string sqlStr = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
+                    string sql = "insert into wangji(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
-                        if (bS) rsWangJi = "往绩加载成功！";
+                        bool inserted = db.ExecuteADU(sql, JiBenMianRow(eventID, fields, zhuduiPaiMing, zhuduiName, zhuduiHongPai, keduiPaiMing, keduiName, keduiHongPai));
+                        if (inserted) rsWangJi = "往绩加载成功！";
                     }
-                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
+                    catch (Exception ex) { shiBai = "保存失败：" + ex.Message; }
                 }
             }
             //主队近战排名
             if (rJinZhanZhu.IsMatch(strHtmlAnalysisCN))
             {
-                string rs = rJinZhanZhu.Match(strHtmlAnalysisCN).Groups["jinzhanzhu"].Value;
-                MatchCollection sd = Regex.Matches(rs, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                foreach (Match sa in sd)
+                string shuju = rJinZhanZhu.Match(strHtmlAnalysisCN).Groups["jinzhanzhu"].Value;
+                MatchCollection mc = Regex.Matches(shuju, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                foreach (Match m in mc)
                 {
-                    string strData = sa.Groups["jinzhan"].Value;
-                    string[] strDatas = strData.Split(new Char[] { ',' });
+                    string row = m.Groups["jinzhan"].Value;
+                    string[] fields = row.Split(',');
                     Regex qrWangJi = new Regex("(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=\"[^<]*排名[:|：](?<paiming>[^>]*)\">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
-                    Match jgWangJiZhu = qrWangJi.Match(strDatas[5]);
-                    Match jgWangJiKe = qrWangJi.Match(strDatas[7]);
+                    Match jgWangJiZhu = qrWangJi.Match(fields[5]);
+                    Match jgWangJiKe = qrWangJi.Match(fields[7]);
 
-                    string zhudiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
-                    string zhudiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
-                    string zhudiName = jgWangJiZhu.Groups["qiudui"].Value;
+                    string zhuduiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
+                    string zhuduiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
+                    string zhuduiName = jgWangJiZhu.Groups["qiudui"].Value;
                     string keduiPaiMing = jgWangJiKe.Groups["paiming"].Value;
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
+                    string sql = "insert into jinzhanzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
-                        if (bS) rsJinZhanZhu = "主队近战加载成功！";
+                        bool inserted = db.ExecuteADU(sql, JiBenMianRow(eventID, fields, zhuduiPaiMing, zhuduiName, zhuduiHongPai, keduiPaiMing, keduiName, keduiHongPai));
+                        if (inserted) rsJinZhanZhu = "主队近战加载成功！";
                     }
-                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
+                    catch (Exception ex) { shiBai = "保存失败：" + ex.Message; }
                 }
             }
             //客队近战排名
             if (rJinZhanKe.IsMatch(strHtmlAnalysisCN))
             {
-                string rs = rJinZhanKe.Match(strHtmlAnalysisCN).Groups["jinzhanke"].Value;
-                MatchCollection sd = Regex.Matches(rs, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                foreach (Match sa in sd)
+                string shuju = rJinZhanKe.Match(strHtmlAnalysisCN).Groups["jinzhanke"].Value;
+                MatchCollection mc = Regex.Matches(shuju, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                foreach (Match m in mc)
                 {
-                    string strData = sa.Groups["jinzhan"].Value;
-                    string[] strDatas = strData.Split(new Char[] { ',' });
+                    string row = m.Groups["jinzhan"].Value;
+                    string[] fields = row.Split(',');
                     Regex qrWangJi = new Regex("(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=\"[^<]*排名[:|：](?<paiming>[^>]*)\">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
-                    Match jgWangJiZhu = qrWangJi.Match(strDatas[5]);
-                    Match jgWangJiKe = qrWangJi.Match(strDatas[7]);
+                    Match jgWangJiZhu = qrWangJi.Match(fields[5]);
+                    Match jgWangJiKe = qrWangJi.Match(fields[7]);
 
-                    string zhudiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
-                    string zhudiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
-                    string zhudiName = jgWangJiZhu.Groups["qiudui"].Value;
+                    string zhuduiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
+                    string zhuduiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
+                    string zhuduiName = jgWangJiZhu.Groups["qiudui"].Value;
                     string keduiPaiMing = jgWangJiKe.Groups["paiming"].Value;
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
+                    string sql = "insert into jinzhanke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
-                        if (bS) rsJinZhanKe = "客队近战加载成功！";
+                        bool inserted = db.ExecuteADU(sql, JiBenMianRow(eventID, fields, zhuduiPaiMing, zhuduiName, zhuduiHongPai, keduiPaiMing, keduiName, keduiHongPai));
+                        if (inserted) rsJinZhanKe = "客队近战加载成功！";
                     }
-                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
+                    catch (Exception ex) { shiBai = "保存失败：" + ex.Message; }
                 }
             }
             //主队主场近战排名
             if (rJinZhanZhuZhu.IsMatch(strHtmlAnalysisCN))
             {
-                string rs = rJinZhanZhuZhu.Match(strHtmlAnalysisCN).Groups["jinzhanzhuzhu"].Value;
-                MatchCollection sd = Regex.Matches(rs, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                foreach (Match sa in sd)
+                string shuju = rJinZhanZhuZhu.Match(strHtmlAnalysisCN).Groups["jinzhanzhuzhu"].Value;
+                MatchCollection mc = Regex.Matches(shuju, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                foreach (Match m in mc)
                 {
-                    string strData = sa.Groups["jinzhan"].Value;
-                    string[] strDatas = strData.Split(new Char[] { ',' });
+                    string row = m.Groups["jinzhan"].Value;
+                    string[] fields = row.Split(',');
                     Regex qrWangJi = new Regex("(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=\"[^<]*排名[:|：](?<paiming>[^>]*)\">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
-                    Match jgWangJiZhu = qrWangJi.Match(strDatas[5]);
-                    Match jgWangJiKe = qrWangJi.Match(strDatas[7]);
+                    Match jgWangJiZhu = qrWangJi.Match(fields[5]);
+                    Match jgWangJiKe = qrWangJi.Match(fields[7]);
 
-                    string zhudiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
-                    string zhudiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
-                    string zhudiName = jgWangJiZhu.Groups["qiudui"].Value;
+                    string zhuduiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
+                    string zhuduiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
+                    string zhuduiName = jgWangJiZhu.Groups["qiudui"].Value;
                     string keduiPaiMing = jgWangJiKe.Groups["paiming"].Value;
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
+                    string sql = "insert into jinzhanzhuzhu(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
-                        if (bS) rsJinZhanZhuZhu = "主队主场近战加载成功！";
+                        bool inserted = db.ExecuteADU(sql, JiBenMianRow(eventID, fields, zhuduiPaiMing, zhuduiName, zhuduiHongPai, keduiPaiMing, keduiName, keduiHongPai));
+                        if (inserted) rsJinZhanZhuZhu = "主队主场近战加载成功！";
                     }
-                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
+                    catch (Exception ex) { shiBai = "保存失败：" + ex.Message; }
                 }
             }
             //客队客场近战排名
             if (rJinZhanKeKe.IsMatch(strHtmlAnalysisCN))
             {
-                string rs = rJinZhanKeKe.Match(strHtmlAnalysisCN).Groups["jinzhankeke"].Value;
-                MatchCollection sd = Regex.Matches(rs, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
-                foreach (Match sa in sd)
+                string shuju = rJinZhanKeKe.Match(strHtmlAnalysisCN).Groups["jinzhankeke"].Value;
+                MatchCollection mc = Regex.Matches(shuju, @"\[(?<jinzhan>[^[]*)\]", RegexOptions.IgnoreCase);
+                foreach (Match m in mc)
                 {
-                    string strData = sa.Groups["jinzhan"].Value;
-                    string[] strDatas = strData.Split(new Char[] { ',' });
+                    string row = m.Groups["jinzhan"].Value;
+                    string[] fields = row.Split(',');
                     Regex qrWangJi = new Regex("(<span class=hp>(?<hpzhujz>[^<]*)</span>)?<span title=\"[^<]*排名[:|：](?<paiming>[^>]*)\">(<span class=hp>(?<hpzhu>[^<]*)</span>)?(?<qiudui>[^<]*)(</span>)?(<span class=hp>(?<hpke>[^<]*)</span>)?<?");
-                    Match jgWangJiZhu = qrWangJi.Match(strDatas[5]);
-                    Match jgWangJiKe = qrWangJi.Match(strDatas[7]);
+                    Match jgWangJiZhu = qrWangJi.Match(fields[5]);
+                    Match jgWangJiKe = qrWangJi.Match(fields[7]);
 
-                    string zhudiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
-                    string zhudiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
-                    string zhudiName = jgWangJiZhu.Groups["qiudui"].Value;
+                    string zhuduiPaiMing = jgWangJiZhu.Groups["paiming"].Value;
+                    string zhuduiHongPai = jgWangJiZhu.Groups["hpzhujz"].Value;
+                    string zhuduiName = jgWangJiZhu.Groups["qiudui"].Value;
                     string keduiPaiMing = jgWangJiKe.Groups["paiming"].Value;
                     string keduiName = jgWangJiKe.Groups["qiudui"].Value;
                     string keduiHongPai = jgWangJiKe.Groups["hpke"].Value;
                     //保存近战数据
-                    string sqlStr = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
+                    string sql = "insert into jinzhankeke(ScheduleID,bisaidate,leagueid,leaguename,leaguecolor,zhuduiid,zhuduipaiming,zhuduiname,zhuduihongpai,keduiid,keduipaiming,keduiname,keduihongpai,zhuduibifen,keduibifen,banchangbifen,yapan,shengfu,panlu,daxiao,peilvid)" + JiBenMianValues;
                     try
                     {
-                        bool bS = db.ExecuteADU(sqlStr, JiBenMianRow(eventID, strDatas, zhudiPaiMing, zhudiName, zhudiHongPai, keduiPaiMing, keduiName, keduiHongPai));
-                        if (bS) rsJinZhanKeKe = "客队客场近战加载成功！";
+                        bool inserted = db.ExecuteADU(sql, JiBenMianRow(eventID, fields, zhuduiPaiMing, zhuduiName, zhuduiHongPai, keduiPaiMing, keduiName, keduiHongPai));
+                        if (inserted) rsJinZhanKeKe = "客队客场近战加载成功！";
                     }
-                    catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
+                    catch (Exception ex) { shiBai = "保存失败：" + ex.Message; }
                 }
             }
             //往绩欧排名
             if (rOuPei.IsMatch(strHtmlAnalysisCN))
             {
-                string rs = rOuPei.Match(strHtmlAnalysisCN).Groups["oupei"].Value;
-                MatchCollection sd = Regex.Matches(rs, @"\[(?<oupei>[^[]*)\]", RegexOptions.IgnoreCase);
-                foreach (Match sa in sd)
+                string shuju = rOuPei.Match(strHtmlAnalysisCN).Groups["oupei"].Value;
+                MatchCollection mc = Regex.Matches(shuju, @"\[(?<oupei>[^[]*)\]", RegexOptions.IgnoreCase);
+                foreach (Match m in mc)
                 {
-                    string strData = sa.Groups["oupei"].Value;
-                    string[] strDatas = strData.Split(new Char[] { ',' });
-                    string sqlStr = "";
+                    string row = m.Groups["oupei"].Value;
+                    string[] fields = row.Split(',');
+                    string sql = "";
                     //只加载指定欧赔公司数据
-                    if (strDatas[1] == "115")
+                    if (fields[1] == "115")
                     {
                         //保存数据
-                        sqlStr = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
+                        sql = "insert into peilv(ScheduleID,peilvid,oupeigongsi,shengpeichu,pingpeichu,fupeichu,shengpeizhong,pingpeizhong,fupeizhong,oupeihistoryid) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
                         try
                         {
-                            bool bS = db.ExecuteADU(sqlStr, eventID, JsValue(strDatas[0]), JsValue(strDatas[1]), JsValue(strDatas[2]), JsValue(strDatas[3]), JsValue(strDatas[4]), JsValue(strDatas[5]), JsValue(strDatas[6]), JsValue(strDatas[7]), JsValue(strDatas[8]));
-                            if (bS) rsOuPei = "欧赔加载成功！";
+                            bool inserted = db.ExecuteADU(sql, eventID, JsValue(fields[0]), JsValue(fields[1]), JsValue(fields[2]), JsValue(fields[3]), JsValue(fields[4]), JsValue(fields[5]), JsValue(fields[6]), JsValue(fields[7]), JsValue(fields[8]));
+                            if (inserted) rsOuPei = "欧赔加载成功！";
                         }
-                        catch (Exception ex) { rsShiBai = "保存失败：" + ex.Message; }
+                        catch (Exception ex) { shiBai = "保存失败：" + ex.Message; }
                     }
                 }
 
 
             }
-            string msg = rsWangJi + "\r\n" + rsJinZhanZhu + "\r\n" + rsJinZhanKe + "\r\n" + rsJinZhanZhuZhu + "\r\n" + rsJinZhanKeKe + "\r\n" + rsOuPei + "\r\n" + rsShiBai;
+            string msg = rsWangJi + "\r\n" + rsJinZhanZhu + "\r\n" + rsJinZhanKe + "\r\n" + rsJinZhanZhuZhu + "\r\n" + rsJinZhanKeKe + "\r\n" + rsOuPei + "\r\n" + shiBai;
             MessageBoxEx.Show(msg, "提示");
         }
 

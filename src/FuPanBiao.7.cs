@@ -3,7 +3,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 
 namespace FenXiBiao
 {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
@@ -167,8 +166,8 @@ namespace FenXiBiao
         /// These four flags all start as false. They are plain fields, so their values last for the
         /// life of the form and are not reset unless code sets them again.
         /// </summary>
-        private bool wlflh = false;
-        private bool wlxpflh = false;
+        private bool wlfhl = false;
+        private bool wlxpfhl = false;
         private bool lbfhl = false;
         private bool lbxpfhl = false;
 
@@ -287,7 +286,7 @@ namespace FenXiBiao
         {
         }
 
-        private void FuPanBiaoBySelf_Activated(object sender, EventArgs e)
+        private void FuPanBiao_Activated(object sender, EventArgs e)
         {
         }
 
