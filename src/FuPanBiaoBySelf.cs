@@ -236,7 +236,7 @@ namespace FenXiBiao
 
         #region 赔率更新
 
-        //点击更新赔率：后台抓取百家赔率及其变化，完成后由SetTextMesssage显示
+        //点击更新赔率：后台抓取百家赔率及其变化，完成后由SetTextMessage显示
         private void lblPL_Click(object sender, EventArgs e)
         {
             this.palProcessStatePeiLv.Visible = true;
