@@ -34,12 +34,12 @@ namespace FenXiBiao
             set { _cboYaPei = value; }
         }
 
-        private string _tempString = string.Empty;
+        private string _selectedTabIndex = string.Empty;
 
-        public string TempString
+        public string SelectedTabIndex
         {
-            get { return _tempString; }
-            set { _tempString = value; }
+            get { return _selectedTabIndex; }
+            set { _selectedTabIndex = value; }
         }
 
         /// <summary>

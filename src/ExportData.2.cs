@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using DevComponents.DotNetBar;
 
 namespace FenXiBiao
 {
@@ -34,14 +33,13 @@ namespace FenXiBiao
             // match an alias produced by the pivot in JingSuanSource exactly, or SQL Server
             // reports an invalid column name.
             string ouPei = EscapeIdentifier(p.CboOuPei.Trim());
-            string ouPeiGroup = EscapeIdentifier(p.CboOuPei.Trim());
             // The handicap bookmaker must be one of the companies pivoted from dbo.yapei in
             // JingSuanSource. These names differ from the European odds names, for example Bet365
             // versus Bet 365.
             string yaPei = EscapeIdentifier(p.CboYaPei.Trim());
             // The league id goes inside the single-quoted literal opened at the end of
             // JingSuanSource, so it is escaped as a literal, not as an identifier.
-            string leagueId = EscapeLiteral(p.LeagueID);
+            string leagueId = SqlText(p.LeagueID);
             int years;
             // A non-numeric year count stops the method before any SQL is built, so nothing is
             // queried and both grids keep their previous data.
@@ -53,7 +51,7 @@ namespace FenXiBiao
             // 两个查询共用的筛选与分组条件
             string filter = leagueId
                 + "' and [胜(" + ouPei + ")初] < '2.81' and [date] > dateadd(YYYY,-" + years
-                + ",getdate())) as zonghe group by [胜(" + ouPeiGroup + ")初],[平(" + ouPei + ")初],[负(" + ouPei + ")初]";
+                + ",getdate())) as zonghe group by [胜(" + ouPei + ")初],[平(" + ouPei + ")初],[负(" + ouPei + ")初]";
 
             // The COUNT column is given the alias 频率 by the " as 频率" at the very start of
             // JingSuanSource. Whatever is placed before the source must therefore end with the
@@ -86,15 +84,6 @@ namespace FenXiBiao
         private static string EscapeIdentifier(string value)
         {
             return value == null ? "" : value.Replace("]", "]]");
-        }
-
-        /// <summary>
-        /// Doubling a single quote keeps it inside a quoted literal. For example, O'x becomes O''x.
-        /// A null input gives an empty literal.
-        /// </summary>
-        private static string EscapeLiteral(string value)
-        {
-            return value == null ? "" : value.Replace("'", "''");
         }
     }
 }

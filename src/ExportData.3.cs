@@ -1,10 +1,6 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
-using System.Linq;
 
 namespace FenXiBiao
 {
@@ -29,7 +25,7 @@ namespace FenXiBiao
         /// </summary>
         private void QueryChangGui()
         {
-            DBManager DB = new DBManager();
+            DBManager db = new DBManager();
 
             //复盘表常规专题汇总
             string sql = "select COUNT(remark1) as 频率,remark1 as 专题 from fupanbiao where remark1<>'' and u_ID=" + this.DtUser.Rows[0]["u_ID"].ToString() + "  group by remark1";
@@ -37,10 +33,10 @@ namespace FenXiBiao
 
             try
             {
-                dt = DB.ExecuteSelect(sql).Tables[0];
+                dt = db.ExecuteSelect(sql).Tables[0];
                 // dsExport receives its own second result of the same query, kept apart from the
                 // table bound to the grid, and is what stays available for export.
-                dsExport = DB.ExecuteSelect(sql);
+                dsExport = db.ExecuteSelect(sql);
                 dgvShowChangGui.DataSource = dt;
                 // The count shown is the grid's row count after binding, not the table's.
                 lblCountShow.Text = dgvShowChangGui.RowCount.ToString();
@@ -65,7 +61,7 @@ namespace FenXiBiao
         /// <param name="bendi">识别符号</param>
         private void QueryChangGui(bool bendi)
         {
-            DBManagerAccess DB = new DBManagerAccess();
+            DBManagerAccess db = new DBManagerAccess();
 
             //复盘表常规专题汇总
             string sql = "select COUNT(remark1) as 频率,remark1 as 专题 from fupanbiao where remark1<>''  group by remark1";
@@ -73,8 +69,8 @@ namespace FenXiBiao
 
             try
             {
-                dt = DB.ExecuteSelect(sql).Tables[0];
-                dsExport = DB.ExecuteSelect(sql);
+                dt = db.ExecuteSelect(sql).Tables[0];
+                dsExport = db.ExecuteSelect(sql);
                 dgvShowChangGui.DataSource = dt;
                 lblCountShow.Text = dgvShowChangGui.RowCount.ToString();
                 if (dgvShowChangGui.RowCount == 0)
@@ -97,7 +93,7 @@ namespace FenXiBiao
         /// </summary>
         private void QueryTiaoJian()
         {
-            DBManager DB = new DBManager();
+            DBManager db = new DBManager();
 
             //复盘表条件审讯汇总
             string sql = "select COUNT(ztsxjl) as 频率,ztsxjl as 专题 from fupanbiao where ztsxjl<>'' and u_ID=" + this.DtUser.Rows[0]["u_ID"].ToString() + "  group by ztsxjl";
@@ -105,8 +101,8 @@ namespace FenXiBiao
 
             try
             {
-                dt = DB.ExecuteSelect(sql).Tables[0];
-                dsExport = DB.ExecuteSelect(sql);
+                dt = db.ExecuteSelect(sql).Tables[0];
+                dsExport = db.ExecuteSelect(sql);
                 dgvShowTiaoJian.DataSource = dt;
                 lblCountShow.Text = dgvShowTiaoJian.RowCount.ToString();
                 if (dgvShowTiaoJian.RowCount == 0)
@@ -130,7 +126,7 @@ namespace FenXiBiao
         /// <param name="bendi">识别符</param>
         private void QueryTiaoJian(bool bendi)
         {
-            DBManagerAccess DB = new DBManagerAccess();
+            DBManagerAccess db = new DBManagerAccess();
 
             //复盘表条件审讯汇总
             string sql = "select COUNT(ztsxjl) as 频率,ztsxjl as 专题 from fupanbiao where ztsxjl<>''  group by ztsxjl";
@@ -138,8 +134,8 @@ namespace FenXiBiao
 
             try
             {
-                dt = DB.ExecuteSelect(sql).Tables[0];
-                dsExport = DB.ExecuteSelect(sql);
+                dt = db.ExecuteSelect(sql).Tables[0];
+                dsExport = db.ExecuteSelect(sql);
                 dgvShowTiaoJian.DataSource = dt;
                 lblCountShow.Text = dgvShowTiaoJian.RowCount.ToString();
                 if (dgvShowTiaoJian.RowCount == 0)
@@ -166,7 +162,7 @@ namespace FenXiBiao
             // Nothing runs unless bendi is true. The parameter only selects this local overload.
             if (bendi == true)//本机
             {
-                DBManagerAccess DB = new DBManagerAccess();
+                DBManagerAccess db = new DBManagerAccess();
 
                 //复盘表
                 string sql = "select eventID as 比赛编号,liansai as 联赛名,saiqi as 赛期,leagueDate as 比赛日期,lun as 轮次,mingcheng as 主队名,paiming as 主队排名,bifen as 比分,mingchengkd as 客队名,paimingkd as 客队排名,shili as 主队实力,shilikd as 客队实力,lsduizhen as 往绩,slduizhen as 上轮对阵,jinliuchang as 主队近六场,shangchang as 上场主队战绩,jinliuchangkd as 客队近六场,shangchangkd as 上场客队战绩,rqketiaojie as 往绩上场对阵赔率,jingsuanjieguo as 定位,rqfenbu as 人气分布,fenbugeju as 分布格局,weilian as 威廉初赔,wlfhl as 威廉初赔返还率,weilianxp as 威廉现赔,wlxpfhl as 威廉现赔返还率,libo as 立博初赔,lbfhl as 立博初赔返还率,liboxp as 立博现赔,lbxpfhl as 立博现赔返还率,peilvfenxi as 预测分析,yucejieguo as 预测结果,shijijieguo as 实际结果,fupan as 复盘分析,zhushengjingsuan as 区间水位,wlkaipansl as 威廉开盘思路,lbkaipansl as 立博开盘思路,yucetime as 预测时间,fupantime as 复盘时间,qujian as 让方区间,fupanstate as 是否复盘,ztzyj as 是否最优解,ztkcrp as 是否客队让盘,ztspxs as 实盘虚实,ztzybytj as 中庸开赔必要条件,zttpbytj as 韬赔开赔必要条件,ztppyj as 平赔研究,ztqqdh as 强强对话,ztzydz as 中游对阵,ztsxjl as 自定义专题,remark1 as 常规专题,remark2 as 调整力度,(iif(fupanstate=1,'正确',iif(fupanstate=0,'错误','未知'))) as 正确率  from fupanbiao where 1=1 ";
@@ -202,7 +198,7 @@ namespace FenXiBiao
                     {
                         // The bool is concatenated as "True" or "False", so ztspxs must hold that
                         // text for a row to match.
-                        sql = sql + " and ztspxs='" + (rdoShi.Checked == true ? true : false) + "'";
+                        sql = sql + " and ztspxs='" + rdoShi.Checked + "'";
                     }
                     if (ckbZhongYong.Checked == true)
                     {
@@ -241,10 +237,10 @@ namespace FenXiBiao
                     int iZhengQue = 0, iCuoWu = 0;
                     double dZhengQueLv = 0;
                     string sZhengQueLv = "NULL";
-                    dt = DB.ExecuteSelect(sql).Tables[0];
+                    dt = db.ExecuteSelect(sql).Tables[0];
                     // dsExport holds a separate second result of the same query. The grid keeps
                     // dt.
-                    dsExport = DB.ExecuteSelect(sql);
+                    dsExport = db.ExecuteSelect(sql);
                     dgvShowFuPanBiao.DataSource = dt;
                     lblCountShow.Text = dgvShowFuPanBiao.RowCount.ToString();
 
@@ -285,7 +281,7 @@ namespace FenXiBiao
         /// </summary>
         private void QueryFuPanBiao()
         {
-            DBManager DB = new DBManager();
+            DBManager db = new DBManager();
 
             //复盘表
             string sql = "select eventID as 比赛编号,liansai as 联赛名,saiqi as 赛期,leagueDate as 比赛日期,lun as 轮次,mingcheng as 主队名,paiming as 主队排名,bifen as 比分,mingchengkd as 客队名,paimingkd as 客队排名,shili as 主队实力,shilikd as 客队实力,lsduizhen 往绩,slduizhen as 上轮对阵,jinliuchang as 主队近六场,shangchang as 上场主队战绩,jinliuchangkd as 客队近六场,shangchangkd as 上场客队战绩,rqketiaojie as 往绩上场对阵赔率,jingsuanjieguo as 定位,rqfenbu as 人气分布,fenbugeju as 分布格局,weilian as 威廉初赔,wlfhl as 威廉初赔返还率,weilianxp as 威廉现赔,wlxpfhl as 威廉现赔返还率,libo as 立博初赔,lbfhl as 立博初赔返还率,liboxp as 立博现赔,lbxpfhl as 立博现赔返还率,peilvfenxi as 预测分析,yucejieguo as 预测结果,shijijieguo as 实际结果,fupan as 复盘分析,zhushengjingsuan as 区间水位,wlkaipansl as 威廉开盘思路,lbkaipansl as 立博开盘思路,yucetime as 预测时间,fupantime as 复盘时间,qujian as 让方区间,fupanstate as 是否复盘,ztzyj as 是否最优解,ztkcrp as 是否客队让盘,ztspxs as 实盘虚实,ztzybytj as 中庸开赔必要条件,zttpbytj as 韬赔开赔必要条件,ztppyj as 平赔研究,ztqqdh as 强强对话,ztzydz as 中游对阵,ztsxjl as 自定义专题,remark1 as 常规专题,remark2 as 调整力度,(select case when fupanstate=1 then '正确' when fupanstate=0 then '错误' else '未知' end) as 正确率  from fupanbiao where 1=1 and u_ID=" + this.DtUser.Rows[0]["u_ID"].ToString() + " ";
@@ -317,7 +313,7 @@ namespace FenXiBiao
                 }
                 if (ckbShiXu.Checked == true)
                 {
-                    sql = sql + " and ztspxs='" + (rdoShi.Checked == true ? true : false) + "'";
+                    sql = sql + " and ztspxs='" + rdoShi.Checked + "'";
                 }
                 if (ckbZhongYong.Checked == true)
                 {
@@ -362,8 +358,8 @@ namespace FenXiBiao
                 int iZhengQue = 0, iCuoWu = 0;
                 double dZhengQueLv = 0;
                 string sZhengQueLv = "NULL";
-                dt = DB.ExecuteSelect(sql).Tables[0];
-                dsExport = DB.ExecuteSelect(sql);
+                dt = db.ExecuteSelect(sql).Tables[0];
+                dsExport = db.ExecuteSelect(sql);
                 dgvShowFuPanBiao.DataSource = dt;
                 lblCountShow.Text = dgvShowFuPanBiao.RowCount.ToString();
 

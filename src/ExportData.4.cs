@@ -15,11 +15,11 @@ namespace FenXiBiao
             // A double-click on a header cell opens nothing.
             if (e.RowIndex < 0) return;
             // Each double-click opens a new modeless review sheet, so several can be open at once.
-            // Method1 is subscribed so the sheet can call back into this form through
+            // FuPanBiaoClosed is subscribed so the sheet can call back into this form through
             // UpdateTextBox.
             FuPanBiao cForm = new FuPanBiao();
-            cForm.UpdateTextBox += new FuPanBiao.UpdateDataDelegate(Method1);
-            cForm.LeagueID = cboLianSai.ValueMember.ToString();//赛季编号
+            cForm.UpdateTextBox += new FuPanBiao.UpdateDataDelegate(FuPanBiaoClosed);
+            cForm.LeagueID = cboLianSai.ValueMember;//赛季编号
             // The values come from CurrentRow, the row double-clicked. Every named column must
             // exist and be non-null, or ToString throws.
             cForm.EventID = dgvShowFuPanBiao.CurrentRow.Cells["比赛编号"].Value.ToString().Trim();
@@ -32,7 +32,6 @@ namespace FenXiBiao
             cForm.NameKD = dgvShowFuPanBiao.CurrentRow.Cells["客队名"].Value.ToString().Trim();
             cForm.BiFen = dgvShowFuPanBiao.CurrentRow.Cells["比分"].Value.ToString().Trim();
             cForm.PaimingZD = dgvShowFuPanBiao.CurrentRow.Cells["主队排名"].Value.ToString().Trim();
-            cForm.PaimingKD = dgvShowFuPanBiao.CurrentRow.Cells["客队排名"].Value.ToString().Trim();
             cForm.PaimingKD = dgvShowFuPanBiao.CurrentRow.Cells["客队排名"].Value.ToString().Trim();
             // The same DataTable instance is passed, so a user switch made later through
             // dgvShowName is also seen by sheets that are already open.
@@ -92,10 +91,10 @@ namespace FenXiBiao
                             btnExport.Visible = true;
                             break;
                         case 3:
-                            btnExport.Visible = false; ;
+                            btnExport.Visible = false;
                             break;
                         case 4:
-                            btnExport.Visible = false; ;
+                            btnExport.Visible = false;
                             break;
                     }
                 }
@@ -114,10 +113,10 @@ namespace FenXiBiao
                         btnExport.Visible = true;
                         break;
                     case 3:
-                        btnExport.Visible = true; ;
+                        btnExport.Visible = true;
                         break;
                     case 4:
-                        btnExport.Visible = true; ;
+                        btnExport.Visible = true;
                         break;
 
                 }
@@ -152,7 +151,7 @@ namespace FenXiBiao
    
             try
             {
-                dtGo = dtGo = db.ExecuteSelect(sql).Tables[0];
+                dtGo = db.ExecuteSelect(sql).Tables[0];
                 dgvShowName.DataSource = dtGo;
             }
             catch (Exception)
@@ -185,8 +184,7 @@ namespace FenXiBiao
         {
             foreach (DataGridViewRow r in dgvShowJS3.Rows)
             {
-                DataGridViewRow drv = r;
-                string s = drv.Cells[4].Value.ToString();
+                string s = r.Cells[4].Value.ToString();
                 // The labels are mutually exclusive, so at most one branch sets the colour. The
                 // order of the checks does not matter.
                 if (s == "平手")
@@ -244,8 +242,7 @@ namespace FenXiBiao
         {
             foreach (DataGridViewRow r in dgvShowFuPanBiao.Rows)
             {
-                DataGridViewRow drv = r;
-                string s = drv.Cells["正确率"].Value.ToString();
+                string s = r.Cells["正确率"].Value.ToString();
                 if (s == "正确")
                 {
                     r.DefaultCellStyle.BackColor = Color.LimeGreen;
@@ -269,8 +266,7 @@ namespace FenXiBiao
         {
             foreach (DataGridViewRow r in dgvShowJS3.Rows)
             {
-                DataGridViewRow drv = r;
-                string s = drv.Cells[4].Value.ToString();
+                string s = r.Cells[4].Value.ToString();
                 if (s == "平手")
                 {
                     r.DefaultCellStyle.BackColor = Color.LimeGreen;
@@ -326,8 +322,8 @@ namespace FenXiBiao
         {
             if (e.RowIndex < 0) return;
             FuPanBiao cForm = new FuPanBiao();
-            cForm.UpdateTextBox += new FuPanBiao.UpdateDataDelegate(Method1);
-            cForm.LeagueID = cboLianSai.ValueMember.ToString();//赛季编号
+            cForm.UpdateTextBox += new FuPanBiao.UpdateDataDelegate(FuPanBiaoClosed);
+            cForm.LeagueID = cboLianSai.ValueMember;//赛季编号
             cForm.EventID = dgvShowFuPanBiao.CurrentRow.Cells["比赛编号"].Value.ToString().Trim();
             cForm.LeagueName = dgvShowFuPanBiao.CurrentRow.Cells["联赛名"].Value.ToString().Trim();
             cForm.LeagueSaiji = dgvShowFuPanBiao.CurrentRow.Cells["赛期"].Value.ToString().Trim();
@@ -337,7 +333,6 @@ namespace FenXiBiao
             cForm.NameKD = dgvShowFuPanBiao.CurrentRow.Cells["客队名"].Value.ToString().Trim();
             cForm.BiFen = dgvShowFuPanBiao.CurrentRow.Cells["比分"].Value.ToString().Trim();
             cForm.PaimingZD = dgvShowFuPanBiao.CurrentRow.Cells["主队排名"].Value.ToString().Trim();
-            cForm.PaimingKD = dgvShowFuPanBiao.CurrentRow.Cells["客队排名"].Value.ToString().Trim();
             cForm.PaimingKD = dgvShowFuPanBiao.CurrentRow.Cells["客队排名"].Value.ToString().Trim();
             cForm.DtUser = DtUser;
             cForm.Show();
@@ -351,8 +346,7 @@ namespace FenXiBiao
         {
             foreach (DataGridViewRow r in dgvShowFuPanBiao.Rows)
             {
-                DataGridViewRow drv = r;
-                string s = drv.Cells["正确率"].Value.ToString();
+                string s = r.Cells["正确率"].Value.ToString();
                 if (s == "正确")
                 {
                     r.DefaultCellStyle.BackColor = Color.LimeGreen;

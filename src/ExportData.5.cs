@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using System.Web;
-using System.Data.OleDb;
-using System.Data.Common;
 using Excel = Microsoft.Office.Interop.Excel;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Controls;
 namespace FenXiBiao
 {
     public partial class ExportData : OfficeForm
@@ -20,8 +16,8 @@ namespace FenXiBiao
         {
             DBParm p = (DBParm)e.Argument;
             DBParm result = new DBParm();
-            result.TempString = p.TempString;
-            if (p.TempString == "1")
+            result.SelectedTabIndex = p.SelectedTabIndex;
+            if (p.SelectedTabIndex == "1")
             {
                 result.DtData = QueryJingSuan(p);
             }
@@ -103,9 +99,9 @@ namespace FenXiBiao
             DataTable dtThis = new DataTable();
             try
             {
-                // The result's TempString picks which grids receive the data; a value other than
+                // The result's SelectedTabIndex picks which grids receive the data; a value other than
                 // "0" or "1" leaves every grid unchanged.
-                if (((DBParm)e.Result).TempString == "0")
+                if (((DBParm)e.Result).SelectedTabIndex == "0")
                 {
                     dtThis = ((DBParm)e.Result).DtData;
                     dgvShow.DataSource = dtThis;
@@ -127,7 +123,7 @@ namespace FenXiBiao
                         }
                     }
                 }
-                if (((DBParm)e.Result).TempString == "1")
+                if (((DBParm)e.Result).SelectedTabIndex == "1")
                 {
                     dtThis = ((DBParm)e.Result).DtData;
                     dgvShowJS1.DataSource = dtThis;

@@ -1,10 +1,7 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Net.Sockets;
 using System.Data;
-using FenXiBiao;
 using DevComponents.DotNetBar;
 
 
@@ -49,7 +46,7 @@ namespace FenXiBiao
             cboLianSai.ValueMember = ((DataRow)e.Node.Tag)["pid"].ToString();
         }
 
-        private void Method1()
+        private void FuPanBiaoClosed()
         {
         }
 
@@ -125,40 +122,40 @@ namespace FenXiBiao
         private void QueryTiaoJianMore()
         {
             DBManager db = new DBManager();
-            DataSet ds1 = new DataSet();
-            DataSet ds2 = new DataSet();
-            DataSet ds3 = new DataSet();
-            DataSet ds4 = new DataSet();
+            DataSet dsZhongYong = new DataSet();
+            DataSet dsTaoPei = new DataSet();
+            DataSet dsChangGui = new DataSet();
+            DataSet dsZiDingYi = new DataSet();
             try
             {
                 // The server query prefixes each value with its count, as "12:text", and orders
                 // the values by that count descending. The offline version returns the bare value,
                 // so text read from these combos differs in form between the two sources.
-                string sql = "select Convert(VARCHAR(20),COUNT(ztzybytj))+':'+ztzybytj as zhongyong from fupanbiao where ztzybytj <> '' and ztzybytj <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by ztzybytj order by count(ztzybytj) desc";
-                string sql1 = "select Convert(VARCHAR(20),COUNT(zttpbytj))+':'+zttpbytj as taopei from fupanbiao where zttpbytj <> '' and zttpbytj <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by zttpbytj order by count(zttpbytj) desc";
-                string sql2 = "select Convert(VARCHAR(20),COUNT(remark1))+':'+remark1 as changgui from fupanbiao where remark1 <> '' and remark1 <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by remark1 order by count(remark1) desc";
-                string sql3 = "select Convert(VARCHAR(20),COUNT(ztsxjl))+':'+ztsxjl as zidingyi from fupanbiao where ztsxjl <> '' and ztsxjl <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by ztsxjl order by count(ztsxjl) desc";
+                string sqlZhongYong = "select Convert(VARCHAR(20),COUNT(ztzybytj))+':'+ztzybytj as zhongyong from fupanbiao where ztzybytj <> '' and ztzybytj <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by ztzybytj order by count(ztzybytj) desc";
+                string sqlTaoPei = "select Convert(VARCHAR(20),COUNT(zttpbytj))+':'+zttpbytj as taopei from fupanbiao where zttpbytj <> '' and zttpbytj <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by zttpbytj order by count(zttpbytj) desc";
+                string sqlChangGui = "select Convert(VARCHAR(20),COUNT(remark1))+':'+remark1 as changgui from fupanbiao where remark1 <> '' and remark1 <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by remark1 order by count(remark1) desc";
+                string sqlZiDingYi = "select Convert(VARCHAR(20),COUNT(ztsxjl))+':'+ztsxjl as zidingyi from fupanbiao where ztsxjl <> '' and ztsxjl <> 'null' and u_ID=" + long.Parse(DtUser.Rows[0]["u_ID"].ToString()) + " group by ztsxjl order by count(ztsxjl) desc";
 
 
-                ds1 = db.ExecuteSelect(sql);
-                ds2 = db.ExecuteSelect(sql1);
-                ds3 = db.ExecuteSelect(sql2);
-                ds4 = db.ExecuteSelect(sql3);
+                dsZhongYong = db.ExecuteSelect(sqlZhongYong);
+                dsTaoPei = db.ExecuteSelect(sqlTaoPei);
+                dsChangGui = db.ExecuteSelect(sqlChangGui);
+                dsZiDingYi = db.ExecuteSelect(sqlZiDingYi);
 
 
-                cboZhongYong.DataSource = ds1.Tables[0];
+                cboZhongYong.DataSource = dsZhongYong.Tables[0];
                 cboZhongYong.ValueMember = "zhongyong";
                 cboZhongYong.DisplayMember = "zhongyong";
 
-                cboTaoPei.DataSource = ds2.Tables[0];
+                cboTaoPei.DataSource = dsTaoPei.Tables[0];
                 cboTaoPei.ValueMember = "taopei";
                 cboTaoPei.DisplayMember = "taopei";
 
-                cboChangGui.DataSource = ds3.Tables[0];
+                cboChangGui.DataSource = dsChangGui.Tables[0];
                 cboChangGui.ValueMember = "changgui";
                 cboChangGui.DisplayMember = "changgui";
 
-                cboZDY.DataSource = ds4.Tables[0];
+                cboZDY.DataSource = dsZiDingYi.Tables[0];
                 cboZDY.ValueMember = "zidingyi";
                 cboZDY.DisplayMember = "zidingyi";
             }
@@ -174,37 +171,37 @@ namespace FenXiBiao
         private void QueryTiaoJianMore(Boolean bendi)
         {
             DBManagerAccess dbaccess = new DBManagerAccess();
-            DataSet ds1 = new DataSet();
-            DataSet ds2 = new DataSet();
-            DataSet ds3 = new DataSet();
-            DataSet ds4 = new DataSet();
+            DataSet dsZhongYong = new DataSet();
+            DataSet dsTaoPei = new DataSet();
+            DataSet dsChangGui = new DataSet();
+            DataSet dsZiDingYi = new DataSet();
             try
             {
-                string sql = "select ztzybytj as zhongyong from fupanbiao where ztzybytj <> '' and ztzybytj <> 'null' group by ztzybytj order by count(ztzybytj) desc";
-                string sql1 = "select zttpbytj as taopei from fupanbiao where zttpbytj <> '' and zttpbytj <> 'null'  group by zttpbytj order by count(zttpbytj) desc";
-                string sql2 = "select remark1 as changgui from fupanbiao where remark1 <> '' and remark1 <> 'null' group by remark1 order by count(remark1) desc";
-                string sql3 = "select ztsxjl as zidingyi from fupanbiao where ztsxjl <> '' and ztsxjl <> 'null'  group by ztsxjl order by count(ztsxjl) desc";
+                string sqlZhongYong = "select ztzybytj as zhongyong from fupanbiao where ztzybytj <> '' and ztzybytj <> 'null' group by ztzybytj order by count(ztzybytj) desc";
+                string sqlTaoPei = "select zttpbytj as taopei from fupanbiao where zttpbytj <> '' and zttpbytj <> 'null'  group by zttpbytj order by count(zttpbytj) desc";
+                string sqlChangGui = "select remark1 as changgui from fupanbiao where remark1 <> '' and remark1 <> 'null' group by remark1 order by count(remark1) desc";
+                string sqlZiDingYi = "select ztsxjl as zidingyi from fupanbiao where ztsxjl <> '' and ztsxjl <> 'null'  group by ztsxjl order by count(ztsxjl) desc";
 
 
-                ds1 = dbaccess.ExecuteSelect(sql);
-                ds2 = dbaccess.ExecuteSelect(sql1);
-                ds3 = dbaccess.ExecuteSelect(sql2);
-                ds4 = dbaccess.ExecuteSelect(sql3);
+                dsZhongYong = dbaccess.ExecuteSelect(sqlZhongYong);
+                dsTaoPei = dbaccess.ExecuteSelect(sqlTaoPei);
+                dsChangGui = dbaccess.ExecuteSelect(sqlChangGui);
+                dsZiDingYi = dbaccess.ExecuteSelect(sqlZiDingYi);
 
 
-                cboZhongYong.DataSource = ds1.Tables[0];
+                cboZhongYong.DataSource = dsZhongYong.Tables[0];
                 cboZhongYong.ValueMember = "zhongyong";
                 cboZhongYong.DisplayMember = "zhongyong";
 
-                cboTaoPei.DataSource = ds2.Tables[0];
+                cboTaoPei.DataSource = dsTaoPei.Tables[0];
                 cboTaoPei.ValueMember = "taopei";
                 cboTaoPei.DisplayMember = "taopei";
 
-                cboChangGui.DataSource = ds3.Tables[0];
+                cboChangGui.DataSource = dsChangGui.Tables[0];
                 cboChangGui.ValueMember = "changgui";
                 cboChangGui.DisplayMember = "changgui";
 
-                cboZDY.DataSource = ds4.Tables[0];
+                cboZDY.DataSource = dsZiDingYi.Tables[0];
                 cboZDY.ValueMember = "zidingyi";
                 cboZDY.DisplayMember = "zidingyi";
             }
@@ -371,7 +368,7 @@ namespace FenXiBiao
             p.DtpEnd = dtpEnd.Value.ToString("yyyy/MM/dd");
             // The selected tab index is passed as text so the worker can tell tab 0 from tab 1;
             // both reach it through this one method.
-            p.TempString = tcExport.SelectedTabIndex.ToString();
+            p.SelectedTabIndex = tcExport.SelectedTabIndex.ToString();
             p.CboTongJiNianFen = cboTongJiNianFen.Text;
             p.CboOuPei = cboOuPei.Text;
             p.CboYaPei = cboYaPei.Text;
@@ -383,7 +380,9 @@ namespace FenXiBiao
             bwLoadData.RunWorkerAsync(p);
         }
 
-        private void SetTextMesssage(int ipos, string vinfo)
+        private delegate void SetPos(int ipos,string vinfo);
+
+        private void SetTextMessage(int ipos, string vinfo)
         {
 
             //判断此控件是否处于与其相同线程上，再直接设置属性Text
@@ -393,7 +392,7 @@ namespace FenXiBiao
                 // The call is marshalled back to the UI thread through Invoke. On the UI thread
                 // itself InvokeRequired is false and nothing else runs, so the ipos and vinfo
                 // values are not applied there.
-                SetPos d = new SetPos(SetTextMesssage);
+                SetPos d = new SetPos(SetTextMessage);
                 Invoke(d, new object[] { ipos, vinfo });
             }
         }
