@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace FenXiBiao
 {
 	/// <summary>
-	/// Summary description for DBManager.
+	/// Summary description for DBManagerAccess.
 	/// </summary>
 	internal class DBManagerAccess
 	{
@@ -25,7 +25,7 @@ namespace FenXiBiao
 
         #region 构造函数
 
-		#region DBManager()
+		#region DBManagerAccess()
 		/// <summary>
 		/// 构造函数
 		/// </summary>
@@ -45,7 +45,7 @@ namespace FenXiBiao
 
 		#endregion
 
-		#region DBManager(string newConnectionString)
+		#region DBManagerAccess(string newConnectionString)
 		/// <summary>
 		/// 构造函数
 		/// </summary>
@@ -84,7 +84,7 @@ namespace FenXiBiao
             // The statement runs inside a transaction so a failure rolls back whatever it changed;
             // any exception turns into a false return and its detail is lost.
             OleDbTransaction tran = Connection.BeginTransaction();
-            OleDbCommand cmd = new OleDbCommand(@strSQL, Connection, tran);
+            OleDbCommand cmd = new OleDbCommand(strSQL, Connection, tran);
             try
             {
                 cmd.ExecuteNonQuery();
@@ -113,7 +113,7 @@ namespace FenXiBiao
 		private OleDbDataReader ReturnDataReader(string strSQL)
 		{
             Connection.Open();
-            OleDbCommand cmd = new OleDbCommand(@strSQL, Connection);
+            OleDbCommand cmd = new OleDbCommand(strSQL, Connection);
 			// CloseConnection ties the shared connection to this reader; it stays open until the
 			// caller closes the reader, and every other method fails until then.
 			OleDbDataReader odrReader=cmd.ExecuteReader(CommandBehavior.CloseConnection);
@@ -436,7 +436,7 @@ namespace FenXiBiao
             try
             {
                 Connection.Open();
-                OleDbCommand cmd = new OleDbCommand(@strSQL, Connection);
+                OleDbCommand cmd = new OleDbCommand(strSQL, Connection);
                 // Rows are counted by reading them one by one, so the cost grows with the result
                 // size.
                 OleDbDataReader odrReader = cmd.ExecuteReader();

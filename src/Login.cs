@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
 namespace FenXiBiao
 {
@@ -13,8 +12,8 @@ namespace FenXiBiao
         //注册
         private void lblZhuCe_Click(object sender, EventArgs e)
         {
-            ZhuCe zczh = new ZhuCe();
-            zczh.ShowDialog();
+            ZhuCe zhuCe = new ZhuCe();
+            zhuCe.ShowDialog();
         }
 
         //忘记密码
@@ -53,8 +52,7 @@ namespace FenXiBiao
 
             try
             {
-                System.Net.IPHostEntry hostEntry = new System.Net.IPHostEntry();
-                hostEntry = System.Net.Dns.Resolve(yuming);
+                System.Net.IPHostEntry hostEntry = System.Net.Dns.Resolve(yuming);
 
                 return hostEntry.AddressList[0].ToString();
             }
@@ -73,10 +71,10 @@ namespace FenXiBiao
             {
                 DataSet dsUser = new DataSet();
                 DBManagerAccess dbm = new DBManagerAccess();
-                string yuanju = "select * from TUser where login_name = '" + cboUserName.Text.Trim().Replace("'", "''") + "'";
+                string sql = "select * from TUser where login_name = '" + cboUserName.Text.Trim().Replace("'", "''") + "'";
                 try
                 {
-                    dsUser = dbm.ExecuteSelect(yuanju);
+                    dsUser = dbm.ExecuteSelect(sql);
                     if (!dsUser.Tables[0].Rows[0].IsNull("login_name"))
                     {
                         if (DESEncrypt.DesDecrypt(dsUser.Tables[0].Rows[0]["password"].ToString()) != txtPassword.Text.Trim())
@@ -84,8 +82,8 @@ namespace FenXiBiao
                             MessageBoxEx.Show("无此用户名或密码错误！", "提示");
                             return;
                         }
-                        yuanju = "update TUser set last_login_time = now(),[count]=[count]+1 where u_ID=" + dsUser.Tables[0].Rows[0]["u_ID"].ToString() + "";
-                        dbm.ExecuteADU(yuanju);
+                        sql = "update TUser set last_login_time = now(),[count]=[count]+1 where u_ID=" + dsUser.Tables[0].Rows[0]["u_ID"].ToString() + "";
+                        dbm.ExecuteADU(sql);
                     }
                     else
                     {
@@ -99,8 +97,8 @@ namespace FenXiBiao
                     MessageBoxEx.Show("登录异常->首次使用离线功能，请先连接服务器，否则无法使用离线功能！", "提示");
                     return;
                 }
-                MainForm frmmain = new MainForm();
-                frmmain.Show();
+                MainForm mainForm = new MainForm();
+                mainForm.Show();
                 this.Hide();
                 return;
             }
@@ -129,23 +127,23 @@ namespace FenXiBiao
             //查询
             //连接数据库
             DataSet dsUserLogin = new DataSet();
-            DBManager dbmhai = new DBManager();
+            DBManager db = new DBManager();
             string sql2 = "select * from TUser where login_name = '" + cboUserName.Text.Trim().Replace("'", "''") + "' and [password]='" + txtPassword.Text.Trim().Replace("'", "''") + "'";
             try
             {
-                dsUserLogin = dbmhai.ExecuteSelect(sql2);
+                dsUserLogin = db.ExecuteSelect(sql2);
                 if (!dsUserLogin.Tables[0].Rows[0].IsNull("login_name"))
                 {
                     //更新用户的登录时间
                     sql2 = "update TUser set last_login_time = GETDATE()," + (ckbTongBu.Checked ? "tongbu_time=GETDATE()," : "") + "[count]=[count]+1 where u_ID='" + dsUserLogin.Tables[0].Rows[0]["u_ID"].ToString().Replace("'", "''") + "'";
-                    dbmhai.ExecuteADU(sql2);
+                    db.ExecuteADU(sql2);
                     //有备注信息则弹出显示
-                    string shuzu = "";
+                    string remark = "";
                     if (dsUserLogin.Tables[0].Rows[0]["remark"].ToString().Trim() != "")
                     {
-                        shuzu = dsUserLogin.Tables[0].Rows[0]["remark"].ToString().Trim();
+                        remark = dsUserLogin.Tables[0].Rows[0]["remark"].ToString().Trim();
                         MessageShow ms = new MessageShow();
-                        ms.Message = shuzu;
+                        ms.Message = remark;
                         ms.ShowDialog();
                     }
                     //同步窗体
@@ -154,7 +152,7 @@ namespace FenXiBiao
                     tb.DtUser = dsUserLogin.Tables[0];
                     //离线本地数据库
 
-                    DBManagerAccess dbmushabileixx = new DBManagerAccess();
+                    DBManagerAccess dbAccess = new DBManagerAccess();
                     string sql = "";
                     try
                     {
@@ -165,7 +163,7 @@ namespace FenXiBiao
                         + dsUserLogin.Tables[0].Rows[0]["qqnum"].ToString().Replace("'", "''") + "','"
                         + dsUserLogin.Tables[0].Rows[0]["gen_time"].ToString().Replace("'", "''") + "',now(),now(),'"
                         + DESEncrypt.DesEncrypt(txtPassword.Text.Trim()).Replace("'", "''") + "')";
-                        dbmushabileixx.Add(sql);
+                        dbAccess.Add(sql);
                     }
                     catch (Exception ex)
                     {
@@ -175,7 +173,7 @@ namespace FenXiBiao
                             try
                             {
                                 sql = "update TUser set [password]='" + DESEncrypt.DesEncrypt(txtPassword.Text.Trim()).Replace("'", "''") + "' where login_name = '" + cboUserName.Text.Trim().Replace("'", "''") + "'";
-                                dbmushabileixx.ExecuteADU(sql);
+                                dbAccess.ExecuteADU(sql);
                             }
                             catch (Exception exss)
                             {
@@ -200,11 +198,11 @@ namespace FenXiBiao
         private void Login_Load(object sender, EventArgs e)
         {
             DataSet dsUser = new DataSet();
-            DBManagerAccess dbmushabi = new DBManagerAccess();
-            string yuanju = "select * from TUser";
+            DBManagerAccess dbAccess = new DBManagerAccess();
+            string sql = "select * from TUser";
             try
             {
-                dsUser = dbmushabi.ExecuteSelect(yuanju);
+                dsUser = dbAccess.ExecuteSelect(sql);
                 cboUserName.DataSource = dsUser.Tables[0].Copy();
                 cboUserName.ValueMember = "password";
                 cboUserName.DisplayMember = "login_name";
@@ -212,9 +210,9 @@ namespace FenXiBiao
 
                 if (!dsUser.Tables[0].Rows[0].IsNull("login_name"))
                 {
-                    TimeSpan antest = DateTime.Now - DateTime.Parse(dsUser.Tables[0].Rows[0]["tongbu_time"].ToString());
-                    int antestsheng = antest.Days;
-                    if (antestsheng > 7)
+                    TimeSpan sinceTongBu = DateTime.Now - DateTime.Parse(dsUser.Tables[0].Rows[0]["tongbu_time"].ToString());
+                    int days = sinceTongBu.Days;
+                    if (days > 7)
                     {
                         MessageBoxEx.Show("您好，您已经超过7日没同步数据了，为了您数据安全，建议选择同步数据并登录！", "提示");
                         MessageBoxEx.Show("", "");

@@ -1,12 +1,9 @@
 using System;
-using System.Data.OleDb;
 using System.Net;
 using System.Text.RegularExpressions;
 using System.Text;
 using System.IO.Compression;
 using System.IO;
-using System.Drawing;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Threading;
 
@@ -29,7 +26,7 @@ namespace FenXiBiao
 
         private void ProcessState_Load(object sender, EventArgs e)
         {
-            new Thread(new ThreadStart(this.SleepT))
+            new Thread(new ThreadStart(this.ZhuaQuShuJu))
             {
                 ApartmentState = ApartmentState.STA
             }.Start();
@@ -37,16 +34,16 @@ namespace FenXiBiao
 
         //设置进度条信息
         private delegate void SetPos(int ipos,string vinfo);
-        private void SetTextMesssage(int ipos,string vinfo)
+        private void SetTextMessage(int ipos,string vinfo)
         {
             if (this.InvokeRequired)     //等待异步
             {
-                SetPos setpos = new SetPos(SetTextMesssage);
+                SetPos setpos = new SetPos(SetTextMessage);
                 this.Invoke(setpos, new object[] { ipos ,vinfo});
             }
             else //同步
             {
-                this.progressBar.Value =Convert.ToInt32(ipos);
+                this.progressBar.Value =ipos;
                 if (vinfo == "ok")
                 {
                     MessageBoxEx.Show("数据抓取完毕，请点击加载数据！", "提示");
@@ -61,7 +58,7 @@ namespace FenXiBiao
         }
 
         //同步数据多线程
-        private void SleepT()
+        private void ZhuaQuShuJu()
         {
             DBManagerAccess dbm=new DBManagerAccess();//新建数据库管理类
             string html = GetHtml(Url, Encoding.UTF8);
@@ -84,13 +81,13 @@ namespace FenXiBiao
                         string url2 = Url.Substring(0, Url.LastIndexOf("_")) + "_" + strArr[0] + ".js?version=" + string.Format("{0:yyyyMMddHH}", DateTime.Now);
                         string subHtml = GetHtml(url2, Encoding.UTF8);
                         MatchCollection matchlunci = Regex.Matches(subHtml, @"(?<lunci>jh\[[^@]*?\]\])", RegexOptions.IgnoreCase);
-                        bool flag = false;//判断主次网址切换
+                        bool ciJiWangZhi = false;//判断主次网址切换
                         if (matchlunci.Count == 0)
                         {
                             url2 = url2.Substring(0, url2.LastIndexOf("/")) + "/c" + url2.Substring(url2.LastIndexOf("/") + 2, url2.Length - url2.LastIndexOf("/") - 2);
                             subHtml = GetHtml(url2, Encoding.UTF8);
                             matchlunci = Regex.Matches(subHtml, @"(?<lunci>jh\[[^@]*?\]\];)", RegexOptions.IgnoreCase);
-                            flag = true;
+                            ciJiWangZhi = true;
                         }
                         foreach (Match matchLunci in matchlunci)
                         {
@@ -99,7 +96,7 @@ namespace FenXiBiao
 
                             string unLunci = "";//轮次数
                             Regex reLunci;
-                            if (flag)
+                            if (ciJiWangZhi)
                             {
                                 reLunci = new Regex("jh\\[\"(?<lunci>.*?)\"]");
                             }
@@ -124,7 +121,7 @@ namespace FenXiBiao
                                     "bifen,keduicn,zhudui_paiming," +
                                     "kedui_paiming) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
                                     int j = dbm.ExecuteADU(sql, str_dates[1], str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1),
-                                        FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), unLunci,//因为html变化了
+                                        FuPanBiao.JsValue(ciJiWangZhi ? leagues[7] : leagues[4]), unLunci,//因为html变化了
                                         FuPanBiao.JsValue(str_dates[3]), str_dates[4], FuPanBiao.JsValue(str_dates[6]), str_dates[5],
                                         FuPanBiao.JsValue(str_dates[8]), FuPanBiao.JsValue(str_dates[9]));
                                 }
@@ -138,7 +135,7 @@ namespace FenXiBiao
                                         "league_saiji=@p2," +
                                         "[date]=@p3" +
                                         " where pid = @p4 ";
-                                        dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[6]), unLunci, FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), FuPanBiao.JsValue(str_dates[3]),
+                                        dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[6]), unLunci, FuPanBiao.JsValue(ciJiWangZhi ? leagues[7] : leagues[4]), FuPanBiao.JsValue(str_dates[3]),
                                             str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1));
                                     }
                                     catch (Exception ex1)
@@ -148,7 +145,7 @@ namespace FenXiBiao
                             }
                         }
                         Thread.Sleep(10);
-                        SetTextMesssage((100 * i) / matchArr.Count, "同步联赛树结构：" + i.ToString() + " --成功\r\n");
+                        SetTextMessage((100 * i) / matchArr.Count, "同步联赛树结构：" + i.ToString() + " --成功\r\n");
                         i++;
                     }
                 }
@@ -157,13 +154,13 @@ namespace FenXiBiao
             {
                 string url2 = this.Url;
                 MatchCollection matchlunci = Regex.Matches(html, @"(?<lunci>jh\[[^@]*?\]\])", RegexOptions.IgnoreCase);
-                bool flag = false;//判断主次网址切换
+                bool ciJiWangZhi = false;//判断主次网址切换
                 if (matchlunci.Count == 0)
                 {
                     url2 = url2.Substring(0, url2.LastIndexOf("/")) + "/c" + url2.Substring(url2.LastIndexOf("/") + 2, url2.Length - url2.LastIndexOf("/") - 2);
                     html = GetHtml(url2, Encoding.UTF8);
                     matchlunci = Regex.Matches(html, @"(?<lunci>jh\[[^@]*?\]\];)", RegexOptions.IgnoreCase);
-                    flag = true;
+                    ciJiWangZhi = true;
                 }
                 int i = 0;
                 foreach (Match matchLunci in matchlunci)
@@ -173,7 +170,7 @@ namespace FenXiBiao
 
                     string unLunci = "";//轮次数
                     Regex reLunci;
-                    if (flag)
+                    if (ciJiWangZhi)
                     {
                         reLunci = new Regex("jh\\[\"(?<lunci>.*?)\"]");
                     }
@@ -198,7 +195,7 @@ namespace FenXiBiao
                             "bifen,keduicn,zhudui_paiming," +
                             "kedui_paiming) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
                             int j = dbm.ExecuteADU(sql, str_dates[1], str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1),
-                                FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), unLunci,//因为html变化了
+                                FuPanBiao.JsValue(ciJiWangZhi ? leagues[7] : leagues[4]), unLunci,//因为html变化了
                                 FuPanBiao.JsValue(str_dates[3]), str_dates[4], FuPanBiao.JsValue(str_dates[6]), str_dates[5],
                                 FuPanBiao.JsValue(str_dates[8]), FuPanBiao.JsValue(str_dates[9]));
                         }
@@ -215,7 +212,7 @@ namespace FenXiBiao
                                     "bifen,keduicn,zhudui_paiming," +
                                     "kedui_paiming) values(@p0,@p1,@p2,@p3,@p4,@p5,@p6,@p7,@p8,@p9)";
                                     int j = dbm.ExecuteADU(sql, str_dates[5], str_dates[4].Substring(str_dates[4].LastIndexOf("[") + 1),
-                                        FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]), unLunci,//因为html变化了
+                                        FuPanBiao.JsValue(ciJiWangZhi ? leagues[7] : leagues[4]), unLunci,//因为html变化了
                                         FuPanBiao.JsValue(str_dates[7]), str_dates[8], FuPanBiao.JsValue(str_dates[10]), str_dates[9],
                                         FuPanBiao.JsValue(str_dates[12]), FuPanBiao.JsValue(str_dates[13]));
                                 }
@@ -232,7 +229,7 @@ namespace FenXiBiao
                                             "zhudui_paiming=@p3," +
                                             "kedui_paiming=@p4" +
                                             " where pid = @p5 ";
-                                            dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[10]), unLunci, FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]),
+                                            dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[10]), unLunci, FuPanBiao.JsValue(ciJiWangZhi ? leagues[7] : leagues[4]),
                                                 FuPanBiao.JsValue(str_dates[12]), FuPanBiao.JsValue(str_dates[13]), str_dates[4].Substring(str_dates[4].LastIndexOf("[") + 1));
                                         }
                                         catch (Exception)
@@ -253,7 +250,7 @@ namespace FenXiBiao
                                     "zhudui_paiming=@p3," +
                                     "kedui_paiming=@p4" +
                                     " where pid = @p5 ";
-                                    dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[6]), unLunci, FuPanBiao.JsValue(flag ? leagues[7] : leagues[4]),
+                                    dbm.ExecuteADU(sql, FuPanBiao.JsValue(str_dates[6]), unLunci, FuPanBiao.JsValue(ciJiWangZhi ? leagues[7] : leagues[4]),
                                         FuPanBiao.JsValue(str_dates[8]), FuPanBiao.JsValue(str_dates[9]), str_dates[0].Substring(str_dates[0].LastIndexOf("[") + 1));
                                 }
                                 catch (Exception)
@@ -263,10 +260,10 @@ namespace FenXiBiao
                         }
                     }
                     Thread.Sleep(10);
-                    SetTextMesssage((100 * i) / matchlunci.Count, "同步联赛树结构：" + i.ToString() + " --成功\r\n");
+                    SetTextMessage((100 * i) / matchlunci.Count, "同步联赛树结构：" + i.ToString() + " --成功\r\n");
                     i++;
                 }
-                SetTextMesssage(0, fetched || html != "" ? "ok" : "fail");
+                SetTextMessage(0, fetched || html != "" ? "ok" : "fail");
             }
             #endregion
         }
@@ -327,10 +324,9 @@ namespace FenXiBiao
             return string.Empty;
         }
         //获取一组数组
-        private static String[] GetsArray(string html,Regex reg_charset)
+        private static String[] GetsArray(string html,Regex regex)
         {
-            String charset = reg_charset.Match(html).Groups["league"].Value;           
-            return charset.Split(',');
+            return regex.Match(html).Groups["league"].Value.Split(',');
         }
 
         public string Url

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using FenXiBiao;
 
 namespace FenXiBiao
 {
@@ -18,28 +16,28 @@ namespace FenXiBiao
             DBManager dBManager = new DBManager();
             DataTable dtLeague = new DataTable();
             DataTable dtOddData = new DataTable();
-            DataTable dtSheng = new DataTable();
+            DataTable dtOuPei = new DataTable();
             
             try
             {
                 #region 查询统计
 
-                string querysql = txtSql.Text.Trim();
-                dtLeague = dBManager.ExecuteSelect(querysql).Tables[0];
+                string sqlLeague = txtSql.Text.Trim();
+                dtLeague = dBManager.ExecuteSelect(sqlLeague).Tables[0];
                 //查询主表
                 for (int i = 0; i < dtLeague.Rows.Count; i++)
                 {
                     string pid = dtLeague.Rows[i]["pid"].ToString().Replace("'", "''");
-                    string querysql2 = "select PID,company_name,sheng_chu,fu_chu from oupei " +
+                    string sqlOuPei = "select PID,company_name,sheng_chu,fu_chu from oupei " +
                                        "where ScheduleID='" + pid + "'";
-                    dtSheng = dBManager.ExecuteSelect(querysql2).Tables[0];
+                    dtOuPei = dBManager.ExecuteSelect(sqlOuPei).Tables[0];
                     try
                     {
-                        if (dtSheng.Rows[0]["sheng_chu"].ToString().Trim() != "" && dtSheng.Rows[0]["fu_chu"].ToString().Trim() != "")
+                        if (dtOuPei.Rows[0]["sheng_chu"].ToString().Trim() != "" && dtOuPei.Rows[0]["fu_chu"].ToString().Trim() != "")
                         {
-                            if (float.Parse(dtSheng.Rows[0]["sheng_chu"].ToString().Trim()) < 1.69 || float.Parse(dtSheng.Rows[0]["fu_chu"].ToString().Trim()) < 1.69)
+                            if (float.Parse(dtOuPei.Rows[0]["sheng_chu"].ToString().Trim()) < 1.69 || float.Parse(dtOuPei.Rows[0]["fu_chu"].ToString().Trim()) < 1.69)
                                 continue;
-                            Console.WriteLine("胜赔:" + dtSheng.Rows[0]["sheng_chu"].ToString() + " 负赔:" + dtSheng.Rows[0]["fu_chu"].ToString()
+                            Console.WriteLine("胜赔:" + dtOuPei.Rows[0]["sheng_chu"].ToString() + " 负赔:" + dtOuPei.Rows[0]["fu_chu"].ToString()
                                 + " 序号：" + i.ToString() + " 时间：" + DateTime.Now.ToString());
                         }
                     }
@@ -48,23 +46,23 @@ namespace FenXiBiao
                         continue;
                     }
                     //查询赔率表
-                    for (int j = 0; j < dtSheng.Rows.Count; j++)
+                    for (int j = 0; j < dtOuPei.Rows.Count; j++)
                     {
-                        string pid2 = dtSheng.Rows[j]["pid"].ToString().Replace("'", "''");
-                        string querysql3 = "select * from odd_detail where pid = '" + pid2 + "' order by date_bian";
-                        dtOddData = dBManager.ExecuteSelect(querysql3).Tables[0];
+                        string oupeiPid = dtOuPei.Rows[j]["pid"].ToString().Replace("'", "''");
+                        string sqlOddDetail = "select * from odd_detail where pid = '" + oupeiPid + "' order by date_bian";
+                        dtOddData = dBManager.ExecuteSelect(sqlOddDetail).Tables[0];
                         //查询详细赔率表
                         if (dtOddData.Rows.Count > 4)
                         {
                             int max = dtOddData.Rows.Count/2;
-                            int upcount = 0;
+                            int shengLaCount = 0;
                             for (int z = 0; z < max; z++)
                             {
                                 if (dtOddData.Rows[z]["upordown_sheng"].ToString() == "拉")
-                                    upcount++;
+                                    shengLaCount++;
                             }
 
-                            if (upcount >= max*0.6)
+                            if (shengLaCount >= max*0.6)
                             {
                                 if (float.Parse(dtOddData.Rows[0]["sheng"].ToString().Trim()) < float.Parse(dtOddData.Rows[0]["fu"].ToString().Trim()))
                                 {
@@ -83,14 +81,14 @@ namespace FenXiBiao
                                     }
                                 }
                             }
-                            int downcount = 0;
+                            int fuLaCount = 0;
 
                             for (int z = 0; z < max; z++)
                             {
                                 if (dtOddData.Rows[z]["upordown_fu"].ToString() == "拉")
-                                    downcount++;
+                                    fuLaCount++;
                             }
-                            if (downcount >= max * 0.6)
+                            if (fuLaCount >= max * 0.6)
                             {
                                 if (float.Parse(dtOddData.Rows[0]["sheng"].ToString().Trim()) > float.Parse(dtOddData.Rows[0]["fu"].ToString().Trim()))
                                 {

@@ -49,12 +49,12 @@ namespace FenXiBiao
             timer.Enabled = false;
             // The timer is switched off before the thread starts, so this handler runs only once.
             // A second tick would start a second sync over the same tables.
-            Thread thread1 = new Thread(new ThreadStart(SleepT));
+            Thread thread = new Thread(new ThreadStart(TongBuShuJu));
             // The thread is set to STA because it ends by showing MainForm with ShowDialog.
             // Windows Forms windows need a single-threaded apartment, and this must be set before
             // Start.
-            thread1.SetApartmentState(ApartmentState.STA);
-            thread1.Start();
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
         }
 
         private delegate void SetPos(int ipos, string vinfo);
@@ -63,11 +63,11 @@ namespace FenXiBiao
         /// thread through Invoke and waits for it, so the controls are only touched on the thread
         /// that owns them.
         /// </summary>
-        private void SetTextMesssage(int ipos, string vinfo)
+        private void SetTextMessage(int ipos, string vinfo)
         {
             if (this.InvokeRequired)
             {
-                SetPos setpos = new SetPos(SetTextMesssage);
+                SetPos setpos = new SetPos(SetTextMessage);
                 this.Invoke(setpos, new object[] { ipos, vinfo });
             }
             else
@@ -75,7 +75,7 @@ namespace FenXiBiao
                 // ipos is expected to be in 0..100. The callers pass 100 * i / rowCount with a
                 // zero-based i. For example, row 37 of 200 gives 18, and the last row of 200 gives
                 // 99, so the bar never reaches 100 from the loops.
-                progressBar.Value = Convert.ToInt32(ipos);
+                progressBar.Value = ipos;
                 this.txtTongBu.AppendText(vinfo);
                 // The text "ok" is the end-of-sync signal. It is still appended to the log box,
                 // and then the form hides itself so MainForm is the only window left.
@@ -107,20 +107,20 @@ namespace FenXiBiao
         /// login update. After that the form hides and MainForm opens. Any exception that reaches
         /// the outer catch is shown in the log box, and MainForm is then not opened.
         /// </summary>
-        private void SleepT()
+        private void TongBuShuJu()
         {
             DBManager dbm = new DBManager();
             DBManagerAccess dbma = new DBManagerAccess();
-            DataTable dt1 = new DataTable();
-            DataTable dt2 = new DataTable();
-            DataTable dt3 = new DataTable();
-            DataTable dt4 = new DataTable();
+            DataTable dtAllLeague = new DataTable();
+            DataTable dtArrLeague = new DataTable();
+            DataTable dtArrTeam = new DataTable();
+            DataTable dtUrl = new DataTable();
             DataTable dtFupanbiao = new DataTable();
             DataTable dtUser = new DataTable();
-            DataSet ds = new DataSet();
-            DataSet ds1 = new DataSet();
-            DataSet ds2 = new DataSet();
-            DataSet ds3 = new DataSet();
+            DataSet dsUrlCount = new DataSet();
+            DataSet dsAllLeagueCount = new DataSet();
+            DataSet dsArrLeagueCount = new DataSet();
+            DataSet dsArrTeamCount = new DataSet();
             DataSet dsUser = new DataSet();
             DataSet dsFupan = new DataSet();
             string del_all_league = "delete from all_league";
@@ -142,49 +142,49 @@ namespace FenXiBiao
 
             try
             {
-                ds1 = dbma.ExecuteSelect(sql_all_league_count);
-                ds2 = dbma.ExecuteSelect(sql_arr_league_count);
-                ds3 = dbma.ExecuteSelect(sql_arr_team_count);
-                ds = dbma.ExecuteSelect(sql_url_count);
+                dsAllLeagueCount = dbma.ExecuteSelect(sql_all_league_count);
+                dsArrLeagueCount = dbma.ExecuteSelect(sql_arr_league_count);
+                dsArrTeamCount = dbma.ExecuteSelect(sql_arr_team_count);
+                dsUrlCount = dbma.ExecuteSelect(sql_url_count);
                 dsUser = dbma.ExecuteSelect(sql_user);
 
                 // Reference data is only copied when the local table has no rows. A table that is
                 // already filled is left exactly as it is, even if the server has changed since.
-                if (int.Parse(ds1.Tables[0].Rows[0][0].ToString()) <= 0)
+                if (int.Parse(dsAllLeagueCount.Tables[0].Rows[0][0].ToString()) <= 0)
                 {
                     // The delete runs even though the count was zero, so the table is empty before
                     // rows are re-inserted from the server.
                     int iCount1 = dbma.Del(del_all_league);
-                    dt1 = dbm.ExecuteSelect(sql_all_league).Tables[0];
+                    dtAllLeague = dbm.ExecuteSelect(sql_all_league).Tables[0];
                     // The server result must contain at least one row. Reading Rows[0] on an empty
                     // result throws, and that exception ends the whole sync through the outer
                     // catch.
-                    if (dt1.Rows[0][0].ToString() != "")
+                    if (dtAllLeague.Rows[0][0].ToString() != "")
                     {
                         // Rows are copied one at a time, using the same column list as the server
                         // select. Each column value is quoted as text no matter what type it
                         // holds.
-                        for (int i = 0; i < dt1.Rows.Count; i++)
+                        for (int i = 0; i < dtAllLeague.Rows.Count; i++)
                         {
                             try
                             {
-                                string del_row = "insert into all_league(pid,name_cn,name_ww,name_en,shangji,saiji,lunci,remark) values('" +
-                                    EscapeSql(dt1.Rows[i]["pid"].ToString()) + "','" +
-                                    EscapeSql(dt1.Rows[i]["name_cn"].ToString()) + "','" +
-                                    EscapeSql(dt1.Rows[i]["name_ww"].ToString()) + "','" +
-                                    EscapeSql(dt1.Rows[i]["name_en"].ToString()) + "','" +
-                                    EscapeSql(dt1.Rows[i]["shangji"].ToString()) + "','" +
-                                    EscapeSql(dt1.Rows[i]["saiji"].ToString()) + "','" +
-                                    EscapeSql(dt1.Rows[i]["lunci"].ToString()) + "','" +
-                                    EscapeSql(dt1.Rows[i]["remark"].ToString()) + "')";
-                                int iADU = dbma.Add(del_row);
+                                string sqlInsert = "insert into all_league(pid,name_cn,name_ww,name_en,shangji,saiji,lunci,remark) values('" +
+                                    EscapeSql(dtAllLeague.Rows[i]["pid"].ToString()) + "','" +
+                                    EscapeSql(dtAllLeague.Rows[i]["name_cn"].ToString()) + "','" +
+                                    EscapeSql(dtAllLeague.Rows[i]["name_ww"].ToString()) + "','" +
+                                    EscapeSql(dtAllLeague.Rows[i]["name_en"].ToString()) + "','" +
+                                    EscapeSql(dtAllLeague.Rows[i]["shangji"].ToString()) + "','" +
+                                    EscapeSql(dtAllLeague.Rows[i]["saiji"].ToString()) + "','" +
+                                    EscapeSql(dtAllLeague.Rows[i]["lunci"].ToString()) + "','" +
+                                    EscapeSql(dtAllLeague.Rows[i]["remark"].ToString()) + "')";
+                                int iADU = dbma.Add(sqlInsert);
                                 if (iADU > 0)
                                 {
                                     // The short pause between rows gives the UI thread time to
                                     // repaint the progress bar and log box while the Invoke calls
                                     // keep arriving.
                                     Thread.Sleep(10);
-                                    SetTextMesssage((100 * i / dt1.Rows.Count), "同步联赛树结构：" + i.ToString() + " --成功\r\n");
+                                    SetTextMessage((100 * i / dtAllLeague.Rows.Count), "同步联赛树结构：" + i.ToString() + " --成功\r\n");
                                 }
 
                             }
@@ -206,29 +206,29 @@ namespace FenXiBiao
                 // This block follows the same rule as all_league. arr_league is only refilled when
                 // it is empty locally, and an empty server result or a failed insert ends the
                 // sync.
-                if (int.Parse(ds2.Tables[0].Rows[0][0].ToString()) <= 0)
+                if (int.Parse(dsArrLeagueCount.Tables[0].Rows[0][0].ToString()) <= 0)
                 {
 
                     int iCount2 = dbma.Del(del_arr_league);
-                    dt2 = dbm.ExecuteSelect(sql_arr_league).Tables[0];
-                    if (dt2.Rows[0][0].ToString() != "")
+                    dtArrLeague = dbm.ExecuteSelect(sql_arr_league).Tables[0];
+                    if (dtArrLeague.Rows[0][0].ToString() != "")
                     {
-                        for (int i = 0; i < dt2.Rows.Count; i++)
+                        for (int i = 0; i < dtArrLeague.Rows.Count; i++)
                         {
                             try
                             {
-                                string del_row = "insert into arr_league(pid,name_cn,name_ww,name_en,jianjie,remark) values('" +
-                                    EscapeSql(dt2.Rows[i]["pid"].ToString()) + "','" +
-                                    EscapeSql(dt2.Rows[i]["name_cn"].ToString()) + "','" +
-                                    EscapeSql(dt2.Rows[i]["name_ww"].ToString()) + "','" +
-                                    EscapeSql(dt2.Rows[i]["name_en"].ToString()) + "','" +
-                                    EscapeSql(dt2.Rows[i]["jianjie"].ToString()) + "','" +
-                                    EscapeSql(dt2.Rows[i]["remark"].ToString()) + "')";
-                                int iADU = dbma.Add(del_row);
+                                string sqlInsert = "insert into arr_league(pid,name_cn,name_ww,name_en,jianjie,remark) values('" +
+                                    EscapeSql(dtArrLeague.Rows[i]["pid"].ToString()) + "','" +
+                                    EscapeSql(dtArrLeague.Rows[i]["name_cn"].ToString()) + "','" +
+                                    EscapeSql(dtArrLeague.Rows[i]["name_ww"].ToString()) + "','" +
+                                    EscapeSql(dtArrLeague.Rows[i]["name_en"].ToString()) + "','" +
+                                    EscapeSql(dtArrLeague.Rows[i]["jianjie"].ToString()) + "','" +
+                                    EscapeSql(dtArrLeague.Rows[i]["remark"].ToString()) + "')";
+                                int iADU = dbma.Add(sqlInsert);
                                 if (iADU > 0)
                                 {
                                     Thread.Sleep(10);
-                                    SetTextMesssage((100 * i / dt2.Rows.Count), "同步联赛名字：" + i.ToString() + " --成功\r\n");
+                                    SetTextMessage((100 * i / dtArrLeague.Rows.Count), "同步联赛名字：" + i.ToString() + " --成功\r\n");
                                 }
 
                             }
@@ -244,28 +244,28 @@ namespace FenXiBiao
 
                 // This block follows the same rule for teams. Note that the insert targets
                 // arr_Team while the count and delete use arr_team.
-                if (int.Parse(ds3.Tables[0].Rows[0][0].ToString()) <= 0)
+                if (int.Parse(dsArrTeamCount.Tables[0].Rows[0][0].ToString()) <= 0)
                 {
 
                     int iCount3 = dbma.Del(del_arr_team);
-                    dt3 = dbm.ExecuteSelect(sql_arr_team).Tables[0];
-                    if (dt3.Rows[0][0].ToString() != "")
+                    dtArrTeam = dbm.ExecuteSelect(sql_arr_team).Tables[0];
+                    if (dtArrTeam.Rows[0][0].ToString() != "")
                     {
-                        for (int i = 0; i < dt3.Rows.Count; i++)
+                        for (int i = 0; i < dtArrTeam.Rows.Count; i++)
                         {
                             try
                             {
-                                string del_row = "insert into arr_Team(pid,name_cn,name_ww,name_en,remark) values('" +
-                                    EscapeSql(dt3.Rows[i]["pid"].ToString()) + "','" +
-                                    EscapeSql(dt3.Rows[i]["name_cn"].ToString()) + "','" +
-                                    EscapeSql(dt3.Rows[i]["name_ww"].ToString()) + "','" +
-                                    EscapeSql(dt3.Rows[i]["name_en"].ToString()) + "','" +
-                                    EscapeSql(dt3.Rows[i]["remark"].ToString()) + "')";
-                                int iADU = dbma.Add(del_row);
+                                string sqlInsert = "insert into arr_Team(pid,name_cn,name_ww,name_en,remark) values('" +
+                                    EscapeSql(dtArrTeam.Rows[i]["pid"].ToString()) + "','" +
+                                    EscapeSql(dtArrTeam.Rows[i]["name_cn"].ToString()) + "','" +
+                                    EscapeSql(dtArrTeam.Rows[i]["name_ww"].ToString()) + "','" +
+                                    EscapeSql(dtArrTeam.Rows[i]["name_en"].ToString()) + "','" +
+                                    EscapeSql(dtArrTeam.Rows[i]["remark"].ToString()) + "')";
+                                int iADU = dbma.Add(sqlInsert);
                                 if (iADU > 0)
                                 {
                                     Thread.Sleep(10);
-                                    SetTextMesssage((100 * i / dt3.Rows.Count), "同步球队名字：" + i.ToString() + " --成功\r\n");
+                                    SetTextMessage((100 * i / dtArrTeam.Rows.Count), "同步球队名字：" + i.ToString() + " --成功\r\n");
                                 }
 
                             }
@@ -280,27 +280,27 @@ namespace FenXiBiao
                 }
 
                 // The url table follows the same rule: it is filled only when it is empty locally.
-                if (int.Parse(ds.Tables[0].Rows[0][0].ToString()) <= 0)
+                if (int.Parse(dsUrlCount.Tables[0].Rows[0][0].ToString()) <= 0)
                 {
 
                     int iCount4 = dbma.Del(del_url);
-                    dt4 = dbm.ExecuteSelect(sql_url).Tables[0];
-                    if (dt4.Rows[0][0].ToString() != "")
+                    dtUrl = dbm.ExecuteSelect(sql_url).Tables[0];
+                    if (dtUrl.Rows[0][0].ToString() != "")
                     {
-                        for (int i = 0; i < dt4.Rows.Count; i++)
+                        for (int i = 0; i < dtUrl.Rows.Count; i++)
                         {
                             try
                             {
-                                string del_row = "insert into url(pid,subpid,url,remark) values('" +
-                                    EscapeSql(dt4.Rows[i]["pid"].ToString()) + "','" +
-                                    EscapeSql(dt4.Rows[i]["subpid"].ToString()) + "','" +
-                                    EscapeSql(dt4.Rows[i]["url"].ToString()) + "','" +
-                                    EscapeSql(dt4.Rows[i]["remark"].ToString()) + "')";
-                                int iADU = dbma.Add(del_row);
+                                string sqlInsert = "insert into url(pid,subpid,url,remark) values('" +
+                                    EscapeSql(dtUrl.Rows[i]["pid"].ToString()) + "','" +
+                                    EscapeSql(dtUrl.Rows[i]["subpid"].ToString()) + "','" +
+                                    EscapeSql(dtUrl.Rows[i]["url"].ToString()) + "','" +
+                                    EscapeSql(dtUrl.Rows[i]["remark"].ToString()) + "')";
+                                int iADU = dbma.Add(sqlInsert);
                                 if (iADU > 0)
                                 {
                                     Thread.Sleep(10);
-                                    SetTextMesssage((100 * i / dt4.Rows.Count), "同步URL：" + i.ToString() + " --成功\r\n");
+                                    SetTextMessage((100 * i / dtUrl.Rows.Count), "同步URL：" + i.ToString() + " --成功\r\n");
                                 }
 
                             }
@@ -314,16 +314,16 @@ namespace FenXiBiao
                     }
                 }
 
-                // bChaXun decides whether the review table (fupanbiao) is exchanged with the
+                // bJiaoHuan decides whether the review table (fupanbiao) is exchanged with the
                 // server in both directions this time.
-                bool bChaXun = false;
+                bool bJiaoHuan = false;
                 //复盘表的上传和下载
                 
                 try
                 {
 
                     // Only the first TUser row is used. If there are no user rows, Rows[0] throws,
-                    // the empty catch below swallows it, and bChaXun stays false.
+                    // the empty catch below swallows it, and bJiaoHuan stays false.
                     if (dsUser.Tables[0].Rows[0][0].ToString() != "")
                     {
                         int iDaySpan = 0;
@@ -335,22 +335,22 @@ namespace FenXiBiao
                             // The gap is measured from the last exchange. If tongbu_time is empty or
                             // cannot be parsed, DateTime.Parse throws. The catch below then forces
                             // the exchange.
-                            TimeSpan tsLastLogin = DateTime.Now - DateTime.Parse(dsUser.Tables[0].Rows[0]["tongbu_time"].ToString());
+                            TimeSpan tsLastTongBu = DateTime.Now - DateTime.Parse(dsUser.Tables[0].Rows[0]["tongbu_time"].ToString());
                             // Days keeps only whole days. For example, a gap of 7 days and 23
                             // hours gives 7, which does not pass the "> 7" test, so the weekly
                             // exchange needs at least 8 whole days.
-                            iDaySpan = tsLastLogin.Days;
+                            iDaySpan = tsLastTongBu.Days;
                         }
                         catch (Exception)
                         {
-                            bChaXun = true;
+                            bJiaoHuan = true;
                         }
                         
                         // The exchange also runs whenever the caller set LiJiTongBu, whatever the
                         // date of the last login.
                         if(iDaySpan > 7||LiJiTongBu)
                         {
-                            bChaXun = true;
+                            bJiaoHuan = true;
                         }
 
 
@@ -360,7 +360,7 @@ namespace FenXiBiao
                 {                    
                 }
                 //复盘表的上传和下载
-                if (bChaXun)
+                if (bJiaoHuan)
                 {
                     try
                     {
@@ -442,7 +442,7 @@ namespace FenXiBiao
                                     if (bADU)
                                     {
                                         Thread.Sleep(10);
-                                        SetTextMesssage((100 * i / dtFupanbiao.Rows.Count), "上传复盘表：" + i.ToString() + " --成功\r\n");
+                                        SetTextMessage((100 * i / dtFupanbiao.Rows.Count), "上传复盘表：" + i.ToString() + " --成功\r\n");
                                     }
                                 }
                                 catch (Exception ex)
@@ -454,7 +454,7 @@ namespace FenXiBiao
                                     if (ex.ToString().Contains("重复"))
                                     {
                                         Thread.Sleep(10);
-                                        SetTextMesssage((100 * i / dtFupanbiao.Rows.Count), "上传复盘表：" + i.ToString() + " --重复数据\r\n");
+                                        SetTextMessage((100 * i / dtFupanbiao.Rows.Count), "上传复盘表：" + i.ToString() + " --重复数据\r\n");
                                         continue;
                                     }
                                     throw;
@@ -469,7 +469,7 @@ namespace FenXiBiao
                 // Download step: it runs after the upload, so rows sent up in this run can also
                 // come back down. When that happens they fall into the duplicate branch locally
                 // instead of creating a second copy.
-                if (bChaXun)
+                if (bJiaoHuan)
                 {
                     try
                     {
@@ -742,7 +742,7 @@ namespace FenXiBiao
                                     if (iADU > 0)
                                     {
                                         Thread.Sleep(10);
-                                        SetTextMesssage((100 * i / dtFupanbiao.Rows.Count), "下载复盘表：" + i.ToString() + " --成功\r\n");
+                                        SetTextMessage((100 * i / dtFupanbiao.Rows.Count), "下载复盘表：" + i.ToString() + " --成功\r\n");
                                     }
                                 }
                                 catch (Exception ex)
@@ -753,7 +753,7 @@ namespace FenXiBiao
                                     if (ex.ToString().Contains("重复"))
                                     {
                                         Thread.Sleep(10);
-                                        SetTextMesssage((100 * i / dtFupanbiao.Rows.Count), "下载复盘表：" + i.ToString() + " --重复数据\r\n");
+                                        SetTextMessage((100 * i / dtFupanbiao.Rows.Count), "下载复盘表：" + i.ToString() + " --重复数据\r\n");
                                         continue;
                                     }
                                     throw;
@@ -785,7 +785,7 @@ namespace FenXiBiao
                         // set to now only when the review table was exchanged, so the "> 7" test
                         // measures the gap since the last exchange. The password is written back
                         // with its own current value.
-                        string sqlText2 = "update TUser set last_login_time = now(),[password]='" + EscapeSql(dsUpUser.Tables[0].Rows[0]["password"].ToString()) + "'," + (bChaXun ? "tongbu_time=now()," : "") + "[count]=[count]+1 where u_ID=" + dsUpUser.Tables[0].Rows[0]["u_ID"].ToString();
+                        string sqlText2 = "update TUser set last_login_time = now(),[password]='" + EscapeSql(dsUpUser.Tables[0].Rows[0]["password"].ToString()) + "'," + (bJiaoHuan ? "tongbu_time=now()," : "") + "[count]=[count]+1 where u_ID=" + dsUpUser.Tables[0].Rows[0]["u_ID"].ToString();
                         dbmaUp.ExecuteADU(sqlText2);
                     }
                 }
@@ -793,7 +793,7 @@ namespace FenXiBiao
                 {
                 }
                 //本次写入登陆信息以及更新时间等
-                SetTextMesssage(0, "ok");
+                SetTextMessage(0, "ok");
                 // MainForm is built and shown on this worker thread. ShowDialog blocks here until
                 // the main window closes, so the thread lives as long as the main window does.
                 MainForm frmMain = new MainForm();
@@ -804,7 +804,7 @@ namespace FenXiBiao
             }
             catch (Exception ex)
             {
-                SetTextMesssage(0, "同步失败：" + ex.Message + "\r\n");
+                SetTextMessage(0, "同步失败：" + ex.Message + "\r\n");
             }
 
         }

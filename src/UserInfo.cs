@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using FenXiBiao;
 
 namespace FenXiBiao
 {
@@ -43,7 +41,6 @@ namespace FenXiBiao
 
         private void btnUpdatePwd_Click(object sender, EventArgs e)
         {
-            DataSet ds = new DataSet();
             DBManager dbManager = new DBManager();
             if (CheckUpdate())
             {

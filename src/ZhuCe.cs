@@ -48,27 +48,27 @@ namespace FenXiBiao
         }
         private void btnZhuCe_Click(object sender, EventArgs e)
         {
-            DataSet VCApp_temp = new DataSet();
-            DBManager DbM = new DBManager();
+            DataSet dsMaxID = new DataSet();
+            DBManager db = new DBManager();
             if (this.CheckZhuCe())
             {
-                string t_sql = "select max(u_ID) as u_ID from TUser";
+                string sqlMaxID = "select max(u_ID) as u_ID from TUser";
                 int myMaxID = 0;
                 try
                 {
-                    VCApp_temp = DbM.ExecuteSelect(t_sql);
-                    if (VCApp_temp.Tables[0].Rows[0].IsNull("u_ID"))
+                    dsMaxID = db.ExecuteSelect(sqlMaxID);
+                    if (dsMaxID.Tables[0].Rows[0].IsNull("u_ID"))
                     {
                         myMaxID = 1000;
                     }
                     else
                     {
-                        myMaxID = int.Parse(VCApp_temp.Tables[0].Rows[0][0].ToString()) + 1;
+                        myMaxID = int.Parse(dsMaxID.Tables[0].Rows[0][0].ToString()) + 1;
                     }
                     if (myMaxID != 0)
                     {
                         string sql = "insert into TUser(u_ID,login_name,[password],vsername,qqnum,gen_time) values(" + myMaxID + ",'" + this.txtUserName.Text.Trim().Replace("'", "''") + "','" + this.txtPassword.Text.Trim().Replace("'", "''") + "','" + this.txtNiCheng.Text.Trim().Replace("'", "''") + "','" + this.txtQQ.Text.Trim().Replace("'", "''") + "',GETDATE())";
-                        bool isOK = DbM.ExecuteADU(sql);
+                        bool isOK = db.ExecuteADU(sql);
                         if (isOK)
                         {
                             MessageBoxEx.Show("注册成功!");
@@ -197,81 +197,81 @@ namespace FenXiBiao
             this.txtUserName.Location = new System.Drawing.Point(81, 17);
             this.txtUserName.MaxLength = 10;
             this.txtUserName.Name = "txtUserName";
-            this.txtUserName.Size = new System.Drawing.Size(126, 0x15);
+            this.txtUserName.Size = new System.Drawing.Size(126, 21);
             this.txtUserName.TabIndex = 0;
             this.lblUserName.AutoSize = true;
             this.lblUserName.Location = new System.Drawing.Point(22, 20);
             this.lblUserName.Name = "lblUserName";
-            this.lblUserName.Size = new System.Drawing.Size(0x35, 12);
+            this.lblUserName.Size = new System.Drawing.Size(53, 12);
             this.lblUserName.TabIndex = 2;
             this.lblUserName.Text = "用户名：";
             this.txtPassword.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.txtPassword.Location = new System.Drawing.Point(81, 0x2c);
+            this.txtPassword.Location = new System.Drawing.Point(81, 44);
             this.txtPassword.MaxLength = 20;
             this.txtPassword.Name = "txtPassword";
             this.txtPassword.PasswordChar = '*';
-            this.txtPassword.Size = new System.Drawing.Size(126, 0x15);
+            this.txtPassword.Size = new System.Drawing.Size(126, 21);
             this.txtPassword.TabIndex = 1;
             this.lblPassword.AutoSize = true;
-            this.lblPassword.Location = new System.Drawing.Point(22, 0x2f);
+            this.lblPassword.Location = new System.Drawing.Point(22, 47);
             this.lblPassword.Name = "lblPassword";
-            this.lblPassword.Size = new System.Drawing.Size(0x35, 12);
+            this.lblPassword.Size = new System.Drawing.Size(53, 12);
             this.lblPassword.TabIndex = 4;
             this.lblPassword.Text = "密  码：";
             this.txtNiCheng.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.txtNiCheng.Location = new System.Drawing.Point(81, 0x62);
+            this.txtNiCheng.Location = new System.Drawing.Point(81, 98);
             this.txtNiCheng.MaxLength = 10;
             this.txtNiCheng.Name = "txtNiCheng";
-            this.txtNiCheng.Size = new System.Drawing.Size(126, 0x15);
+            this.txtNiCheng.Size = new System.Drawing.Size(126, 21);
             this.txtNiCheng.TabIndex = 3;
             this.lblNiCheng.AutoSize = true;
-            this.lblNiCheng.Location = new System.Drawing.Point(22, 0x65);
+            this.lblNiCheng.Location = new System.Drawing.Point(22, 101);
             this.lblNiCheng.Name = "lblNiCheng";
-            this.lblNiCheng.Size = new System.Drawing.Size(0x35, 12);
+            this.lblNiCheng.Size = new System.Drawing.Size(53, 12);
             this.lblNiCheng.TabIndex = 6;
             this.lblNiCheng.Text = "昵  称：";
             this.txtQQ.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.txtQQ.Location = new System.Drawing.Point(81, 0x7d);
+            this.txtQQ.Location = new System.Drawing.Point(81, 125);
             this.txtQQ.MaxLength = 15;
             this.txtQQ.Name = "txtQQ";
-            this.txtQQ.Size = new System.Drawing.Size(126, 0x15);
+            this.txtQQ.Size = new System.Drawing.Size(126, 21);
             this.txtQQ.TabIndex = 4;
             this.lblQQ.AutoSize = true;
-            this.lblQQ.Location = new System.Drawing.Point(0x2e, 0x80);
+            this.lblQQ.Location = new System.Drawing.Point(46, 128);
             this.lblQQ.Name = "lblQQ";
-            this.lblQQ.Size = new System.Drawing.Size(0x1d, 12);
+            this.lblQQ.Size = new System.Drawing.Size(29, 12);
             this.lblQQ.TabIndex = 8;
             this.lblQQ.Text = "QQ：";
             this.btnZhuCe.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btnZhuCe.Location = new System.Drawing.Point(0x84, 0xa1);
+            this.btnZhuCe.Location = new System.Drawing.Point(132, 161);
             this.btnZhuCe.Name = "btnZhuCe";
-            this.btnZhuCe.Size = new System.Drawing.Size(0x4b, 0x17);
+            this.btnZhuCe.Size = new System.Drawing.Size(75, 23);
             this.btnZhuCe.TabIndex = 5;
             this.btnZhuCe.Text = "立即注册";
             this.btnZhuCe.Click += new System.EventHandler(this.btnZhuCe_Click);
             this.btnReset.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
-            this.btnReset.Location = new System.Drawing.Point(0x33, 0xa1);
+            this.btnReset.Location = new System.Drawing.Point(51, 161);
             this.btnReset.Name = "btnReset";
-            this.btnReset.Size = new System.Drawing.Size(0x4b, 0x17);
+            this.btnReset.Size = new System.Drawing.Size(75, 23);
             this.btnReset.TabIndex = 6;
             this.btnReset.Text = "重置";
             this.btnReset.Click += new System.EventHandler(this.btnReset_Click);
             this.txtQueRenMM.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
-            this.txtQueRenMM.Location = new System.Drawing.Point(81, 0x47);
+            this.txtQueRenMM.Location = new System.Drawing.Point(81, 71);
             this.txtQueRenMM.MaxLength = 20;
             this.txtQueRenMM.Name = "txtQueRenMM";
             this.txtQueRenMM.PasswordChar = '*';
-            this.txtQueRenMM.Size = new System.Drawing.Size(126, 0x15);
+            this.txtQueRenMM.Size = new System.Drawing.Size(126, 21);
             this.txtQueRenMM.TabIndex = 2;
             this.lblQueRenMM.AutoSize = true;
-            this.lblQueRenMM.Location = new System.Drawing.Point(10, 0x4a);
+            this.lblQueRenMM.Location = new System.Drawing.Point(10, 74);
             this.lblQueRenMM.Name = "lblQueRenMM";
-            this.lblQueRenMM.Size = new System.Drawing.Size(0x41, 12);
+            this.lblQueRenMM.Size = new System.Drawing.Size(65, 12);
             this.lblQueRenMM.TabIndex = 12;
             this.lblQueRenMM.Text = "确认密码：";
             this.lblTipName.AutoSize = true;
             this.lblTipName.ForeColor = System.Drawing.Color.Red;
-            this.lblTipName.Location = new System.Drawing.Point(0xd5, 0x15);
+            this.lblTipName.Location = new System.Drawing.Point(213, 21);
             this.lblTipName.Name = "lblTipName";
             this.lblTipName.Size = new System.Drawing.Size(11, 12);
             this.lblTipName.TabIndex = 14;
@@ -279,7 +279,7 @@ namespace FenXiBiao
             this.lblTipName.Visible = false;
             this.lblTipPwd.AutoSize = true;
             this.lblTipPwd.ForeColor = System.Drawing.Color.Red;
-            this.lblTipPwd.Location = new System.Drawing.Point(0xd5, 0x2f);
+            this.lblTipPwd.Location = new System.Drawing.Point(213, 47);
             this.lblTipPwd.Name = "lblTipPwd";
             this.lblTipPwd.Size = new System.Drawing.Size(11, 12);
             this.lblTipPwd.TabIndex = 15;
@@ -287,32 +287,32 @@ namespace FenXiBiao
             this.lblTipPwd.Visible = false;
             this.lblTipPwd2.AutoSize = true;
             this.lblTipPwd2.ForeColor = System.Drawing.Color.Red;
-            this.lblTipPwd2.Location = new System.Drawing.Point(0xd5, 0x4a);
+            this.lblTipPwd2.Location = new System.Drawing.Point(213, 74);
             this.lblTipPwd2.Name = "lblTipPwd2";
             this.lblTipPwd2.Size = new System.Drawing.Size(11, 12);
-            this.lblTipPwd2.TabIndex = 0x10;
+            this.lblTipPwd2.TabIndex = 16;
             this.lblTipPwd2.Text = "*";
             this.lblTipPwd2.Visible = false;
             this.lblTipNiCheng.AutoSize = true;
             this.lblTipNiCheng.ForeColor = System.Drawing.Color.Red;
-            this.lblTipNiCheng.Location = new System.Drawing.Point(0xd5, 0x65);
+            this.lblTipNiCheng.Location = new System.Drawing.Point(213, 101);
             this.lblTipNiCheng.Name = "lblTipNiCheng";
             this.lblTipNiCheng.Size = new System.Drawing.Size(11, 12);
-            this.lblTipNiCheng.TabIndex = 0x11;
+            this.lblTipNiCheng.TabIndex = 17;
             this.lblTipNiCheng.Text = "*";
             this.lblTipNiCheng.Visible = false;
             this.lblTipQQ.AutoSize = true;
             this.lblTipQQ.ForeColor = System.Drawing.Color.Red;
-            this.lblTipQQ.Location = new System.Drawing.Point(0xd5, 0x80);
+            this.lblTipQQ.Location = new System.Drawing.Point(213, 128);
             this.lblTipQQ.Name = "lblTipQQ";
             this.lblTipQQ.Size = new System.Drawing.Size(11, 12);
-            this.lblTipQQ.TabIndex = 0x12;
+            this.lblTipQQ.TabIndex = 18;
             this.lblTipQQ.Text = "*";
             this.lblTipQQ.Visible = false;
             base.AcceptButton = this.btnZhuCe;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new System.Drawing.Size(0xfd, 0xc3);
+            base.ClientSize = new System.Drawing.Size(253, 195);
             base.Controls.Add(this.lblTipQQ);
             base.Controls.Add(this.lblTipNiCheng);
             base.Controls.Add(this.lblTipPwd2);
@@ -334,7 +334,7 @@ namespace FenXiBiao
             base.EnableGlass = false;
             base.Icon = (Icon)resources.GetObject("$this.Icon");
             base.MaximizeBox = false;
-            base.MaximumSize = new System.Drawing.Size(0x10d, 0xea);
+            base.MaximumSize = new System.Drawing.Size(269, 234);
             base.Name = "ZhuCe";
             base.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "注册";
